@@ -1,0 +1,23 @@
+using DeviceDriver.Types;
+
+namespace DeviceDriver.AttributeComputation
+{
+    public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
+    {
+        /// <summary>
+        /// Entry 0 is marked available only when the channel parameter of block 0 reads 0. Entries
+        /// 1 to 5 are marked on every run, whatever the channel holds. The reset before this drops
+        /// entry 0 again once the channel changes.
+        /// </summary>
+        private static void StartCompute_attrIdx___analog_input_block_0_PARAM15_CHANNEL_enumerated(
+            CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
+        {
+            ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(global::Types.tListItemFlags.al_for_computation_info_available);
+            if (((DeviceDriver.Types.CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM15_CHANNEL, idx)).value == 0)
+                ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, global::Types.tListItemFlags.al_for_computation_info_available);
+            ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 5, global::Types.tListItemFlags.al_for_computation_info_available);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.af_compute_info_outofdate);
+            me.AttributeInformObservers(attr, idx);
+        }
+    }
+}

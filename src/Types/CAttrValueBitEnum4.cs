@@ -1,0 +1,60 @@
+using System;
+
+using DDIntDef.HartAbstractSyntax;
+using Types;
+
+
+namespace DeviceDriver.Types
+{
+    /// <summary>
+    /// class for attribute parameter base type BitENUM4
+    /// </summary>
+    public class CAttrValueBitEnum4 : CAttrValueUnsignedInteger4, IAttrValueBitEnum4
+    {
+        /// <summary>
+        /// Deep clone. Calls base class implementation
+        /// </summary>
+        protected override void RefClone()
+        {
+            // No fields of its own. The uint value is cloned through the base classes.
+            base.RefClone();
+        }
+
+        /// <summary>
+        /// default constructor: not used
+        /// </summary>
+        internal CAttrValueBitEnum4()
+        {
+        }
+
+        /// <summary>
+        /// construtor with explicit value provision
+        /// </summary>
+        /// <param name="newValue"></param>
+        internal CAttrValueBitEnum4(uint newValue)
+            :base (newValue)
+        {
+        }
+
+        /// <summary>
+        /// IAttrVariableType.GetBaseType function implementation
+        /// </summary>
+        /// <returns>the parameter base type</returns>
+        public override tParamType GetBaseType()
+        {
+            // Overrides the base method that reports not implemented. All 32 bits are read as a
+            // set of bits.
+            return tParamType.BIT_ENUMERATED;
+        }
+
+        /// <summary>
+        /// to be used for casting further
+        /// </summary>
+        public override System.Type GetType()
+        {
+            // Returns IAttrValueBitEnum4 in place of the UnsignedInteger4 interface, so callers
+            // cast to the bit-enum view.
+            return typeof(IAttrValueBitEnum4);
+        }
+    }
+}

@@ -1,5 +1,4 @@
 using System;
-using DeviceDriver.ExceptionSupport;
 using SDKFFPROTOCOLLib;
 
 namespace DeviceDriver.SDKFFProtocolLib

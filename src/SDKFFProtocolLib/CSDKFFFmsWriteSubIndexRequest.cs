@@ -1,4 +1,3 @@
-using DeviceDriver.ExceptionSupport;
 using SDKFFPROTOCOLLib;
 
 namespace DeviceDriver.SDKFFProtocolLib

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using DeviceDriver.ExceptionSupport;
 using SDKFFPROTOCOLLib;
 
 namespace DeviceDriver.SDKFFProtocolLib

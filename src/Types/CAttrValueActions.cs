@@ -1,5 +1,3 @@
-using DatatypeDictionary.AttributeDefinition;
-using DeviceDriver.ExceptionSupport;
 using Types;
 
 namespace DeviceDriver.Types

@@ -1,6 +1,5 @@
 using System;
 
-using DDIntDef.HartAbstractSyntax;
 using Types;
 
 namespace DeviceDriver.Types

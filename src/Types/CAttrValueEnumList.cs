@@ -1,6 +1,4 @@
 using System;
-using CW.Constants;
-using CW.HartTypes;
 
 namespace DeviceDriver.Types
 {

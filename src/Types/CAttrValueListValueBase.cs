@@ -1,6 +1,3 @@
-using DatatypeDictionary.AttributeDefinition;
-using DeviceDriver.ExceptionSupport;
-using DDIntDef.HartAbstractSyntax;
 using Types;
 
 namespace DeviceDriver.Types
@@ -20,8 +17,8 @@ namespace DeviceDriver.Types
         /// </summary>
         protected override void RefClone()
         {
-            // Gives this instance its own copy of the array, so that later flag changes are not
-            // shared with the clone. Throws if myFlags is null.
+            // Called on the clone: gives it its own copy of the array, so that later flag changes
+            // are not shared with the original. Throws if myFlags is null.
             myFlags = (tListItemFlags[])(this.myFlags.Clone());
             base.RefClone();
         }
@@ -44,6 +41,24 @@ namespace DeviceDriver.Types
             , DeviceDriverAccess.IDeviceDriver me, eOnOfflineIdx Status)
         {
             return this.myFlags[ItemNo];
+        }
+
+        /// <summary>
+        /// Sets the flags on the items FirstItemNo to LastItemNo, both included.
+        /// </summary>
+        public void SetItem_Flags(ushort FirstItemNo, ushort LastItemNo, tListItemFlags flags)
+        {
+            for (int i = FirstItemNo; i <= LastItemNo; i++)
+                this.myFlags[i] |= flags;
+        }
+
+        /// <summary>
+        /// Clears the flags on every item.
+        /// </summary>
+        public void ResetItem_Flags(tListItemFlags flags)
+        {
+            for (int i = 0; i < this.myFlags.Length; i++)
+                this.myFlags[i] &= ~flags;
         }
 
         public override string ToString()

@@ -1,7 +1,6 @@
 using DeviceDriver;
 using DeviceDriver.Types;
 using DeviceDriverAccess;
-using SDKTYPELIBLib;
 using System;
 using System.Runtime.CompilerServices;
 namespace DeviceDriver.Types

@@ -1,8 +1,6 @@
 using System;
 using DeviceDriverAccess;
 using Types;
-using CWBaseDefinitions;
-using CWBaseDefinitions.ExceptionHandling;
 
 namespace DeviceDriver.Types
 {
@@ -434,7 +432,7 @@ namespace DeviceDriver.Types
         public int GetMinimumAttributeId(
             ushort ItemNo)
         {
-            CDeviceDriver.Assert(ItemNo <= ItemCount, "ItemNo out of Range");
+            CDeviceDriver.Assert(ItemNo < ItemCount, "ItemNo out of Range");
             // The minimum for an item is ItemNo slots past the start of the range's block.
             // FirstItem is cast to int, so the sum is computed in int and does not wrap at the
             // ushort limit. A sum that points past the end of allRanges makes the array access
@@ -450,7 +448,7 @@ namespace DeviceDriver.Types
         public int GetMaximumAttributeId(
             ushort ItemNo)
         {
-            CDeviceDriver.Assert(ItemNo <= ItemCount, "ItemNo out of Range");
+            CDeviceDriver.Assert(ItemNo < ItemCount, "ItemNo out of Range");
             // The maximum for an item is ItemCount slots past its minimum, because all of a
             // range's maxima follow all of its minima. With FirstItem at slot k, ItemCount 3 and
             // ItemNo 1, this reads slot k + 3 + 1 = k + 4, while the matching minimum is at slot k

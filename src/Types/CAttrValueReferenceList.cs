@@ -1,6 +1,3 @@
-using DatatypeDictionary.AttributeDefinition;
-using DeviceDriver.ExceptionSupport;
-using DDIntDef.HartAbstractSyntax;
 using Types;
 using DeviceDriver.AttributeIdTable;
 

@@ -1,8 +1,6 @@
 using System;
 
-using DDIntDef.HartAbstractSyntax;
 using Types;
-using DeviceDriver.ExceptionSupport;
 
 namespace DeviceDriver.Types
 {

@@ -1,8 +1,5 @@
 using System;
 
-using DatatypeDictionary.AttributeDefinition;
-using DeviceDriver.ExceptionSupport;
-using DDIntDef.HartAbstractSyntax;
 using Types;
 
 namespace DeviceDriver.Types
@@ -32,9 +29,9 @@ namespace DeviceDriver.Types
         {
             // MemberwiseClone copies fields shallowly. Array fields in the copy still point to the
             // same arrays as this instance.
-            object rtn = this.MemberwiseClone();
-            // RefClone runs on this instance, not on rtn, and rtn is returned after it runs.
-            this.RefClone();
+            CAttributeValueBase rtn = (CAttributeValueBase)this.MemberwiseClone();
+            // RefClone runs on the copy, so it gets its own arrays.
+            rtn.RefClone();
             return rtn;
         }
         

@@ -1,0 +1,161 @@
+#!/usr/bin/env python3
+"""Regenerates the tables derived from src/: the attribute and parameter index enums.
+
+Run from the repository root: python3 tools/gen_tables.py
+Every attribute and parameter that a file of src/ names (eAttributeIdx.X, eParamIdx.X,
+StartCompute_X, DDMethod_X) gets a value. The layout keeps the numbers the engine relies on:
+9060 attributes, parameters below 1720, value attribute = parameter + 4475, the members
+attributes ending at 2366 and the refresh relations ending at 2426.
+"""
+import os, re, sys
+
+ROOT = os.path.join(os.path.dirname(os.path.abspath(__file__)), '..')
+SRC = os.path.join(ROOT, 'src')
+GENERATED = ('eAttributeIdx.cs', 'eParamIdx.cs')
+
+NUM_ATTRIBUTES = 9060
+NUM_PARAMS = 1720
+VALUE_OFFSET = 4475
+MEMBERS_END = 2366
+REFRESH_END = 2426
+FIRST_PARAM = 'idxParam___resource_block_2_0_LOCAL1_SIMULATION'
+FIRST_REFRESH = 'attrIdx___pressure_cal_basic_0_REFRESH1_Linearization_Refresh_cil_refresh_relation_attr'
+UNIT_SLOT_LOW = 'idxLocalUnit_pressure_cal_basic_0_PARAM35_SCALE_IN2_EU_0_cil_constan'
+UNIT_SLOT_HIGH = 'idxLocalUnit_pressure_limits_1_PARAM40_PV_UNIT_cil_constant_unit_attr'
+# CAttributeComputation.UnitRelationCondFct: slot 0 and slot 1 between the two bounds
+UNIT_SLOTS = ['attrIdx___pressure_cal_basic_0_PARAM35_SCALE_IN1_EU_100_cil_constant_unit_attr',
+              'attrIdx___pressure_cal_basic_0_PARAM35_SCALE_IN2_EU_0_cil_constant_unit_attr']
+SPECIAL_ATTR = {'first_Attribute', 'attrIdx_MAX', 'noAttribute'}
+SPECIAL_PARAM = {'idxUnspecified', 'noParamIdx'}
+# blocks below the members attributes, in this order; each ends with AttributeOffset_Last<suffix>
+BLOCKS = ['cil_edit_format_attr', 'cil_method_definition_attr', 'cil_method_parameter_decls',
+          'cil_pre_edit_actions_attr', 'cil_constant_unit_attr', 'cil_handling_attr',
+          'cil_validity_attr', 'enumerated', 'cil_minimum_value_attr', 'cil_maximum_value_attr',
+          'cil_unit_relation_attr']
+
+
+def strip_comments(text):
+    text = re.sub(r'/\*.*?\*/', ' ', text, flags=re.S)
+    return re.sub(r'//[^\n]*', '', text)
+
+
+def natural(name):
+    return [int(t) if t.isdigit() else t for t in re.split(r'(\d+)', name)]
+
+
+def sources():
+    for d, _, files in os.walk(SRC):
+        for f in files:
+            if f.lower().endswith('.cs') and f not in GENERATED:
+                with open(os.path.join(d, f), encoding='utf-8-sig', errors='replace') as fh:
+                    yield strip_comments(fh.read())
+
+
+def collect():
+    attrs, params = set(), set()
+    for text in sources():
+        attrs.update(re.findall(r'\b(?:eAttributeIdx|eAttr)\s*\.\s*(\w+)', text))
+        params.update(re.findall(r'\b(?:eParamIdx|eParam)\s*\.\s*(\w+)', text))
+        attrs.update(n for n in re.findall(
+            r'\bStartCompute_(\w+)\s*\(\s*(?:[\w.]+\.)?CAttributeComputation\s+\w+', text)
+            if not n.endswith('_cond'))
+        attrs.update(re.findall(r'\bDDMethod_(\w+)\s*\(\s*(?:[\w.]+\.)?CAttributeComputation\s+\w+', text))
+    attrs -= SPECIAL_ATTR
+    params -= SPECIAL_PARAM
+    attrs = {a for a in attrs if not a.startswith('AttributeOffset_Last')}
+    # a parameter idxParam_X has the value attribute attrIdx_X__ParamValueAttr, and back
+    for a in list(attrs):
+        if a.endswith('__ParamValueAttr'):
+            params.add('idxParam_' + a[len('attrIdx_'):-len('__ParamValueAttr')])
+    for p in params:
+        if p.startswith('idxParam_'):
+            attrs.add('attrIdx_' + p[len('idxParam_'):] + '__ParamValueAttr')
+    return attrs, params
+
+
+def layout(attrs, params):
+    plist = sorted(params - {FIRST_PARAM}, key=natural)
+    plist.insert(0, FIRST_PARAM)
+    assert len(plist) <= NUM_PARAMS, 'too many parameters'
+    pvalue = {p: i for i, p in enumerate(plist)}
+
+    value = {}
+    for p, i in pvalue.items():
+        if p.startswith('idxParam_'):
+            value['attrIdx_' + p[len('idxParam_'):] + '__ParamValueAttr'] = VALUE_OFFSET + i
+    rest = attrs - set(value)
+    members = sorted((a for a in rest if a.endswith('_cil_members_attr')), key=natural)
+    refresh = sorted((a for a in rest if a.endswith('_cil_refresh_relation_attr')), key=natural)
+    refresh.remove(FIRST_REFRESH)
+    refresh.insert(0, FIRST_REFRESH)
+    rest -= set(members) | set(refresh) | set(UNIT_SLOTS) | {UNIT_SLOT_LOW, UNIT_SLOT_HIGH}
+
+    order = []  # (name, comment)
+    order.append((UNIT_SLOT_LOW, 'the unit relation slots of AttributeUnitRelCondFct follow'))
+    order += [(a, None) for a in UNIT_SLOTS]
+    order.append((UNIT_SLOT_HIGH, None))
+    blocks = {b: [] for b in BLOCKS}
+    other = []
+    for a in sorted(rest, key=natural):
+        for b in BLOCKS:
+            if re.search(r'_' + b + r'(_\w+)?$', a) or (b == 'enumerated' and a.endswith('_enumerated')):
+                blocks[b].append(a)
+                break
+        else:
+            other.append(a)
+    order = [(a, None) for a in other] + order
+    for b in BLOCKS:
+        order += [(a, None) for a in blocks[b]]
+        order.append(('AttributeOffset_Last' + b, 'end of the ' + b + ' attributes'))
+
+    avalue = {}
+    for i, (a, _) in enumerate(order):
+        avalue[a] = i
+    start = MEMBERS_END - len(members)
+    assert len(order) <= start, 'attributes overrun the members block'
+    for i, a in enumerate(members):
+        avalue[a] = start + i
+    start = REFRESH_END - len(refresh)
+    assert start >= MEMBERS_END
+    for i, a in enumerate(refresh):
+        avalue[a] = start + i
+    avalue.update(value)
+    assert max(avalue.values()) < NUM_ATTRIBUTES
+    assert len(set(avalue.values())) == len(avalue), 'two attributes share a value'
+    return avalue, pvalue
+
+
+HEADER = '''// Generated by tools/gen_tables.py from the names src/ uses; do not edit by hand.
+namespace DeviceDriver.Types
+{
+'''
+
+
+def write_enum(path, doc, name, entries, extra):
+    lines = [HEADER, '    /// <summary>\n    /// ' + doc + '\n    /// </summary>\n',
+             '    public enum ' + name + ' : int\n    {\n']
+    for n, v in extra:
+        lines.append('        %s = %s,\n' % (n, v))
+    for n, v in sorted(entries.items(), key=lambda kv: (kv[1], natural(kv[0]))):
+        lines.append('        %s = %d,\n' % (n, v))
+    lines.append('    }\n}\n')
+    with open(path, 'w', encoding='utf-8', newline='\n') as fh:
+        fh.write(''.join(lines))
+
+
+def main():
+    attrs, params = collect()
+    avalue, pvalue = layout(attrs, params)
+    write_enum(os.path.join(SRC, 'Types', 'eAttributeIdx.cs'),
+               'The attributes of the driver. A parameter\'s value attribute is the parameter index + 4475.',
+               'eAttributeIdx', avalue,
+               [('noAttribute', -1), ('first_Attribute', 0), ('attrIdx_MAX', NUM_ATTRIBUTES)])
+    write_enum(os.path.join(SRC, 'Types', 'eParamIdx.cs'),
+               'The parameters of the device.',
+               'eParamIdx', pvalue,
+               [('noParamIdx', -1), ('idxUnspecified', -1)])
+    print('%d attributes, %d parameters' % (len(avalue), len(pvalue)))
+
+
+if __name__ == '__main__':
+    main()

@@ -1,5 +1,7 @@
 #!/usr/bin/env python3
-"""Regenerates the tables derived from src/: the attribute and parameter index enums.
+"""Regenerates the tables derived from src/: the attribute and parameter index enums, and for
+each computed attribute the class of its initial value and the parameters its StartCompute reads,
+and for each parameter the value class it is read as.
 
 Run from the repository root: python3 tools/gen_tables.py
 Every attribute and parameter that a file of src/ names (eAttributeIdx.X, eParamIdx.X,
@@ -11,7 +13,7 @@ import os, re, sys
 
 ROOT = os.path.join(os.path.dirname(os.path.abspath(__file__)), '..')
 SRC = os.path.join(ROOT, 'src')
-GENERATED = ('eAttributeIdx.cs', 'eParamIdx.cs')
+GENERATED = ('eAttributeIdx.cs', 'eParamIdx.cs', 'CAttributeComputation.Tables.cs')
 
 NUM_ATTRIBUTES = 9060
 NUM_PARAMS = 1720
@@ -45,10 +47,77 @@ def natural(name):
 
 def sources():
     for d, _, files in os.walk(SRC):
-        for f in files:
+        for f in sorted(files):
             if f.lower().endswith('.cs') and f not in GENERATED:
                 with open(os.path.join(d, f), encoding='utf-8-sig', errors='replace') as fh:
-                    yield strip_comments(fh.read())
+                    yield re.sub(r'"(?:\\.|[^"\\])*"', '""', strip_comments(fh.read()))
+
+
+def methods():
+    """name -> body of every static void method of src/ (the first definition of a name)"""
+    found = {}
+    for text in sources():
+        for m in re.finditer(r'\bstatic\s+(?:\w+\s+)*?void\s+(\w+)\s*\([^)]*\)\s*\{', text):
+            depth, j = 0, m.end() - 1
+            while True:
+                depth += {'{': 1, '}': -1}.get(text[j], 0)
+                if depth == 0:
+                    break
+                j += 1
+            found.setdefault(m.group(1), text[m.end() - 1:j + 1])
+    return found
+
+
+PARAM_READ = r'DevParameterGetValue\s*\(\s*(?:[\w.:]+\.)?(?:eParamIdx|eParam)\s*\.\s*(\w+)'
+CAST_READ = (r'\(\s*(?:global::)?(?:\w+\.)*(C\w+)\s*\)\s*\(*\s*(?:\w+\.)*(?:m_DeviceInteraction|DeviceInteraction)\s*\)?'
+             r'\s*\.\s*DevParameterGetValue\s*\(\s*(?:[\w.:]+\.)?(?:eParamIdx|eParam)\s*\.\s*(\w+)')
+ATTR_CAST = [r'\(\s*(?:global::)?(?:\w+\.)*(C\w+)\s*\)\s*\(?\s*me\.AttributeGetValue\s*\(\s*attr\b',
+             r'me\.AttributeGetValue\s*\(\s*attr\s*,\s*\w+\s*\)\s*as\s+(?:\w+\.)*(C\w+)']
+INIT_CLASS = {'cil_handling_attr': 'CAttrValueHandling', 'cil_validity_attr': 'CAttrValueBoolean',
+              'enumerated': 'CAttrValueEnumList'}
+DEFAULT_PARAM_CLASS = 'CAttrValueUnsignedInteger4'
+
+
+def computed(bodies):
+    """attribute -> (initial value class, parameters read), for every StartCompute of src/"""
+    def reads(name, seen):
+        if name in seen or name not in bodies:
+            return []
+        seen.add(name)
+        body = bodies[name]
+        found = re.findall(PARAM_READ, body)
+        for callee in re.findall(r'\b(\w+)\s*\(', body):
+            if callee != name:
+                found += reads(callee, seen)
+        return found
+    table = {}
+    for name, body in bodies.items():
+        if not name.startswith('StartCompute_') or name.endswith('_cond'):
+            continue
+        attr = name[len('StartCompute_'):]
+        params = []
+        for p in reads(name, set()):
+            if p not in params:
+                params.append(p)
+        text = body + bodies.get(name + '_cond', '')
+        cls = INIT_CLASS.get(next((k for k in INIT_CLASS if attr.endswith('_' + k)), None))
+        if cls is None:
+            for pattern in ATTR_CAST:
+                m = re.search(pattern, text)
+                if m:
+                    cls = m.group(1)
+                    break
+        table[attr] = (cls, params)
+    return table
+
+
+def param_classes():
+    found = {}
+    for text in sources():
+        for cls, p in re.findall(CAST_READ, text):
+            if cls not in ('CAttrValueBase', 'CAttributeValueBase'):
+                found.setdefault(p, cls)
+    return found
 
 
 def collect():
@@ -62,6 +131,7 @@ def collect():
         attrs.update(re.findall(r'\bDDMethod_(\w+)\s*\(\s*(?:[\w.]+\.)?CAttributeComputation\s+\w+', text))
     attrs -= SPECIAL_ATTR
     params -= SPECIAL_PARAM
+    params.update(named_params(params))
     attrs = {a for a in attrs if not a.startswith('AttributeOffset_Last')}
     # a parameter idxParam_X has the value attribute attrIdx_X__ParamValueAttr, and back
     for a in list(attrs):
@@ -71,6 +141,30 @@ def collect():
         if p.startswith('idxParam_'):
             attrs.add('attrIdx_' + p[len('idxParam_'):] + '__ParamValueAttr')
     return attrs, params
+
+
+def key(name):
+    """the spelling CAttributeIdTable.Key gives a name"""
+    k = name.lower().replace('.method.', '.').replace('.', '_')
+    k = re.sub(r'^(idxparam_|attridx_)|(__paramvalueattr|_cil_method_definition_attr)$', '', k)
+    return re.sub(r'_(local|method)[0-9]+_', '_', k)
+
+
+def named_params(params):
+    """the parameters that src/ names as BLOCK.n.NAME strings, under the name their enumerator
+    list gives them where there is one"""
+    known = {key(p) for p in params}
+    texts = []
+    for d, _, files in os.walk(SRC):
+        for f in files:
+            if f.lower().endswith('.cs') and f not in GENERATED:
+                texts.append(strip_comments(open(os.path.join(d, f), encoding='utf-8-sig', errors='replace').read()))
+    lists = {key('idxParam_' + n): 'idxParam_' + n
+             for text in texts for n in re.findall(r'\b(\w+)_enumlist\s*=', text)}
+    for text in texts:
+        for literal in re.findall(r'"(\w+\.[0-9]+\.\w+)"', text):
+            if key(literal) not in known and '.METHOD.' not in literal:
+                yield lists.get(key(literal), 'idxParam_' + literal.replace('.', '_'))
 
 
 def layout(attrs, params):
@@ -143,9 +237,32 @@ def write_enum(path, doc, name, entries, extra):
         fh.write(''.join(lines))
 
 
+def write_tables(path, table, pclasses, pvalue):
+    lines = ['// Generated by tools/gen_tables.py from the StartCompute methods of src/; do not edit by hand.\n',
+             'using DeviceDriver.Types;\n\nnamespace DeviceDriver.AttributeComputation\n{\n',
+             '    public partial class CAttributeComputation\n    {\n',
+             '        /// <summary>\n        /// For each computed attribute: the class of its initial value and the parameters its\n',
+             '        /// StartCompute reads.\n        /// </summary>\n',
+             '        private static readonly tComputedAttribute[] ComputedAttributes =\n        {\n']
+    for attr in sorted(table, key=natural):
+        cls, params = table[attr]
+        args = ['eAttributeIdx.' + attr, 'typeof(%s)' % cls if cls else 'null'] + ['eParamIdx.' + p for p in params]
+        lines.append('            new tComputedAttribute(%s),\n' % ', '.join(args))
+    lines.append('        };\n\n')
+    lines.append('        /// <summary>\n        /// The value class of each parameter that is read as one; the others hold a %s.\n' % DEFAULT_PARAM_CLASS)
+    lines.append('        /// </summary>\n        internal static readonly tParamClass[] ParamClasses =\n        {\n')
+    for p in sorted(pclasses, key=lambda p: pvalue[p]):
+        lines.append('            new tParamClass(eParamIdx.%s, typeof(%s)),\n' % (p, pclasses[p]))
+    lines.append('        };\n    }\n}\n')
+    with open(path, 'w', encoding='utf-8', newline='\n') as fh:
+        fh.write(''.join(lines))
+
+
 def main():
     attrs, params = collect()
     avalue, pvalue = layout(attrs, params)
+    write_tables(os.path.join(SRC, 'AttributeComputation', 'CAttributeComputation.Tables.cs'),
+                 computed(methods()), param_classes(), pvalue)
     write_enum(os.path.join(SRC, 'Types', 'eAttributeIdx.cs'),
                'The attributes of the driver. A parameter\'s value attribute is the parameter index + 4475.',
                'eAttributeIdx', avalue,

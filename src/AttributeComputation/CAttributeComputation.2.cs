@@ -3,11 +3,8 @@ using System.Collections.Concurrent;
 using Types;
 using DeviceDriver;
 using DeviceDriver.Types;
-using DeviceDriver.Exceptions;
 using DeviceDriver.DeviceInteraction;
 
-using DeviceDriver.DataStructures;
-using XmlHandling;
 
 namespace DeviceDriver.AttributeComputation
 {

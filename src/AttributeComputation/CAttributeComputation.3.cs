@@ -1,12 +1,6 @@
-using CommonOperations;
-using DiagnosticHandling;
-using DeviceDriver.AttrAccess;
-using DeviceDriver.DeviceAccess;
 using Types;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.DD;
-using DeviceDriver.Scripting;
 using DeviceDriver.AttributeComputation;
 
 

@@ -1,16 +1,8 @@
 namespace DeviceDriver.AttributeComputation
 {
-    using Common.SDKFFProtocolLib;
     using DeviceDriver.DeviceInteraction;
-    using DeviceDriver.MethodHandling;
     using DeviceDriver.Types;
-    using Common.ExternalInterfaces;
-    using Common.FailureHandling;
-    using Common.Logging;
-    using Common.Tracing.ExternalInterfaces;
     using global::Types;
-    using global::Utilities;
-    using Common.SDKTYPELIBLib;
 
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {

@@ -1,10 +1,6 @@
 using Types;
 
 using DeviceDriver.Types;
-using DeviceDriver.PropertyBagService;
-using DeviceDriver.TraceSimulationService;
-using DeviceDriver.MethodService;
-using DeviceDriver.ErrorHandling;
 
 namespace DeviceDriver.AttributeComputation
 {

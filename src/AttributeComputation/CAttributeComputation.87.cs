@@ -9,10 +9,6 @@ namespace DeviceDriver.AttributeComputation
 
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
-        private static readonly log4net.ILog log;
-        private static readonly bool isDebugEnabled;
-        private static readonly eParamIdx[] RequiredForCompute;
-        internal static readonly tAttribute_const[] Attribute_const;
 
         // Upper bound (exclusive) of the attribute indices
         const int NumAttributeIdx = 9060;

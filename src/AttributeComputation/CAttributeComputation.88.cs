@@ -2,7 +2,6 @@ using System;
 using log4net;
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.XMLInstantiation;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.AttributeIdTable;
 
@@ -15,15 +14,6 @@ namespace DeviceDriver.AttributeComputation
   /// </summary>
   public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
   {
-    private static readonly log4net.ILog log =
-      log4net.LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
-
-    /// <summary>
-    /// Read once when the type is initialized. Changing the log level later does not switch debug
-    /// output on or off here.
-    /// </summary>
-    private static readonly bool isDebugEnabled = log.IsDebugEnabled;
-
     private static int m_Instances = 0;
     /// <summary>
     /// Numbers are handed out in construction order, starting at 0.
@@ -53,8 +43,6 @@ namespace DeviceDriver.AttributeComputation
     //#### Extension Begin: Section constructors
     private eParamIdx __DDC__DATASETMODIFIED = eParamIdxConvinient.__DDC__DATASETMODIFIED;
     //#### Extension End: Section constructors
-
-    internal static readonly tAttribute_const[] Attribute_const;
 
     //#### Extension Begin: Section CAcGetPropertyValueFromCache
     #region Actions

@@ -2,16 +2,12 @@
 
 using System;
 
-using Common;
 
 using Types;
-using ExceptionManager;
 using DeviceDriver.Types;
 using DeviceDriver;
 
-using KeyAndValueDefinitions;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.AttributeComputation.UserClassInterfaces;
 
 using DeviceDriver.AttributeIdTable;
 
@@ -19,29 +15,6 @@ namespace DeviceDriver.AttributeComputation
 {
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{
-		private static readonly log4net.ILog log = 
-			log4net.LogManager.GetLogger("DeviceDriver.AttributeComputation.CAttributeComputation");
-
-		/// <summary>
-		/// Read once at type initialization, so a debug level switched on or off later at runtime
-		/// is not seen by the debug guards in this class.
-		/// </summary>
-		private static readonly bool isDebugEnabled = log.IsDebugEnabled;
-
-		/// <summary>
-		/// Shared flat table. Each attribute's RequiredForCompute range in Attribute_const gives
-		/// inclusive Low..High indices into it.
-		/// </summary>
-		private readonly static eParamIdx[] RequiredForCompute;
-
-		private readonly static eAttributeIdx[] DependendAttributes;
-
-		private readonly static tDependendAttributes[] ParamDependendAttributes;
-
-		/// <summary>
-		/// Indexed by (int)eAttributeIdx.
-		/// </summary>
-		internal readonly static tAttribute_const[] Attribute_const;
 	
 
 		//-------------------------------------------------------------------------------

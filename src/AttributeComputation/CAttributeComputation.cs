@@ -99,6 +99,7 @@ namespace DeviceDriver.AttributeComputation {
     {
       if(isDebugEnabled) log.Debug("AttributeAddObserver("+attr+", "+OnOffl+", "+observer+")");
       Attribute[(int)attr].AddObserver(OnOffl, observer);
+      lock(_SyncObject) _uiObserverCounter++;
       if(isDebugEnabled) log.Debug("AttributeAddObserver(): return()");
     }
 
@@ -110,6 +111,7 @@ namespace DeviceDriver.AttributeComputation {
     {
       if(isDebugEnabled) log.Debug("AttributeDelObserver("+attr+", "+OnOffl+", "+observer+")");
       Attribute[(int)attr].DelObserver(OnOffl, observer);
+      lock(_SyncObject) _uiObserverCounter--;
       if(isDebugEnabled) log.Debug("AttributeDelObserver(): return()");
     }
 
@@ -386,144 +388,9 @@ namespace DeviceDriver.AttributeComputation {
 
 
   /// <summary>
-  /// Entries are read by (int)attr, both here and through Attribute_const[(int)attr].StartCompute.
-  /// An insertion or removal must keep this order in step with eAttributeIdx, or every later
-  /// attribute reads the wrong entry.
+  /// One entry per attribute, read by (int)attr, both here and through
+  /// Attribute_const[(int)attr].StartCompute. The static constructor fills it.
   /// </summary>
-  static internal readonly tAttribute_const[]  Attribute_const =
-  { // section 157: reserved
-    new tAttribute_const( // 7313: __DDC--HCF_OP_SCRATCH: reserved
-      eParamIdx.idxUnspecified, 100,
-      new tAttributeFlags[] { tAttributeFlags.flgNoDflt, tAttributeFlags.flgNoDflt },
-      null, null
-    ),
-    // section 158: hart: hart attributes
-    new tAttribute_const( // 7401: __DDC--Reset_Config_Changed_Internal: hart
-      eParamIdx.idxUnspecified, 100,
-      new tAttributeFlags[] { tAttributeFlags.flgNoDflt, tAttributeFlags.flgNoDflt },
-      null, null
-    ),
-    new tAttribute_const( // Per3087_UCLASS: hart
-      eParamIdx.Per3087_UCLASS, 100,
-      new tAttributeFlags[] { (tAttributeFlags)7 /*HasValue=yes, DefaultValue=yes, HasComputeFlags=yes */, (tAttributeFlags)7 /*HasValue=yes, DefaultValue=yes, HasComputeFlags=yes */},
-      null, null
-    ),
-    // section 162: pressure: pressure
-    new tAttribute_const( // 1094: _diag_config_info: pressure
-      eParamIdx.idxUnspecified, 100,
-      new tAttributeFlags[] { tAttributeFlags.flgNoDflt, tAttributeFlags.flgNoDflt },
-      null, null
-    ), new tAttribute_const( // 1105: _range_values: pressure
-      eParamIdx.idxUnspecified, 100,
-      new tAttributeFlags[] { tAttributeFlags.flgNoDflt, tAttributeFlags.flgNoDflt },
-      null, null
-    ), new tAttribute_const( // 1096: _flange_type: pressure
-      eParamIdx.idxUnspecified, 100,
-      new tAttributeFlags[] { tAttributeFlags.flgNoDflt, tAttributeFlags.flgNoDflt },
-      null, null
-    ), new tAttribute_const( // 1097: _flange_material: pressure
-      eParamIdx.idxUnspecified, 100,
-      new tAttributeFlags[] { tAttributeFlags.flgNoDflt, tAttributeFlags.flgNoDflt },
-      null, null
-    ), new tAttribute_const( // 1098: _o_ring_material: pressure
-      eParamIdx.idxUnspecified, 100,
-      new tAttributeFlags[] { tAttributeFlags.flgNoDflt, tAttributeFlags.flgNoDflt },
-      null, null
-    ), new tAttribute_const( // 1099: _fill_fluid: pressure
-      eParamIdx.idxUnspecified, 100,
-      new tAttributeFlags[] { tAttributeFlags.flgNoDflt, tAttributeFlags.flgNoDflt },
-      null, null
-    ), new tAttribute_const( // 1100: _isolator_material: pressure
-      eParamIdx.idxUnspecified, 100,
-      new tAttributeFlags[] { tAttributeFlags.flgNoDflt, tAttributeFlags.flgNoDflt },
-      null, null
-    ), new tAttribute_const( // 1102: _drain_vent_material: pressure
-      eParamIdx.idxUnspecified, 100,
-      new tAttributeFlags[] { tAttributeFlags.flgNoDflt, tAttributeFlags.flgNoDflt },
-      null, null
-    ), new tAttribute_const( // 1090: _cal_upper_range: pressure
-      eParamIdx.idxPARAM5_PRIMARY_VALUE_cil_constant_access, 100,
-      new tAttributeFlags[] { tAttributeFlags.LocalUnit, tAttributeFlags.LocalUnit },
-      null, null
-    ), new tAttribute_const( // 1091: _cal_lower_range: pressure
-      eParamIdx.idxPARAM7_SECONDARY_VALUE_cil_constant_access, 100,
-      new tAttributeFlags[] { tAttributeFlags.LocalUnit, tAttributeFlags.LocalUnit },
-      null, null
-    ), new tAttribute_const( // 1092: _cal_pt_pt_distance: pressure
-      eParamIdx.idxPARAM10_SPAN_VALUE_cil_constant_access, 100,
-      new tAttributeFlags[] { tAttributeFlags.LocalUnit, tAttributeFlags.LocalUnit },
-      null, null
-    ), new tAttribute_const( // 1103: _input_sel_val: pressure
-      eParamIdx.idxParam_BoD_0_PARAM59_PRESSURE_ALERT, 100,
-      new tAttributeFlags[] { tAttributeFlags.LocalUnit, tAttributeFlags.LocalUnit },
-      null, null
-    ), new tAttribute_const( // 1088: pressure: pressure
-      eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM27_PRESSURE, 100,
-      new tAttributeFlags[] { tAttributeFlags.LocalUnit, tAttributeFlags.LocalUnit },
-      null, null
-    ), new tAttribute_const( // 34595: pressure_cal_base_lower.value: pressure
-      eParamIdx.idxpressure_cal_base_lower_value, 100,
-      new tAttributeFlags[] { tAttributeFlags.LocalUnit, tAttributeFlags.LocalUnit },
-      null, null
-    ), new tAttribute_const( // 34592: pressure_cal_basic_0_PARAM35_cil_constant_access: pressure
-      eParamIdx.idxpressure_cal_basic_0_PARAM35_cil_constant_access, 100,
-      new tAttributeFlags[] { tAttributeFlags.LocalUnit, tAttributeFlags.LocalUnit },
-      null, null
-    ), new tAttribute_const( // 34593: pressure_cal_basic_0_PARAM35_SCALE_IN2_EU_0_cil_constan: pressure
-      eParamIdx.idxpressure_limits_1_PARAM40_URV2_VALUE, 100,
-      new tAttributeFlags[] { (tAttributeFlags)519 /*HasValue=yes, IsSignificant=yes, HasOnlyLocalUnit=yes */, (tAttributeFlags)519 /*HasValue=yes, IsSignificant=yes, HasOnlyLocalUnit=yes */},
-      null, null
-    ), new tAttribute_const( // 34594: pressure_cal_basic_0_PARAM35_SCALE_IN1_EU_100_cil_constant_unit_attr: pressure
-      eParamIdx.idxPARAM35_cil_constant_unit_attr, 100,
-      new tAttributeFlags[] { (tAttributeFlags)519 /*HasValue=yes, IsSignificant=yes, HasOnlyLocalUnit=yes */, (tAttributeFlags)519 /*HasValue=yes, IsSignificant=yes, HasOnlyLocalUnit=yes */},
-      null, new tUnitRelationCond( // cond: equality
-        CUnitRelationCond.idxPARAM35_SCALE_IN2_EU_0_cil_constant_unit_attr,
-        null
-      )), new tAttribute_const( // 34596: pressure_cal_base_upper.value: pressure
-      eParamIdx.idxpressure_cal_base_upper_value, 100,
-      new tAttributeFlags[] { (tAttributeFlags)519 /*HasValue=yes, IsSignificant=yes, HasOnlyLocalUnit=yes */, (tAttributeFlags)519 /*HasValue=yes, IsSignificant=yes, HasOnlyLocalUnit=yes */},
-      null, null
-    ), new tAttribute_const( // 34598: pressure_cal_lower_trim.deviation: pressure
-      eParamIdx.idxpressure_cal_lower_trim_deviation, 100,
-      new tAttributeFlags[] { tAttributeFlags.LocalUnit, tAttributeFlags.LocalUnit },
-      null, null
-    ), new tAttribute_const( // 34599: pressure_cal_upper_trim.deviation: pressure
-      eParamIdx.idxpressure_cal_upper_trim_deviation, 100,
-      new tAttributeFlags[] { tAttributeFlags.LocalUnit, tAttributeFlags.LocalUnit },
-      null, null
-    ), new tAttribute_const( // 34665: pressure_cal_lower_trim_value: pressure
-      eParamIdx.idxpressure_cal_lower_trim_value, 100,
-      new tAttributeFlags[] { tAttributeFlags.LocalUnit, tAttributeFlags.LocalUnit },
-      null, null
-    ), new tAttribute_const( // 34666: pressure_cal_upper_trim_value: pressure
-      eParamIdx.idxpressure_cal_upper_trim_value, 100,
-      new tAttributeFlags[] { tAttributeFlags.LocalUnit, tAttributeFlags.LocalUnit },
-      null, null
-    ), new tAttribute_const( // 1104: pressure_limits_0_PARAM39_URV1_VALUE: pressure
-      eParamIdx.idxpressure_limits_0_PARAM39_URV1_VALUE, 100,
-      new tAttributeFlags[] { (tAttributeFlags)519 /*HasValue=yes, IsSignificant=yes, HasOnlyLocalUnit=yes */, (tAttributeFlags)519 /*HasValue=yes, IsSignificant=yes, HasOnlyLocalUnit=yes */},
-      null, null
-    ), new tAttribute_const( // 1108: pressure_limits_0_PARAM38_rerange_ok_cil_test: pressure
-      eParamIdx.idxPARAM38_rerange_ok_cil_test, 100,
-      new tAttributeFlags[] { (tAttributeFlags)7 /*HasValue=yes, DefaultValue=yes, HasComputeFlags=yes */, (tAttributeFlags)7 /*HasValue=yes, DefaultValue=yes, HasComputeFlags=yes */},
-      tParamFlags_noDeviceCommAllowed, null
-      ), new tAttribute_const( // 1106: pressure_limits_0_PARAM39_URV1_adjusted_to_max_value: pressure
-      eParamIdx.idxpressure_limits_0_PARAM39_URV1_VALUE, 100,
-      new tAttributeFlags[] { (tAttributeFlags)519 /*HasValue=yes, IsSignificant=yes, HasOnlyLocalUnit=yes */, (tAttributeFlags)519 /*HasValue=yes, IsSignificant=yes, HasOnlyLocalUnit=yes */},
-      null, null
-    ), new tAttribute_const( // 34602: pressure_limits_1_PARAM40_PV_UNIT: pressure
-      eParamIdx.idxpressure_limits_1_PARAM40_PV_UNIT, 100,
-      new tAttributeFlags[] { tAttributeFlags.LocalUnit, tAttributeFlags.LocalUnit },
-      null, null
-    ), new tAttribute_const( // 34601: pressure_limits_1_PARAM40_PV_UNIT_cil_constant_access: pressure
-      eParamIdx.idxpressure_limits_1_PARAM40_PV_UNIT_cil_constant_access, 100,
-      new tAttributeFlags[] { tAttributeFlags.LocalUnit, tAttributeFlags.LocalUnit },
-      null, null
-    ), new tAttribute_const( // 34603: pressure_limits_1_PARAM40_PV_UNIT_cil_constant_unit_attr: pressure
-      eParamIdx.idxPARAM40_PV_UNIT_cil_constant_unit_attr, 100,
-      new tAttributeFlags[] { (tAttributeFlags)519 /*HasValue=yes, IsSignificant=yes, HasOnlyLocalUnit=yes */, (tAttributeFlags)519 /*HasValue=yes, IsSignificant=yes, HasOnlyLocalUnit=yes */},
-      null, null
-    ),
-  };
+  static internal readonly tAttribute_const[]  Attribute_const = new tAttribute_const[(int)eAttributeIdx.attrIdx_MAX];
   }
 }

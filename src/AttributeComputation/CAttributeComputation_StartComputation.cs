@@ -1,5 +1,4 @@
 using Types;
-using CommonInterface;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
 

@@ -216,7 +216,7 @@ namespace DeviceDriver.AttributeComputation
             m_AttributeComputation = AttributeComputation;
             // The same object acts as producer-consumer, so its request events and Consume_
             // methods are the ones waited on below.
-            m_AttributeComputationConsProd = AttributeComputation;
+            m_AttributeComputationConsProd = (CProducerConsumer)AttributeComputation;
             m_DebuggerLayer = DebuggerLayer;
             m_ComputationQueue = CompQueue;
 

@@ -1,10 +1,29 @@
+using System;
 using System.Collections.Generic;
+using System.Text.RegularExpressions;
 using Types;
+using DeviceDriver.Types;
 
 namespace DeviceDriver.AttributeIdTable
 {
+    /// <summary>attribute slots of a range TLO</summary>
+    public enum eRangeTloIdx
+    {
+        enterScopeIdx = 3,
+        exitScopeIdx = 4,
+    }
+
+    /// <summary>attribute slots of a switch TLO</summary>
+    public enum eSwitchTloIdx
+    {
+        enterScopeIdx = 3,
+        exitScopeIdx = 4,
+    }
+
     /// <summary>
-    /// Finds the attributes of the top level objects (TLOs) of the device description.
+    /// Finds attributes by the names the device description gives them (BLOCK.0.NAME for a
+    /// parameter, BLOCK.0.METHOD.NAME for a method), and the attributes of the top level objects
+    /// (TLOs) of the device description.
     /// </summary>
     public static class CAttributeIdTable
     {
@@ -14,12 +33,93 @@ namespace DeviceDriver.AttributeIdTable
         private static readonly Dictionary<short, eTLOKind> TLOKinds = new Dictionary<short, eTLOKind>();
 
         /// <summary>
+        /// The attribute in each slot of the TLOs the driver looks up by their id.
+        /// </summary>
+        private static readonly Dictionary<short, Dictionary<int, eAttributeIdx>> TLOAttributes = new Dictionary<short, Dictionary<int, eAttributeIdx>>();
+
+        private static Dictionary<string, eAttributeIdx> s_ParameterValueAttributes;
+        private static Dictionary<string, eAttributeIdx> s_MethodAttributes;
+
+        /// <summary>
         /// The kind of the TLO with this id; notIdentified for an id the table does not hold.
         /// </summary>
         public static eTLOKind GetTLOKind(short TLOId)
         {
             eTLOKind kind;
             return TLOKinds.TryGetValue(TLOId, out kind) ? kind : eTLOKind.notIdentified;
+        }
+
+        /// <summary>
+        /// The attribute in slot of the TLO; noAttribute when the table does not hold it.
+        /// </summary>
+        public static eAttributeIdx GetTLOAttributeId(short TLOId, int slot)
+        {
+            Dictionary<int, eAttributeIdx> slots;
+            eAttributeIdx attr;
+            if (TLOAttributes.TryGetValue(TLOId, out slots) && slots.TryGetValue(slot, out attr))
+                return attr;
+            return eAttributeIdx.noAttribute;
+        }
+
+        public static eAttributeIdx GetTLOAttributeId(short TLOId, eRangeTloIdx slot)
+        {
+            return GetTLOAttributeId(TLOId, (int)slot);
+        }
+
+        public static eAttributeIdx GetTLOAttributeId(short TLOId, eSwitchTloIdx slot)
+        {
+            return GetTLOAttributeId(TLOId, (int)slot);
+        }
+
+        /// <summary>
+        /// The value attribute of the parameter BLOCK.n.NAME; noAttribute when there is none.
+        /// </summary>
+        public static eAttributeIdx GetParameterValueAttribute(string name)
+        {
+            if (s_ParameterValueAttributes == null)
+            {
+                Dictionary<string, eAttributeIdx> table = new Dictionary<string, eAttributeIdx>();
+                foreach (eParamIdx param in Enum.GetValues(typeof(eParamIdx)))
+                    if ((int)param >= 0)
+                        table[Key(param.ToString())] = CAttributeIdx.ParamIdx2ValueAttrIdx(param);
+                s_ParameterValueAttributes = table;
+            }
+            return Lookup(s_ParameterValueAttributes, name);
+        }
+
+        /// <summary>
+        /// The method attribute of BLOCK.n.METHOD.NAME; noAttribute when there is none.
+        /// </summary>
+        public static eAttributeIdx GetDDMethodDefinitionAttribute(string name)
+        {
+            if (s_MethodAttributes == null)
+            {
+                Dictionary<string, eAttributeIdx> table = new Dictionary<string, eAttributeIdx>();
+                foreach (eAttributeIdx attr in Enum.GetValues(typeof(eAttributeIdx)))
+                    if (CAttributeIdx.IsMethodAttrIdx(attr))
+                        table[Key(attr.ToString())] = attr;
+                s_MethodAttributes = table;
+            }
+            return Lookup(s_MethodAttributes, name);
+        }
+
+        private static eAttributeIdx Lookup(Dictionary<string, eAttributeIdx> table, string name)
+        {
+            eAttributeIdx attr;
+            return table.TryGetValue(Key(name), out attr) ? attr : eAttributeIdx.noAttribute;
+        }
+
+        /// <summary>
+        /// One spelling for the names of the device description and of the index enums:
+        /// "__DDC_ADDONS.0.__DDC__GETODRESULT" and idxParam___DDC_addons_0_LOCAL38___DDC__GetODResult,
+        /// "DTMOBJECTS.0.METHOD.SETDOWNLOADACTIVE" and
+        /// attrIdx_DTMObjects_0_METHOD1_SetDownloadActive_cil_method_definition_attr give one key.
+        /// </summary>
+        private static string Key(string name)
+        {
+            string key = name.ToLowerInvariant().Replace(".method.", ".").Replace('.', '_');
+            key = Regex.Replace(key, "^(idxparam_|attridx_)|(__paramvalueattr|_cil_method_definition_attr)$", "");
+            return Regex.Replace(key, "_(local|method)[0-9]+_", "_");
         }
     }
 }

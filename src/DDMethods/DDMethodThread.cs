@@ -4,7 +4,6 @@ using System.Threading;
 using DeviceDriver.AttributeComputation;
 using DeviceDriver.AttributeIdTable;
 using DeviceDriver.Types;
-using Shared;
 using Types;
 
 namespace DeviceDriver.DDMethods

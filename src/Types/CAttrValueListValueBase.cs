@@ -80,3 +80,22 @@ namespace DeviceDriver.Types
         }
     }
 }
+
+namespace DeviceDriver.Types
+{
+    /// <summary>
+    /// The list item flags of an attribute value that is a list.
+    /// </summary>
+    internal static class CAttrValueListValueBaseOfValue
+    {
+        internal static void SetItem_Flags(this IAttributeValueBase value, ushort FirstItemNo, ushort LastItemNo, tListItemFlags flags)
+        {
+            ((CAttrValueListValueBase)value).SetItem_Flags(FirstItemNo, LastItemNo, flags);
+        }
+
+        internal static void ResetItem_Flags(this IAttributeValueBase value, tListItemFlags flags)
+        {
+            ((CAttrValueListValueBase)value).ResetItem_Flags(flags);
+        }
+    }
+}

@@ -1,6 +1,4 @@
-using DeviceDriver;
-using DeviceDriver.Types;
-using DeviceDriverAccess;
+using Types;
 using System;
 using System.Runtime.CompilerServices;
 namespace DeviceDriver.Types
@@ -52,6 +50,32 @@ namespace DeviceDriver.Types
         }
 
         #endregion // DocumentedAttributeInformation
+
+        /// <summary>
+        /// Start of this list's run in the members table.
+        /// </summary>
+        internal readonly eMembersFirstIdx FirstItem;
+
+        /// <summary>
+        /// The device interaction that reads and writes the members (online data set only).
+        /// </summary>
+        internal readonly CTransactionInfo TransactionInfo = new CTransactionInfo();
+
+        internal CAttrValueMembers(eMembersFirstIdx FirstItem, ushort Size)
+        {
+            this.FirstItem = FirstItem;
+            myFlags = new tListItemFlags[Size];
+        }
+
+        internal class CTransactionInfo
+        {
+            internal DeviceDriver.DeviceInteraction.CProducerConsumer DeviceInteraction;
+
+            internal void SetDeviceInteraction(DeviceDriver.DeviceInteraction.CProducerConsumer deviceInteraction)
+            {
+                DeviceInteraction = deviceInteraction;
+            }
+        }
     }
     #endregion // DocumentedAttributes
 

@@ -30,6 +30,29 @@ namespace DeviceDriver.Types
         }
 
         /// <summary>
+        /// The size bytes of value, most significant byte first.
+        /// </summary>
+        protected static byte[] ToBytes(ulong value, int size)
+        {
+            byte[] data = new byte[size];
+            for (int i = size - 1; i >= 0; i--, value >>= 8)
+                data[i] = (byte)value;
+            return data;
+        }
+
+        /// <summary>
+        /// Reads size bytes from data at index, most significant byte first, and moves index past
+        /// them.
+        /// </summary>
+        protected static ulong FromBytes(byte[] data, ref int index, int size)
+        {
+            ulong value = 0;
+            for (int i = 0; i < size; i++)
+                value = (value << 8) | data[index++];
+            return value;
+        }
+
+        /// <summary>
         /// IAttrVariableType.GetEnumerators: this function does nothing atm
         /// </summary>
         public short GetEnumerators()

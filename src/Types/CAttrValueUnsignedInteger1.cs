@@ -7,7 +7,7 @@ namespace DeviceDriver.Types
     /// <summary>
     /// class for attribute parameter base type UIntEGER1
     /// </summary>
-    public class CAttrValueUnsignedInteger1 : CAttrValueSingleValueBase, IAttrValueUnsignedInteger1
+    public class CAttrValueUnsignedInteger1 : CAttrValueSingleValueBase, IAttrValueUnsignedInteger1, IParamValue
     {
         /// <summary>
         /// object value (to be replaced by GetValue() )
@@ -58,6 +58,22 @@ namespace DeviceDriver.Types
         /// Get the byte size of the parameter value
         /// </summary>
         public int ByteSize { get { return 1; } }
+
+        /// <summary>
+        /// IParamValue.GetValueBytes: the value as the device holds it, most significant byte first
+        /// </summary>
+        public byte[] GetValueBytes()
+        {
+            return ToBytes(this.value, ByteSize);
+        }
+
+        /// <summary>
+        /// IParamValue.SetValueBytes: takes the value from data at index and moves index past it
+        /// </summary>
+        public void SetValueBytes(byte[] data, ref int index)
+        {
+            this.value = (byte)FromBytes(data, ref index, ByteSize);
+        }
 
         /// <summary>
         /// returns the stored value 

@@ -7,7 +7,7 @@ namespace DeviceDriver.Types
     /// <summary>
     /// class for attribute parameter base type UIntEGER4
     /// </summary>
-    public class CAttrValueUnsignedInteger4 : CAttrValueSingleValueBase, IAttrValueUnsignedInteger4
+    public class CAttrValueUnsignedInteger4 : CAttrValueSingleValueBase, IAttrValueUnsignedInteger4, IParamValue
     {
         /// <summary>
         /// object value (to be replaced by GetValue() )
@@ -56,6 +56,22 @@ namespace DeviceDriver.Types
         /// Get the byte size of the parameter value
         /// </summary>
         public int ByteSize { get { return 4; } }
+
+        /// <summary>
+        /// IParamValue.GetValueBytes: the value as the device holds it, most significant byte first
+        /// </summary>
+        public byte[] GetValueBytes()
+        {
+            return ToBytes(this.value, ByteSize);
+        }
+
+        /// <summary>
+        /// IParamValue.SetValueBytes: takes the value from data at index and moves index past it
+        /// </summary>
+        public void SetValueBytes(byte[] data, ref int index)
+        {
+            this.value = (uint)FromBytes(data, ref index, ByteSize);
+        }
 
         /// <summary>
         /// returns the stored value 

@@ -9,7 +9,107 @@ namespace Types
     {
         Online = 0,
         Offline = 1,
+        ONLINE = Online,
+        OFFLINE = Offline,
+        idxOnline = Online,
+        Offl = Offline,
     }
+
+    /// <summary>
+    /// State flags of an attribute, per data set.
+    /// </summary>
+    [System.Flags]
+    public enum tAttributeFlags : uint
+    {
+        _Observed = 0x01,
+        IsConstant = 0x02,
+        /// <summary>the attribute needs (re)computation; its StartCompute clears it</summary>
+        Dirty = 0x04,
+        Queued = 0x08,
+        _Computing = 0x10,
+        ChangedStatus = 0x20,
+        IsVariableInParameterList = 0x40,
+        _ppUploadFromDevice = 0x80,
+        valueRelevant = 0x100,
+        attrRelevant = 0x200,
+
+        observed = _Observed,
+        _Queued = Queued,
+        _Dirty = Dirty,
+        dirty = Dirty,
+        ATTR_FLAG_DIRTY = Dirty,
+        COMP_INVALID = Dirty,
+        attrComputationDirty = Dirty,
+        attrStaticFlag = Dirty,
+        flgSignificant = Dirty,
+        kFlagHandlingNeeded = Dirty,
+    }
+
+    /// <summary>
+    /// State flags of a parameter. ppRead and ppReadOffline mark a value that is not available in
+    /// the device's (online) or the stored (offline) data set.
+    /// </summary>
+    [System.Flags]
+    public enum tParamFlags : uint
+    {
+        ppRead = 0x00000001,
+        ppWrite = 0x00000002,
+        ppDownloadToDevice = 0x00000004,
+        ppApplyPhysicalLimits = 0x00000008,
+        ppDirtyOnline = 0x00000010,
+        ConstValue = 0x00000020,
+        OverRefreshTime = 0x00000040,
+        ppDirty = 0x00000080,
+        ppReadOffline = 0x00000100,
+        ppWriteOffline = 0x00000200,
+        ppUploadFromDevice = 0x00000400,
+        ppApplyPhysicalLimitsOffline = 0x00000800,
+        ppDirtyOffline = 0x00001000,
+        ppUpdate = 0x00002000,
+        ppDirtyCommunity = 0x00004000,
+        ppDirtyProducerConsumer = 0x00008000,
+    }
+
+    /// <summary>
+    /// Handling of a parameter as the frame application shows it.
+    /// </summary>
+    public enum eHandling
+    {
+        READ_WRITE = 1,
+        READ_ONLY = 3,
+        kRO = READ_ONLY,
+        kRW = READ_WRITE,
+    }
+
+    /// <summary>how a method run, a data-set copy or refresh ended</summary>
+    public enum eMethodExecStatus
+    {
+        OK,
+        MethodExecutionEnded,
+        MethodExecutionFailed,
+    }
+
+    /// <summary>how entering or leaving an edit scope ended</summary>
+    public enum eChangeScopeStatus
+    {
+        Successful,
+        FailedOther,
+        finished = Successful,
+    }
+
+    /// <summary>Tells the caller how a method run, a data-set copy or refresh ended.</summary>
+    public delegate void tMethodExecCallBack(eMethodExecStatus status);
+
+    /// <summary>Tells the caller how entering or leaving an edit scope ended.</summary>
+    public delegate void tChangeScopeCallback(eChangeScopeStatus status);
+
+    /// <summary>Tells the caller whether a value was stored.</summary>
+    public delegate void tSetValueCallBack(bool succeeded);
+
+    /// <summary>
+    /// Tells an observer the value and flags of an attribute.
+    /// </summary>
+    public delegate void tObserverCallBack(IAttributeValueBase value, tAttributeFlags attrflags, tParamFlags paramflags, int attr, eOnOfflineIdx Status);
 
     /// <summary>
     /// Flags of a list item (bit 1 present, 2 unconditioned, 4 hidden, 8 editable, 16 variable).
@@ -18,6 +118,8 @@ namespace Types
     public enum tListItemFlags : uint
     {
         Valid = 0x01,
+        _Enabled = Valid,
+        Non_Dirty = Valid,
     }
 
     /// <summary>

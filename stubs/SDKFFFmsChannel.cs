@@ -1,0 +1,74 @@
+// Stand-in for the fieldbus communication SDK's FMS services (COM type library SDKFFPROTOCOLLib)
+// together with the device behind them: it holds the device's object dictionary in memory and
+// answers the read, write and GetOD requests the driver sends.
+using System.Collections.Generic;
+
+namespace SDKFFPROTOCOLLib
+{
+    /// <summary>
+    /// FMS services to one device. A result of 0 means success; any other value is the error the
+    /// device answered.
+    /// </summary>
+    public class SDKFFFmsChannel
+    {
+        /// <summary>the device answered that the object does not exist</summary>
+        public const int ObjectNotExisting = 0x0605;
+
+        private readonly Dictionary<ulong, byte[]> m_Objects = new Dictionary<ulong, byte[]>();
+
+        private static ulong Key(uint index, uint subIndex)
+        {
+            return ((ulong)index << 32) | subIndex;
+        }
+
+        /// <summary>
+        /// Reads an object (subindex 0) or one of its elements.
+        /// </summary>
+        public int Read(uint VfdHandle, uint Index, uint SubIndex, out object Data)
+        {
+            byte[] value;
+            lock (m_Objects)
+            {
+                if (!m_Objects.TryGetValue(Key(Index, SubIndex), out value))
+                {
+                    Data = null;
+                    return ObjectNotExisting;
+                }
+                Data = value.Clone();
+            }
+            return 0;
+        }
+
+        /// <summary>
+        /// Writes an object, or with a subindex request one of its elements.
+        /// </summary>
+        public int Write(ISDKFFFmsWriteIndexRequest request)
+        {
+            ISDKFFFmsWriteSubIndexRequest sub = request as ISDKFFFmsWriteSubIndexRequest;
+            uint subIndex = sub == null ? 0 : sub.SubIndex;
+            lock (m_Objects)
+                m_Objects[Key(request.Index, subIndex)] = (byte[])((byte[])request.RequestDataByteArray).Clone();
+            return 0;
+        }
+
+        /// <summary>
+        /// Describes the device's objects from request.Index on, at most NumObjectDescriptions of
+        /// them: ReplyData gets their indices (uint[]); MoreFollows tells whether objects are left.
+        /// </summary>
+        public int GetOd(ISDKFFFmsGetOdRequest request)
+        {
+            SortedSet<uint> indices = new SortedSet<uint>();
+            lock (m_Objects)
+                foreach (ulong key in m_Objects.Keys)
+                    if ((uint)(key >> 32) >= request.Index)
+                        indices.Add((uint)(key >> 32));
+            List<uint> reply = new List<uint>(indices);
+            request.MoreFollows = reply.Count > request.NumObjectDescriptions;
+            if (request.MoreFollows)
+                reply.RemoveRange((int)request.NumObjectDescriptions, reply.Count - (int)request.NumObjectDescriptions);
+            request.ReplyData = reply.ToArray();
+            request.NumObjectDescriptions = (uint)reply.Count;
+            return 0;
+        }
+    }
+}

@@ -68,9 +68,10 @@ def methods():
     return found
 
 
-PARAM_READ = r'DevParameterGetValue\s*\(\s*(?:[\w.:]+\.)?(?:eParamIdx|eParam)\s*\.\s*(\w+)'
+PARAM_ARG = r'[\s(]*(?:\(\s*(?:[\w.:]+\.)?eParamIdx\s*\)\s*)?(?:[\w.:]+\.)?(?:eParamIdx|eParam)\s*\.\s*(\w+)'
+PARAM_READ = r'DevParameterGetValue\s*\(' + PARAM_ARG
 CAST_READ = (r'\(\s*(?:global::)?(?:\w+\.)*(C\w+)\s*\)\s*\(*\s*(?:\w+\.)*(?:m_DeviceInteraction|DeviceInteraction)\s*\)?'
-             r'\s*\.\s*DevParameterGetValue\s*\(\s*(?:[\w.:]+\.)?(?:eParamIdx|eParam)\s*\.\s*(\w+)')
+             r'\s*\.\s*DevParameterGetValue\s*\(' + PARAM_ARG)
 ATTR_CAST = [r'\(\s*(?:global::)?(?:\w+\.)*(C\w+)\s*\)\s*\(?\s*me\.AttributeGetValue\s*\(\s*attr\b',
              r'me\.AttributeGetValue\s*\(\s*attr\s*,\s*\w+\s*\)\s*as\s+(?:\w+\.)*(C\w+)']
 INIT_CLASS = {'cil_handling_attr': 'CAttrValueHandling', 'cil_validity_attr': 'CAttrValueBoolean',

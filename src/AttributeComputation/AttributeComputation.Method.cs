@@ -1,12 +1,9 @@
 using System;
-using CWBaseDefinitions.ERROR;
 using DeviceDriver;
-using DeviceDriver.Specifications;
 using DeviceDriver.Types;
 using Types;
 using DeviceDriver.AttributeComputation;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriverAccess.DeviceInteractionBase;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -1,11 +1,8 @@
 using System;
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.Variables;
 using DeviceDriver.DeviceInteraction;
-using DataStorage;
 using DeviceDriver.AttributeComputation;
-using AttributeComputation;
 
 namespace DeviceDriver.AttributeComputation {
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods

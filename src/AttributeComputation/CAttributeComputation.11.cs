@@ -1,7 +1,5 @@
 using DeviceDriver.Types;
-using DeviceDriver.PersistentData;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.TraceFacility;
 using DeviceDriver;
 using DeviceDriverAccess;
 

@@ -1,9 +1,6 @@
 using Types;
-using TypesExtension;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
-using ApplicationLayerTypes;
-using DeviceDriver.Protocol;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -1,13 +1,6 @@
 using Types;
-using CommonAndMinimumEnsure;
-using SDKWrapper;
-using DDInterfaceVB;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.ErrorHandling;
-using DeviceDriver.Helpers;
-using DeviceDriver.Communication;
-using DeviceDriver.SpecialParameters;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -2,12 +2,7 @@ using System;
 
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.CommDTMInterface;
-using DeviceDriver.DDInteraction;
-using DeviceDriver.Debugging;
-using DeviceDriver.Delegates;
 using DeviceDriver.DeviceInteraction;
-using Helpers;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -1,19 +1,7 @@
-using CommunicationWrapper;
 using Types;
-using ComponentManager.Types;
-using ComponentManager.Attributes;
-using ComponentManager.Observer;
-using ComponentManager.DataChangeObserver;
-using ComponentManager.DependencyManager;
-using ComponentManager.Threading;
-using Event;
 
-using DeviceDriver.Observers;
-using DeviceDriver.DDInterface;
 using DeviceDriver.Types;
-using DeviceDriver.Transaction;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.DeviceNotification;
 
 
 namespace DeviceDriver.AttributeComputation

@@ -1,16 +1,10 @@
+using FlagValue = global::Types.tAttributeFlags;
 using System;
 
 
-using logging;
 using Types;
-using Definitions.Types;
-using Attribute_Api.Types;
-using CommunicationLayer.Types;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
-using StringHandling.Types;
-using CommFunctions;
-using Parameters;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -1,7 +1,6 @@
 using System.Timers;
 
 using Types;
-using CommunicationClient;
 
 namespace DeviceDriver.AttributeComputation
 {

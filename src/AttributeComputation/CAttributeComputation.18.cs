@@ -1,6 +1,5 @@
 namespace DeviceDriver.AttributeComputation
 {
-	using Helpers;
 	using Types;
 	
 	

@@ -1,11 +1,7 @@
-using DebuggerLayer;
-using CWBaseDefinitions;
 using DeviceDriver.Types;
 using Types;
 
 using DeviceDriver.AttributeComputation;
-using DeviceDriver.FilterSystem;
-using DeviceDriver.ConverterHexAsciiBinary;
 using DeviceDriver;
 
 namespace DeviceDriver.AttributeComputation

@@ -1,12 +1,5 @@
-using DeviceDriver.Types.Shared;
-using DeviceDriver.Types.Device;
 using DeviceDriver.Types;
-using DeviceDriver.DeviceDriver;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.IDeviceDriver;
-using DeviceDriver.Types.FlatApi;
-using DeviceDriver.TypesManual;
-using CMT_Shared_Utils;
 using Types;
 namespace DeviceDriver.AttributeComputation
 {

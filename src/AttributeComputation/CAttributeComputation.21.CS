@@ -1,7 +1,5 @@
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.Attributes;
-using ParameterCache;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -4,8 +4,6 @@ using System.Resources;
 
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.DeviceAccess;
-using DeviceDriver.DataItems;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -1,7 +1,5 @@
 using Types;
 using DeviceDriver.Types;
-using DebuggerLayer;
-using CommunicationWorkflow;
 namespace DeviceDriver.AttributeComputation
 {
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods

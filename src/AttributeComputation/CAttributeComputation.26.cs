@@ -2,12 +2,7 @@ using System;
 using DeviceDriver;
 using DeviceDriver.Types;
 using Types;
-using CommonBasicObjects;
-using Utilities;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Errors;
-using Types.Methods;
-using Types.CompData;
 
 
 namespace DeviceDriver.AttributeComputation

@@ -1,4 +1,3 @@
-using CommonDDHandling;
 using DeviceDriver.Types;
 
 namespace DeviceDriver.AttributeComputation

@@ -1,12 +1,7 @@
 using DeviceDriver;
-using DeviceDriver.CommunicationLayer;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriverAccess.GUI.Menu;
-using DeviceDriver.Services;
-using CWBaseDefinitions;
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.Library;
 
 namespace DeviceDriver.AttributeComputation
 {

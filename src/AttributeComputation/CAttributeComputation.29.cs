@@ -1,14 +1,6 @@
 using DeviceDriver.Types;
 using Types;
 using DeviceDriver.AttributeComputation;
-using CMGenericParam;
-using CInstanceAttribute;
-using DeviceDriver.Abstract_DD_Interfaces;
-using CInstanceAttribute_explicit_types;
-using CES_Interface_Generic_Exchange_DtmMethodService;
-using DtmMethodService;
-using DD_Structure;
-using DEVICEAPPLICATIONLib;
 
 namespace DeviceDriver.AttributeComputation
 {

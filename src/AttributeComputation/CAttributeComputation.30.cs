@@ -1,16 +1,8 @@
-using Common.AttributeValues;
 using DeviceDriver;
 using DeviceDriver.AttributeComputation;
 using DeviceDriver.Types;
-using Common.Locations;
-using SDKTYPELIBLib;
 using SDKFFPROTOCOLLib;
-using DebuggerLibrary;
-using Browser;
 using System.Xml.XPath;
-using DeviceDriver.AttributeAccess;
-using DeviceDriver.ErrorHandling;
-using DebuggerLayer;
 
 namespace DeviceDriver.AttributeComputation {
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods {

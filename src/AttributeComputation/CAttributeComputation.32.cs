@@ -1,16 +1,8 @@
 using System;
 using DeviceDriver.Types;
-using DeviceDriver.RuntimeRunSpecificData;
-using DeviceDriver.Invalidation;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.DataModel;
-using VariableSubstitution;
-using Main;
 using Types;
 using DeviceDriver;
-using UW_Library;
-using NAMURLibrary;
-using FF;
 
 namespace DeviceDriver.AttributeComputation {
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods {

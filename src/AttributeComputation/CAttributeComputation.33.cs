@@ -1,3 +1,4 @@
+using System;
 namespace DeviceDriver.AttributeComputation
 {
     using DeviceDriver.DeviceInteraction;

@@ -1,13 +1,4 @@
-using Device = SDCWrapper.Device;
-using SDCWrapper;
-using System.Windows.Forms;
-using DeviceDriver.Message;
 using DeviceDriver.Types;
-using Module = DeviceDriver.BlockInformation.Module;
-using DeviceDriver.Exceptions;
-using DeviceDriver.Sequencing;
-using DeviceDriver.FlowChart;
-using DeviceDriver.BlockInformation;
 using System.Xml.XPath;
 
 namespace DeviceDriver.AttributeComputation
@@ -36,7 +27,7 @@ namespace DeviceDriver.AttributeComputation
 			// The critical-error flag is always cleared after the handling value is written,
 			// whichever branch ran. This runs before observers are informed, so they never see a
 			// fresh value still carrying the flag.
-			me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)global::Types.tAttributeFlag.eCriticalError);
+			me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)global::Types.tAttributeFlags.eCriticalError);
 			// Observers are informed last, after both the value and the flags are final. Calling
 			// this earlier would let the user interface refresh with a stale handling state.
 			me.AttributeInformObservers(attr, idx);
@@ -55,7 +46,7 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.OUT_OF_SERVICE;
 			else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.FULLY;
 			// The flag is cleared on both outcomes, before notification.
-			me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)global::Types.tAttributeFlag.eCriticalError);
+			me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)global::Types.tAttributeFlags.eCriticalError);
 			me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
@@ -70,7 +61,7 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.OUT_OF_SERVICE;
 			else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.FULLY;
 			// The flag is cleared before observers run, as in the other handlers.
-			me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)global::Types.tAttributeFlag.eCriticalError);
+			me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)global::Types.tAttributeFlags.eCriticalError);
 			me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
@@ -85,7 +76,7 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.OUT_OF_SERVICE;
 			else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.FULLY;
 			// The flag is cleared on both branches, before notification.
-			me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)global::Types.tAttributeFlag.eCriticalError);
+			me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)global::Types.tAttributeFlags.eCriticalError);
 			me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
@@ -100,7 +91,7 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.OUT_OF_SERVICE;
 			else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.FULLY;
 			// The flag is cleared before observers are informed.
-			me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)global::Types.tAttributeFlag.eCriticalError);
+			me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)global::Types.tAttributeFlags.eCriticalError);
 			me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
@@ -115,7 +106,7 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.OUT_OF_SERVICE;
 			else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.FULLY;
 			// The flag is cleared on both branches.
-			me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)global::Types.tAttributeFlag.eCriticalError);
+			me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)global::Types.tAttributeFlags.eCriticalError);
 			me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
@@ -130,7 +121,7 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.OUT_OF_SERVICE;
 			else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.FULLY;
 			// The flag is cleared before notification.
-			me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)global::Types.tAttributeFlag.eCriticalError);
+			me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)global::Types.tAttributeFlags.eCriticalError);
 			me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
@@ -146,7 +137,7 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.OUT_OF_SERVICE;
 			else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.FULLY;
 			// The flag is cleared on both branches.
-			me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)global::Types.tAttributeFlag.eCriticalError);
+			me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)global::Types.tAttributeFlags.eCriticalError);
 			me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
@@ -161,7 +152,7 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.OUT_OF_SERVICE;
 			else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.FULLY;
 			// The flag is cleared before observers run.
-			me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)global::Types.tAttributeFlag.eCriticalError);
+			me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)global::Types.tAttributeFlags.eCriticalError);
 			me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
@@ -176,7 +167,7 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.OUT_OF_SERVICE;
 			else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.FULLY;
 			// The flag is cleared on both branches.
-			me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)global::Types.tAttributeFlag.eCriticalError);
+			me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)global::Types.tAttributeFlags.eCriticalError);
 			me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
@@ -191,7 +182,7 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.OUT_OF_SERVICE;
 			else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.FULLY;
 			// The flag is cleared before notification.
-			me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)global::Types.tAttributeFlag.eCriticalError);
+			me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)global::Types.tAttributeFlags.eCriticalError);
 			me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
@@ -205,7 +196,7 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.OUT_OF_SERVICE;
 			else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.FULLY;
 			// The flag is cleared on both branches.
-			me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)global::Types.tAttributeFlag.eCriticalError);
+			me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)global::Types.tAttributeFlags.eCriticalError);
 			me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
@@ -220,7 +211,7 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.OUT_OF_SERVICE;
 			else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.FULLY;
 			// The flag is cleared before observers are informed.
-			me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)global::Types.tAttributeFlag.eCriticalError);
+			me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)global::Types.tAttributeFlags.eCriticalError);
 			me.AttributeInformObservers(attr, idx);
 		}
 	}

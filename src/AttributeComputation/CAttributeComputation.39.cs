@@ -5,30 +5,11 @@ namespace DeviceDriver.AttributeComputation
 	using global::System.Collections;
 	using global::System.Collections.Generic;
 	using global::System.Runtime.InteropServices;
-	using DeviceDriver.Runtime;
-	using DeviceDriver.MethodEngine;
 	using DeviceDriver.DeviceInteraction;
 	using DeviceDriver.Types;
-	using global::CommDTM_DDCDialog;
 	using global::Types;
-	using global::Types.DDKey;
-	using global::DDInstance;
-	using global::NSFieldbusProtocolDriver;
-	using global::NSHandleManager;
-	using global::NSFieldbusGeneralTypes;
-	using global::NSFieldbusCalculateDynDDAttribute;
-	using global::NSDebugLayer;
-	using global::NSFieldbusExecuteConnMgr;
-	using global::NSFieldbusDeviceDescriptions;
-	using global::NSFieldbusDDParametrization;
-	using global::NSFieldbusDDSubscriptions;
 
-	using global::SDKTYPELIBLib;
-	using global::DevPackFormTypeLib;
-	using global::NSGeneralTypes;
 	using global::SDKFFPROTOCOLLib;
-	using global::CWAutoDDInstance;
-	using global::NSDebugLayerDDInstance;
 
 
 

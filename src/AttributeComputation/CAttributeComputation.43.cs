@@ -1,9 +1,6 @@
 using System.Net.Configuration;
-using FF;
 using System.Diagnostics.CodeAnalysis;
-using DeviceDriver.CWIntegration;
 using DeviceDriver.Types;
-using DeviceDriver.DeviceAccess;
 using DeviceDriver.DeviceInteraction;
 
 namespace DeviceDriver.AttributeComputation

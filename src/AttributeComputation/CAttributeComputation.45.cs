@@ -1,6 +1,5 @@
 using Types;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.SpecialFunction;
 using DeviceDriver.Types;
 
 namespace DeviceDriver.AttributeComputation

@@ -1,10 +1,6 @@
 using Types;
 using DeviceDriver.Types;
-using CommonDeviceDriverDefinitions;
-using CommonDeviceFunctions;
-using TransferFunctions;
 
-using DebuggerLayer;
 
 
 namespace DeviceDriver.AttributeComputation

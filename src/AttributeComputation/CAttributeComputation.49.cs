@@ -1,8 +1,5 @@
 using DeviceDriver.Types;
-using Device_Description;
 using Types;
-using DeviceDriver.DataContainer;
-using CommonFunctions_CS_CPP;
 using DeviceDriver.DeviceInteraction;
 
 

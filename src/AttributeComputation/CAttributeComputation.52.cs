@@ -1,5 +1,4 @@
 using DeviceDriver.DeviceInteraction;
-using SDKTYPELIBLib;
 using SDKFFPROTOCOLLib;
 
 using Types;

@@ -1,3 +1,4 @@
+using CAttrValueBase = DeviceDriver.Types.CAttributeValueBase;
 namespace DeviceDriver.AttributeComputation
 {
 	using DeviceDriver.Types;

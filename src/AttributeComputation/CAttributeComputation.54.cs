@@ -5,9 +5,8 @@ namespace DeviceDriver.AttributeComputation
   /// Each method reads live parameter values through m_DeviceInteraction for the same
   /// online/offline index it writes, so the online and offline datasets are decided independently.
   /// </summary>
-  public class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
+  public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
   {
-    private DeviceDriver.DeviceInteraction.CProducerConsumer m_DeviceInteraction;
     /// <summary>
     /// Handling rule for MAX_TURNDOWN. Each value read is cast to a fixed attribute value type, so
     /// the parameter index and cast type must match or the cast throws InvalidCastException. Every

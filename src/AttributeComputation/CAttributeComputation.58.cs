@@ -1,15 +1,8 @@
 using System.Xml.XPath;
 
-using ScannerInterface;
-using Utility;
-using DescriptionClasses;
 
 
-using Files;
-using CruiseCommunication;
 using DeviceDriver;
-using DeviceDriver.StateMachines;
-using DeviceDriver.SystemStateInterface;
 using DeviceDriver.Types;
 
 namespace DeviceDriver.AttributeComputation

@@ -2,9 +2,7 @@ namespace DeviceDriver.AttributeComputation
 {
     #region using directives
     using global::Types;
-    using ParamsComputation;
     using DeviceDriver.Types;
-    using UI.Adapter;
     using DeviceDriver.DeviceInteraction;
     #endregion
 

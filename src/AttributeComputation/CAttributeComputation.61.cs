@@ -4,15 +4,9 @@ using Types;
 using DeviceDriver;
 using DeviceDriver.Types;
 
-using DeviceDriver.GeneratedCodeSupport;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.DeviceDomain;
-using DeviceDriver.HelperModules;
 using DeviceDriver.AttributeComputation;
-using DeviceDriver.AttributeToConnectionMapping;
-using DeviceDriver.AttributeToConnectionMapping.groups;
 
-using Constants;
 
 using log4net;
 
@@ -41,7 +35,6 @@ namespace DeviceDriver.AttributeComputation
         /// There is one logger for the whole partial class. It is named after the declaring type,
         /// which is found at type initialisation.
         /// </summary>
-        private static readonly ILog log = LogManager.GetLogger(System.Reflection.MethodInfo.GetCurrentMethod().DeclaringType);
 		
         /// <summary>
         ///     This computation can compute and provide the on-device-action (cil_refresh_definition)

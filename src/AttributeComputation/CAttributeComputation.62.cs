@@ -340,6 +340,5 @@ namespace DeviceDriver.AttributeComputation
         /// One logger, named after the declaring type, is shared by every refresh method of this
         /// partial class. The debug messages above record each pass that discarded parameters.
         /// </summary>
-        private static readonly log4net.ILog log = log4net.LogManager.GetLogger(MethodInfo.GetCurrentMethod().DeclaringType);
     }
 }

@@ -1,10 +1,7 @@
 using System.Diagnostics;
 
 using Types;
-using DeviceDriver.Diag;
 using DeviceDriver.Types;
-using DeviceDriver.DeviceCommands;
-using DeviceDriver.DeviceFileAccess;
 using DeviceDriver.DeviceInteraction;
 
 namespace DeviceDriver.AttributeComputation
@@ -19,7 +16,6 @@ namespace DeviceDriver.AttributeComputation
         /// refresh that fired, so the log shows which key setting caused the dependent parameters
         /// to be cleared.
         /// </summary>
-        private static readonly log4net.ILog log = log4net.LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
 
         #region Start Compute Methods
 

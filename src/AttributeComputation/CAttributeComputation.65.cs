@@ -2,15 +2,11 @@ using System;
 using System.Diagnostics;
 
 using SDKFFPROTOCOLLib;
-using HCF_PARAM_INFORMATION = SDKFFPROTOCOLLib.HCF_PARAM_INFORMATION;
 
-using DDAPI;
 
 using DeviceDriver.Types;
-using DeviceDriver.DeviceAccess;
 using DeviceDriver.DeviceInteraction;
 using Types;
-using Common;
 using log4net.Appender;
 using log4net.Layout;
 using log4net.Core;
@@ -25,7 +21,6 @@ namespace DeviceDriver.AttributeComputation
 	{
 
         /// <summary>log4Net-Unterstützung </summary>
-        private static readonly ILog log = LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
 
         /// <summary>Destroy attribute</summary>
         /// <param name="me">der AttributeComputations</param>

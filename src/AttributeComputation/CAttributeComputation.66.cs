@@ -1,12 +1,10 @@
 #region Using Directives
 using System;
 using log4net;
-using CIL;
 using DeviceDriver.Types;
 using DeviceDriver.AttributeIdTable;
 using DeviceDriver.DeviceInteraction;
 using TypesAttributeIdTable = DeviceDriver.AttributeIdTable;
-using TypesTextId = global::Types.TextId;
 using global::Types;
 #endregion
 
@@ -21,46 +19,7 @@ namespace DeviceDriver.AttributeComputation
         #region Fields
 
         #region Static Fields
-        private static readonly ILog log = LogManager.GetLogger(typeof(CAttributeComputation).FullName);
 
-        #region ATTRIBUTE CONST TAB
-        internal static readonly tAttribute_const[] Attribute_const = new tAttribute_const[]
-        {
-			new tAttribute_const(	// 0
-				directness: eAttributeDirectness.IndirectAttribute,
-				force: eAttributeForce.Constant,
-				type: eAttributeType.SingleValueNoUnit,
-				fmtSemantic: eFmtSemantic.None,
-				activatedTypesMask: eActivatedTypes.NotSaveAttribute|eActivatedTypes.ApplInternAttribute,
-				max_index: 0,
-				pkCallback: typeof(CAttributeComputation).GetMethod("StartCompute_attrIdx_Diagnostic_Transducer_Block_0_REFRESH9_StatusLocking_Refresh_cil_refresh_relation_attr", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic),
-				pdCallback: null,
-				pvCallback: null,
-				ulDeviceAccessCallback: null,
-				pClassification: null),
-			new tAttribute_const(	// 1
-				directness: eAttributeDirectness.Direct1Param,
-				force: eAttributeForce.Dynamic,
-				type: eAttributeType.SingleValueUnit,
-				fmtSemantic: eFmtSemantic.None,
-				max_value_idx: 0,
-				max_relationStart_idx: 0,
-				max_relationEnd_idx: 0,
-				minScaling: 4,
-				offsetScaling: 0,
-				maxScaling: 20,
-				mask_offline: 0,
-				mask_nonvolatil: 0,
-				activatedTypesMask: eActivatedTypes.ApplInternAttribute,
-				paramIdx1: eParamIdx.idxParam___analog_input_block_0_PARAM9_SIMULATE3_SIMULATE_STATUS,
-				max_index: 0,
-				pkCallback: typeof(CAttributeComputation).GetMethod("StartCompute_attrIdx___analog_input_block_0_UNIT1___unit_ai_xd_cil_unit_relation_attr", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic),
-				pdCallback: null,
-				pvCallback: typeof(CAttributeComputation).GetMethod("StartCompute_attrIdx___analog_input_block_0_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic),
-				ulDeviceAccessCallback: null,
-				pClassification: null)
-        };
-        #endregion ATTRIBUTE CONST TAB
         #endregion Static Fields
         #endregion Fields
 

@@ -11,11 +11,6 @@ namespace DeviceDriver.AttributeComputation
     //------------------------------------------------------------
     public partial class CAttributeComputation : DeviceDriver.AttributeComputation.IAttributeComputationDirect_ForDDMethods
     {
-        /// <summary>
-        /// Indexed by the integer value of eAttributeIdx. An entry's StartCompute may be null.
-        /// </summary>
-        internal static readonly tAttribute_const[] Attribute_const;
-
         #region parameter unit cil support UNIT2
         private static void StartCompute_attrIdx___analog_input_block_0_UNIT2___unit_ai_out_cil_unit_relation_attr(
             CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -369,40 +364,6 @@ namespace DeviceDriver.AttributeComputation
         }
 
         //------------------------------------------------------------
-
-        private static void StartCompute_attrIdx___analog_input_block_1_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(
-            CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx, bool informObserver, ref ushort newUnit, ref ushort oldUnit)
-        {
-            // Stays 0, and is stored as 0, when the selection is not found.
-            newUnit = 0;
-            // Reads this block's own output scale units enumeration.
-            uint activeUnitSelection = ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM11_OUT_SCALE3_UNITS_INDEX, idx)).value;
-            // The first argument is specific to this block's output unit and differs from block
-            // 0's.
-            eAttributeIdx cilUnitSubstitutionList_AttrIdx = (eAttributeIdx)CAttributeIdTable.GetTLOAttributeId(1396, 8);  // id of CategorySubstitution List in RefTLO
-            if (Attribute_const[(int)cilUnitSubstitutionList_AttrIdx].StartCompute != null)
-            {
-                Attribute_const[(int)cilUnitSubstitutionList_AttrIdx].StartCompute(me, cilUnitSubstitutionList_AttrIdx, idx); // compute substitution list
-            }
-            CAttrValueEnumList list = (CAttrValueEnumList)me.AttributeGetValue(cilUnitSubstitutionList_AttrIdx, idx);
-            int itemNo = list.GetItem_ItemNo(activeUnitSelection);
-            if (itemNo != -1) // option was found
-            {
-                eAttributeIdx unitAttrId = (eAttributeIdx)list.GetItem_Label((ushort)itemNo);
-                CAttrValueStringId unitStringId = (CAttrValueStringId)me.AttributeGetValue(unitAttrId, idx);
-                newUnit = unitStringId.value;
-            }
-            // store oldUnit
-            oldUnit = ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value;
-            // store newUnit
-            ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
-            // Callers in this file pass false and notify observers themselves.
-            if (informObserver)
-            {
-                me.AttributeDelFlags(attr, idx, (tAttributeFlags)FLAG_COMPUTE_NEEDED);
-                me.AttributeInformObservers(attr, idx);
-            }
-        }
         #endregion
 
 

@@ -1,12 +1,7 @@
 using System;
 using System.Linq;
 using DeviceDriver.Types;
-using DeviceDriver.CommunicationLayer;
-using DeviceDriver.CommonMessaging;
-using DevTestCommon;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.NumericFunctions;
-using DeviceDriver.ProgFunctions;
 using DeviceDriver.AttributeIdTable;
 using Types;
 
@@ -20,12 +15,6 @@ namespace DeviceDriver.AttributeComputation
         #region locals
 
         #region constants
-        /// <summary>
-        /// One entry per eAttributeIdx, indexed by its integer value and sized to attrIdx_MAX.
-        /// StartCompute may be null, so callers test it before calling.
-        /// </summary>
-        internal static readonly tAttribute_const[] Attribute_const = new tAttribute_const[(int)eAttributeIdx.attrIdx_MAX];
-
         #endregion
 
         #endregion

@@ -10,12 +10,6 @@ namespace DeviceDriver.AttributeComputation
     /// </summary>
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
-        /// <summary>
-        /// Indexed by (int)eAttributeIdx. An entry's StartCompute may be null, so every call
-        /// through it is guarded.
-        /// </summary>
-        internal static readonly tAttribute_const[] Attribute_const;
-        
         #region ----------- START COMPUTE METHODS external conditions -----------  
 
         /// <summary>

@@ -3,11 +3,7 @@ using DeviceDriver.Types;
 
 using Types;
 
-using DeviceDriver.DataTypes;
-using DeviceDriver.Value;
-using APProtocol;
 
-using DeviceDriver.Attribute;
 namespace DeviceDriver.AttributeComputation
 {
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods

@@ -1,11 +1,6 @@
-using CommunicationModule;
 using DeviceDriver.AttributeComputation;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Store;
-using MethodsAndCommandInterfaces;
-using DataDictionary.TransactionAdministration;
 using DeviceDriver.Types;
-using CustomerTypeConversion;
 
 namespace DeviceDriver.AttributeComputation
 {

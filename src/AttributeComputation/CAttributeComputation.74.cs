@@ -7,11 +7,7 @@ using System.IO;                       // Directory ...
 using DeviceDriver;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
-using DDSystem;     // shortcut for CCWSystem
-using DDSystem.Types;
 using Types;
-using DeviceDriver.SdkInterface.ProcessVariable;
-using Device_Proto;
 
 namespace DeviceDriver.AttributeComputation
 {
@@ -39,7 +35,7 @@ namespace DeviceDriver.AttributeComputation
             // attribute, so an online attribute follows the online unit and an offline attribute
             // the offline unit. The result reflects the unit only as it stood when this method
             // ran.
-            eUnitCodeValue temperatureUnit = ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM29_TEMPERATURE_UNIT, idx)).value ;
+            eUnitCodeValue temperatureUnit = (eUnitCodeValue)((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM29_TEMPERATURE_UNIT, idx)).value ;
 
 
 
@@ -107,7 +103,7 @@ namespace DeviceDriver.AttributeComputation
             
             // The explicit cast throws InvalidCastException if the stored unit value is of another
             // type. Nothing is written in that case, and the attribute keeps its previous bound.
-            eUnitCodeValue temperatureUnit = ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM29_TEMPERATURE_UNIT, idx)).value ;
+            eUnitCodeValue temperatureUnit = (eUnitCodeValue)((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM29_TEMPERATURE_UNIT, idx)).value ;
 
 
 
@@ -163,7 +159,7 @@ namespace DeviceDriver.AttributeComputation
             // Lower bound for the electronics temperature low limit. It uses the same unit lookup
             // and the same values as the electronics temperature itself, so the limit may be set
             // anywhere within the range the temperature has in that unit.
-            eUnitCodeValue temperatureUnit = ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM29_TEMPERATURE_UNIT, idx)).value ;
+            eUnitCodeValue temperatureUnit = (eUnitCodeValue)((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM29_TEMPERATURE_UNIT, idx)).value ;
 
 
 
@@ -217,7 +213,7 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx_Service_Transducer_Block_0_PARAM16_ELECTRONICS_TEMP_LOW_LIMIT_cil_maximum_value_attr_0(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
             
-            eUnitCodeValue temperatureUnit = ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM29_TEMPERATURE_UNIT, idx)).value ;
+            eUnitCodeValue temperatureUnit = (eUnitCodeValue)((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM29_TEMPERATURE_UNIT, idx)).value ;
 
 
 
@@ -273,7 +269,7 @@ namespace DeviceDriver.AttributeComputation
             // Lower bound for the electronics temperature high limit. It is identical to the
             // bounds of the low limit, so in every unit both limits may take any value in the same
             // range.
-            eUnitCodeValue temperatureUnit = ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM29_TEMPERATURE_UNIT, idx)).value ;
+            eUnitCodeValue temperatureUnit = (eUnitCodeValue)((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM29_TEMPERATURE_UNIT, idx)).value ;
 
 
 
@@ -325,7 +321,7 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx_Service_Transducer_Block_0_PARAM17_ELECTRONICS_TEMP_HIGH_LIMIT_cil_maximum_value_attr_0(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
             
-            eUnitCodeValue temperatureUnit = ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM29_TEMPERATURE_UNIT, idx)).value ;
+            eUnitCodeValue temperatureUnit = (eUnitCodeValue)((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM29_TEMPERATURE_UNIT, idx)).value ;
 
 
 
@@ -385,7 +381,7 @@ namespace DeviceDriver.AttributeComputation
             // literal table appears in the minimum and maximum methods of PARAM18 and PARAM20 and
             // in the minimum method of PARAM21, so changing the bound for one unit means editing
             // every copy.
-            eUnitCodeValue pressureUnit = ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM26_PRESSURE_UNIT, idx)).value ;
+            eUnitCodeValue pressureUnit = (eUnitCodeValue)((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM26_PRESSURE_UNIT, idx)).value ;
 
 
             switch(pressureUnit)
@@ -565,7 +561,7 @@ namespace DeviceDriver.AttributeComputation
             
             // The unit is read again here rather than shared with the minimum method, so each
             // bound reflects the unit as it stood when that bound was computed.
-            eUnitCodeValue pressureUnit = ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM26_PRESSURE_UNIT, idx)).value ;
+            eUnitCodeValue pressureUnit = (eUnitCodeValue)((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM26_PRESSURE_UNIT, idx)).value ;
 
 
 
@@ -743,7 +739,7 @@ namespace DeviceDriver.AttributeComputation
             
             // Lower bound for PARAM20. It uses the same unit lookup and the same value table as
             // PARAM18, so the two parameters have identical ranges in every pressure unit.
-            eUnitCodeValue pressureUnit = ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM26_PRESSURE_UNIT, idx)).value ;
+            eUnitCodeValue pressureUnit = (eUnitCodeValue)((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM26_PRESSURE_UNIT, idx)).value ;
 
 
             switch(pressureUnit)
@@ -914,7 +910,7 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx_Service_Transducer_Block_0_PARAM20_SENSOR_MIN_ABSOLUTE_LIMIT_cil_maximum_value_attr_0(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
             
-            eUnitCodeValue pressureUnit = ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM26_PRESSURE_UNIT, idx)).value ;
+            eUnitCodeValue pressureUnit = (eUnitCodeValue)((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM26_PRESSURE_UNIT, idx)).value ;
             switch(pressureUnit)
             {
 
@@ -1085,7 +1081,7 @@ namespace DeviceDriver.AttributeComputation
             
             // Lower bound for PARAM21. It is again the PARAM18 table, read against the unit in
             // PARAM26 with the same idx as the attribute.
-            eUnitCodeValue pressureUnit = ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM26_PRESSURE_UNIT, idx)).value ;
+            eUnitCodeValue pressureUnit = (eUnitCodeValue)((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM26_PRESSURE_UNIT, idx)).value ;
 
 
 

@@ -1,4 +1,3 @@
-using Debugger;
 using Types;
 
 namespace DeviceDriver.AttributeComputation

@@ -1,23 +1,14 @@
-using CommunicationObjectMap;
-using DeviceDriver.AttrValueObject;
-using DeviceDriver.CalculationElements;
-using DeviceDriver.CommObjMap;
-using DeviceDriver.CWBaseDefinitions;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Language;
 using DeviceDriver.Types;
 using DeviceDriverAccess;
-using DevicePresentationLayer;
-using TraceLog;
 using Types;
 using SDKFFPROTOCOLLib;
 
 namespace DeviceDriver.AttributeComputation
 {
-    public partial class CAttributeComputation : DeviceDriver.CommObjMap.IAttributeComputationDirect_ForDDMethods
+    public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
         #region Member fields
-        private DeviceDriver.DeviceInteraction.CProducerConsumer m_DeviceInteraction;
         #endregion Member fields
         #region Methods
         /// <summary>

@@ -1,11 +1,5 @@
-using CommunicationDefinitions;
-using DataBaseDefinitions;
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.DataBase;
-using IEC61131;
-using DeviceDriver.Interfaces;
-using IEC61131.DataAccess;
 
 namespace DeviceDriver.AttributeComputation
 {
@@ -15,7 +9,6 @@ namespace DeviceDriver.AttributeComputation
         /// Source of every device parameter read in these methods. It must be assigned before any
         /// compute method runs, since each one dereferences it on its first parameter read.
         /// </summary>
-        private DeviceDriver.DeviceInteraction.CProducerConsumer m_DeviceInteraction;
 #pragma warning disable 162, 219, 649, 414
 		/// <summary>
 		/// Available actual modes for block 2, derived from block 2's permitted mask. The reset of

@@ -1,10 +1,11 @@
+using AttributeFlags = global::Types.tAttributeFlags;
+using ListItemFlags = global::Types.tListItemFlags;
 namespace DeviceDriver.AttributeComputation
 {
 using System;
 using System.Runtime.CompilerServices;
 using global::Types;
 using DeviceDriver.Types;
-using DeviceDriver.DevicePluginTypes;
 
 
 public partial class CAttributeComputation:IAttributeComputationDirect_ForDDMethods 

@@ -1,4 +1,3 @@
-using DeviceDriver.DDInterfaces;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
 using Types;

@@ -1,9 +1,6 @@
 	
-using CommonTypes;
 using Types;
 using DeviceDriver.Types;
-using DeviceInteraction;
-using Protocol.Types;
 
 
 namespace DeviceDriver.AttributeComputation

@@ -1,7 +1,7 @@
+using eAttributeFlags = global::Types.tAttributeFlags;
+using Types;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
-using Slave;
-using Cache;
 using System.Reflection.Emit;
 
 namespace DeviceDriver.AttributeComputation

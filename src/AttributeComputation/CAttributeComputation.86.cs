@@ -4,10 +4,8 @@ namespace DeviceDriver.AttributeComputation
 {
     using tEDDAttributeId=System.UInt64;
     using tExecutionId = System.UInt64;
-    using DeviceDriver.DD_Attributes;
     using DeviceDriver.Types;
     using DeviceDriver.DeviceInteraction;
-    using DeviceDriver.Services;
 
     using global::Types;
 

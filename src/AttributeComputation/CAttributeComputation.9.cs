@@ -1,17 +1,7 @@
 using System.Windows;
-using CommunicationBasic;
-using DevTypes;
-using DTAbstract_DTAttr;
-using DTAbstract_DTMethod;
-using DTUpperLayer_DeviceDriver;
-using Device_Driver_Preferences;
 
-using DeviceDriver.DataStorageLayer;
-using DeviceDriver.DataClassLayer;
 using DeviceDriver.DeviceInteraction;
-using TranslationLayer;
 using DeviceDriver.Types;
-using DeviceDriver.AttributeComputationFlags;
 using Types;
 
 namespace DeviceDriver.AttributeComputation

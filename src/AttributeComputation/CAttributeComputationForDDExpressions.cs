@@ -1,6 +1,3 @@
-using EventUtilities;
-using Logger;
-using Message;
 using Types;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;

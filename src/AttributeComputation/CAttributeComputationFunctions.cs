@@ -4,7 +4,6 @@ namespace DeviceDriver.AttributeComputation
 
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{
-		private static readonly log4net.ILog log;
 
 		/// <summary>
 		/// Watches the pressure unit of the service transducer block. When it changes, the cached

@@ -3,8 +3,6 @@ namespace DeviceDriver.AttributeComputation
     using DeviceDriver.Types;
     using DeviceInteraction;
     using global::Types;
-    using Interface.DeviceDriver;
-    using Interface.DeviceInteraction;
 
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {

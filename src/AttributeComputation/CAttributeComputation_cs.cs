@@ -1,18 +1,11 @@
+using eAttributeFlags = global::Types.tAttributeFlags;
 namespace DeviceDriver.AttributeComputation
 {
-    using CodeWorker.DeviceInteractions;
-    using CodeWorker.FFDevice;
-    using Device;
     using DeviceDriver;
-    using DeviceDriver.DebuggerObserver;
     using DeviceDriver.DeviceInteraction;
     using DeviceDriver.Types;
-    using global::AttributeComputation;
-    using global::DeviceInteractions;
-    using global::DeviceInteractions.Types;
     using global::Types;
     using SDKFFPROTOCOLLib;
-    using SDKTYPELIBLib;
 
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {

@@ -1,9 +1,6 @@
 using Types;
-using DeviceDriver.Parameter;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
-using CWBaseDefinitions;
-using Places;
 
 namespace DeviceDriver.AttributeComputation
 {

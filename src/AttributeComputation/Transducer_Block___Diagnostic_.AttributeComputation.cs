@@ -7,11 +7,10 @@ using tValue_AttrId = System.Int64;
 using tValue_ResParamId = System.Int64;
 
 using SDKFFPROTOCOLLib;
-using SDKTYPELIBLib;
 
 namespace DeviceDriver.AttributeComputation
 {
-   public partial class CAttributeComputation: IDD.IAttributeComputationDirect_ForDDMethods
+   public partial class CAttributeComputation: IAttributeComputationDirect_ForDDMethods
 	{
 	#region Start compute functions ...
 		/// <summary>

@@ -5,7 +5,6 @@ namespace DeviceDriver.AttributeComputation
 	using global::Types;
 	using SDKFFPROTOCOLLib;
 
-	using SDKTYPELIBLib;
 
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{
@@ -14,11 +13,9 @@ namespace DeviceDriver.AttributeComputation
 		/// online/offline index as the attribute being computed, so online and offline attributes
 		/// are judged from their own parameter sets.
 		/// </summary>
-		private DeviceDriver.DeviceInteraction.CProducerConsumer m_DeviceInteraction;
 		/// <summary>
 		/// Used only by the refresh relations, to log when they discard cached parameters.
 		/// </summary>
-		private static readonly log4net.ILog log;
 
 		// generated
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU12_DTM_Simulation_FunctionBlocks_MENU_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)

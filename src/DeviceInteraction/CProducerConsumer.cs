@@ -67,6 +67,12 @@ namespace DeviceDriver.DeviceInteraction
         /// </summary>
         internal int RefreshMode;
 
+        /// <summary>the refresh mode in which the refresh relations keep the cached parameters</summary>
+        internal static class RefreshModeEnum
+        {
+            internal const int FdtView = 1;
+        }
+
         /// <summary>true while an upload or download runs</summary>
         internal bool UpDownloadActive;
 
@@ -307,6 +313,11 @@ namespace DeviceDriver.DeviceInteraction
                 Enqueue(() => Write(param, newValue, callback));
             else
                 Store(param, OnOffl, newValue, callback);
+        }
+
+        internal void SetValue(eParamIdx param, eOnOfflineIdx OnOffl, object value)
+        {
+            SetValue(param, OnOffl, value, null);
         }
 
         private void Write(eParamIdx param, IParamValue value, tSetValueCallBack callback)

@@ -20,6 +20,15 @@ namespace DeviceDriver.Types
         }
 
         /// <summary>
+        /// Bits of the value.
+        /// </summary>
+        internal enum enumBitstringValues : uint
+        {
+            /// <summary>bit 7 of a mode: out of service</summary>
+            enumBit7_OOS = 0x80,
+        }
+
+        /// <summary>
         /// default constructor: not used
         /// </summary>
         internal CAttrValueBitEnum1()

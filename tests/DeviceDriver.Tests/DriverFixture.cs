@@ -83,6 +83,49 @@ namespace DeviceDriver.Tests
                 m_Informs.Clear();
         }
 
+        /// <summary>
+        /// Sets every parameter whose name contains namePart to value, in the data set side, and
+        /// waits until they are stored.
+        /// </summary>
+        internal void Set(eOnOfflineIdx side, string namePart, object value)
+        {
+            foreach (eParamIdx param in Enum.GetValues(typeof(eParamIdx)))
+                if ((int)param >= 0 && param.ToString().Contains(namePart))
+                {
+                    using (ManualResetEvent stored = new ManualResetEvent(false))
+                    {
+                        Attributes.SetValue(CAttributeIdx.ParamIdx2ValueAttrIdx(param), side, value, ok => stored.Set());
+                        if (!stored.WaitOne(10000))
+                            throw new TimeoutException("SetValue " + param);
+                    }
+                }
+        }
+
+        /// <summary>
+        /// Observes attr until its observer is told a computed value; returns that value.
+        /// </summary>
+        internal IAttributeValueBase ObserveOnce(eAttributeIdx attr, eOnOfflineIdx side)
+        {
+            IAttributeValueBase computed = null;
+            using (ManualResetEvent told = new ManualResetEvent(false))
+            {
+                tObserverCallBack observer = (value, attrflags, paramflags, a, s) =>
+                {
+                    if ((attrflags & tAttributeFlags.Dirty) == 0 && computed == null)
+                    {
+                        computed = (IAttributeValueBase)((CAttributeValueBase)value).Clone();
+                        told.Set();
+                    }
+                };
+                Attributes.StartObserve(attr, side, observer);
+                bool ok = told.WaitOne(10000);
+                Attributes.StopObserve(attr, side, observer);
+                if (!ok)
+                    throw new TimeoutException("no computed value of " + attr);
+            }
+            return computed;
+        }
+
         public void Dispose()
         {
             Driver.Stop();

@@ -112,12 +112,20 @@ def computed(bodies):
     return table
 
 
+# a value attribute read as a number that is converted to another unit holds a float
+FLOAT_READ = r'Convert\.ToDouble\([^;]*?AttributeGetValue\(\s*(?:[\w.]+\.)?eAttributeIdx\.attrIdx_(\w+?)__ParamValueAttr'
+
+
 def param_classes():
     found = {}
-    for text in sources():
+    texts = list(sources())
+    for text in texts:
         for cls, p in re.findall(CAST_READ, text):
             if cls not in ('CAttrValueBase', 'CAttributeValueBase'):
                 found.setdefault(p, cls)
+    for text in texts:
+        for p in re.findall(FLOAT_READ, text):
+            found.setdefault('idxParam_' + p, 'CAttrValueReal4')
     return found
 
 

@@ -12,7 +12,8 @@ namespace DeviceDriver.AttributeComputation
         /// Fills the attribute tables: attribute X is computed by StartCompute_X, a parameter's
         /// value attribute by StartComputeGeneric4ConstValue; ComputedAttributes gives each computed
         /// attribute's initial value and the parameters it requires, and from these follow the
-        /// attributes that depend on each parameter.
+        /// attributes that depend on each parameter. The unit lists and the members lists are
+        /// constant values.
         /// </summary>
         static CAttributeComputation()
         {
@@ -41,6 +42,15 @@ namespace DeviceDriver.AttributeComputation
                     dependends[(int)param].Add(computed.attr);
             }
             RequiredForCompute = required.ToArray();
+            foreach (KeyValuePair<CAttrValueEnumList.eEnumeratorsFirstIdx, ushort[]> list in CAttrValueEnumList.UnitLists)
+            {
+                string name = "attrIdx_" + list.Key.ToString().Replace("_enumlist", "_enumerated");
+                int attr = (int)(eAttributeIdx)Enum.Parse(typeof(eAttributeIdx), name);
+                if (Attribute_const[attr].initvalue == null)
+                    Attribute_const[attr].initvalue = new CAttrValueEnumList(list.Key, (ushort)list.Value.Length);
+            }
+            foreach (KeyValuePair<ushort, eAttributeIdx> label in CAttrValueEnumList.UnitLabels)
+                Attribute_const[(int)label.Value].initvalue = new CAttrValueStringId { value = label.Key };
             foreach (eAttributeIdx attr in Enum.GetValues(typeof(eAttributeIdx)))
                 if (attr.ToString().EndsWith("_cil_members_attr"))
                     Attribute_const[(int)attr].initvalue = NewMembers(attr);

@@ -35,7 +35,26 @@ namespace DeviceDriver.AttributeIdTable
         /// <summary>
         /// The attribute in each slot of the TLOs the driver looks up by their id.
         /// </summary>
-        private static readonly Dictionary<short, Dictionary<int, eAttributeIdx>> TLOAttributes = new Dictionary<short, Dictionary<int, eAttributeIdx>>();
+        private static readonly Dictionary<short, Dictionary<int, eAttributeIdx>> TLOAttributes = new Dictionary<short, Dictionary<int, eAttributeIdx>>
+        {
+            // the unit relations: slot 8 holds the list that maps the unit parameter to the unit
+            { 1290, new Dictionary<int, eAttributeIdx> { { 8, eAttributeIdx.attrIdx___analog_input_block_0_PARAM10_XD_SCALE3_UNITS_INDEX_enumerated } } },
+            { 1294, new Dictionary<int, eAttributeIdx> { { 8, eAttributeIdx.attrIdx___analog_input_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX_enumerated } } },
+            { 1397, new Dictionary<int, eAttributeIdx> { { 8, eAttributeIdx.attrIdx___analog_input_block_1_PARAM10_XD_SCALE3_UNITS_INDEX_enumerated } } },
+            { 1401, new Dictionary<int, eAttributeIdx> { { 8, eAttributeIdx.attrIdx___analog_input_block_1_PARAM11_OUT_SCALE3_UNITS_INDEX_enumerated } } },
+            { 1504, new Dictionary<int, eAttributeIdx> { { 8, eAttributeIdx.attrIdx___analog_input_block_2_PARAM10_XD_SCALE3_UNITS_INDEX_enumerated } } },
+            { 1508, new Dictionary<int, eAttributeIdx> { { 8, eAttributeIdx.attrIdx___analog_input_block_2_PARAM11_OUT_SCALE3_UNITS_INDEX_enumerated } } },
+            { 1611, new Dictionary<int, eAttributeIdx> { { 8, eAttributeIdx.attrIdx___analog_input_block_3_PARAM10_XD_SCALE3_UNITS_INDEX_enumerated } } },
+            { 1615, new Dictionary<int, eAttributeIdx> { { 8, eAttributeIdx.attrIdx___analog_input_block_3_PARAM11_OUT_SCALE3_UNITS_INDEX_enumerated } } },
+            { 1718, new Dictionary<int, eAttributeIdx> { { 8, eAttributeIdx.attrIdx___analog_input_block_4_PARAM10_XD_SCALE3_UNITS_INDEX_enumerated } } },
+            { 1722, new Dictionary<int, eAttributeIdx> { { 8, eAttributeIdx.attrIdx___analog_input_block_4_PARAM11_OUT_SCALE3_UNITS_INDEX_enumerated } } },
+            { 1902, new Dictionary<int, eAttributeIdx> { { 8, eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM15_PRIMARY_VALUE_RANGE3_UNITS_INDEX_enumerated } } },
+            { 1948, new Dictionary<int, eAttributeIdx> { { 8, eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM50_HEIGHT_UNIT_enumerated } } },
+            { 1951, new Dictionary<int, eAttributeIdx> { { 8, eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM53_VOLUME_UNIT_enumerated } } },
+            { 1947, new Dictionary<int, eAttributeIdx> { { 8, eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM49_DENSITY_UNIT_enumerated } } },
+            { 1985, new Dictionary<int, eAttributeIdx> { { 8, eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM87_DENSITY_UNIT_EASY_enumerated } } },
+            { 1982, new Dictionary<int, eAttributeIdx> { { 8, eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM84_HEIGHT_UNIT_EASY_enumerated } } },
+        };
 
         private static Dictionary<string, eAttributeIdx> s_ParameterValueAttributes;
         private static Dictionary<string, eAttributeIdx> s_MethodAttributes;

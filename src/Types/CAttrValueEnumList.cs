@@ -2,7 +2,7 @@ using System;
 
 namespace DeviceDriver.Types
 {
-    public class CAttrValueEnumList : CAttrValueListValueBase, global::Types.IAttrValueEnumList
+    public partial class CAttrValueEnumList : CAttrValueListValueBase, global::Types.IAttrValueEnumList
     {
         /// <summary>
         /// Index in the flat option table of the first option of each list. A list's length is the

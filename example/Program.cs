@@ -31,10 +31,14 @@ namespace Example
 
             eAttributeIdx handling = eAttributeIdx.attrIdx___resource_block_2_0_PARAM2_TAG_DESC_cil_handling_attr;
             eAttributeIdx unitText = eAttributeIdx.attrIdx_Diagnostic_Transducer_Block_0_PARAM27_PMIN_ALARM_WINDOW_cil_constant_unit_attr;
-            // each observer is told at once, and again when its parameters have been read
+            Console.WriteLine("observe " + handling + " and " + unitText + " online");
             attributes.StartObserve(handling, eOnOfflineIdx.Online, Print);
             attributes.StartObserve(unitText, eOnOfflineIdx.Online, Print);
-            Wait(4);
+            // the driver reads what they need from the device first
+            while (s_Shown.Count < 2 && s_Informed.WaitOne(5000))
+            {
+            }
+            WaitQuiet();
 
             Set(attributes, eAttributeIdx.attrIdx_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK__ParamValueAttr, 100);
             Set(attributes, eAttributeIdx.attrIdx_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK__ParamValueAttr, 0);
@@ -43,7 +47,7 @@ namespace Example
 
             attributes.StopObserve(handling, eOnOfflineIdx.Online, Print);
             attributes.StopObserve(unitText, eOnOfflineIdx.Online, Print);
-            Thread.Sleep(200);
+            WaitQuiet();
             driver.Stop();
             return 0;
         }
@@ -60,23 +64,36 @@ namespace Example
         {
             Console.WriteLine("set " + attr + " = " + value);
             attributes.SetValue(attr, eOnOfflineIdx.Online, value, null);
-            Wait(1);
+            WaitQuiet();
         }
 
-        private static void Wait(int informs)
+        /// <summary>
+        /// Waits until the observers have been quiet for a while.
+        /// </summary>
+        private static void WaitQuiet()
         {
-            for (int i = 0; i < informs; i++)
-                s_Informed.WaitOne(5000);
+            while (s_Informed.WaitOne(300))
+            {
+            }
         }
 
+        private static readonly System.Collections.Generic.Dictionary<int, string> s_Shown = new System.Collections.Generic.Dictionary<int, string>();
+
+        /// <summary>
+        /// Prints what the observer is told, once per value.
+        /// </summary>
         private static void Print(IAttributeValueBase value, tAttributeFlags attrflags, tParamFlags paramflags, int attr, eOnOfflineIdx Status)
         {
-            int handling = value is CAttrValueHandling ? (int)((CAttrValueHandling)value).GetValue() : -1;
-            string text = handling == 3 ? "read-only" : handling == 1 ? "read-write"
-                : ((IAttrValueSingleValueBase)value).GetValueAnyType().ToString();
-            Console.WriteLine("  " + (eAttributeIdx)attr + (Status == eOnOfflineIdx.Online ? " online: " : " offline: ") + text
-                + ((attrflags & tAttributeFlags.Dirty) != 0 ? " (not yet computed)" : ""));
             s_Informed.Release();
+            if ((attrflags & tAttributeFlags.Dirty) != 0)
+                return;
+            string text = value is CAttrValueHandling ? "handling " + (int)((CAttrValueHandling)value).GetValue()
+                : "text id " + ((IAttrValueSingleValueBase)value).GetValueString();
+            string shown;
+            if (s_Shown.TryGetValue(attr, out shown) && shown == text)
+                return;
+            s_Shown[attr] = text;
+            Console.WriteLine("  " + (eAttributeIdx)attr + (Status == eOnOfflineIdx.Online ? " online: " : " offline: ") + text);
         }
     }
 }

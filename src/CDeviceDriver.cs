@@ -94,6 +94,23 @@ namespace DeviceDriver
         }
 
         /// <summary>
+        /// The text of a byte array of windows-1252 characters, up to its first zero byte.
+        /// </summary>
+        public static string ConvertByteArrayToString(byte[] data)
+        {
+            int length = Array.IndexOf(data, (byte)0);
+            return System.Text.Encoding.GetEncoding(1252).GetString(data, 0, length < 0 ? data.Length : length);
+        }
+
+        /// <summary>
+        /// The windows-1252 characters of a text.
+        /// </summary>
+        public static byte[] ConvertStringToByteArray(string text)
+        {
+            return System.Text.Encoding.GetEncoding(1252).GetBytes(text);
+        }
+
+        /// <summary>
         /// Records an exception that nothing else could handle.
         /// </summary>
         public static void WriteEventLog(string source, Exception exc)

@@ -1,7 +1,9 @@
 // Stand-in for the fieldbus communication SDK's FMS services (COM type library SDKFFPROTOCOLLib)
 // together with the device behind them: it holds the device's object dictionary in memory and
-// answers the read, write and GetOD requests the driver sends.
+// answers the read, write and GetOD requests the driver sends. Like a fieldbus, each service takes
+// one bus cycle.
 using System.Collections.Generic;
+using System.Threading;
 
 namespace SDKFFPROTOCOLLib
 {
@@ -13,6 +15,9 @@ namespace SDKFFPROTOCOLLib
     {
         /// <summary>the device answered that the object does not exist</summary>
         public const int ObjectNotExisting = 0x0605;
+
+        /// <summary>the time a service takes on the bus</summary>
+        private const int BusCycleMilliseconds = 10;
 
         private readonly Dictionary<ulong, byte[]> m_Objects = new Dictionary<ulong, byte[]>();
 
@@ -26,6 +31,7 @@ namespace SDKFFPROTOCOLLib
         /// </summary>
         public int Read(uint VfdHandle, uint Index, uint SubIndex, out object Data)
         {
+            Thread.Sleep(BusCycleMilliseconds);
             byte[] value;
             lock (m_Objects)
             {
@@ -44,6 +50,7 @@ namespace SDKFFPROTOCOLLib
         /// </summary>
         public int Write(ISDKFFFmsWriteIndexRequest request)
         {
+            Thread.Sleep(BusCycleMilliseconds);
             ISDKFFFmsWriteSubIndexRequest sub = request as ISDKFFFmsWriteSubIndexRequest;
             uint subIndex = sub == null ? 0 : sub.SubIndex;
             lock (m_Objects)
@@ -57,6 +64,7 @@ namespace SDKFFPROTOCOLLib
         /// </summary>
         public int GetOd(ISDKFFFmsGetOdRequest request)
         {
+            Thread.Sleep(BusCycleMilliseconds);
             SortedSet<uint> indices = new SortedSet<uint>();
             lock (m_Objects)
                 foreach (ulong key in m_Objects.Keys)

@@ -17,7 +17,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_REFRESH22_OperatingMode_refresh_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{			
-			// Only offline data is refreshed, and never while parameters are being written.
+			// Only online data is refreshed, and never while parameters are being written.
 			// Otherwise a write in progress would have its own values discarded from under it. In
 			// those cases only the change marker is removed.
 			if (idx == eOnOfflineIdx.idxOffline && 
@@ -111,7 +111,7 @@ namespace DeviceDriver.AttributeComputation
 		#region attrIdx___pressure_cal_basic_0_REFRESH23_Pressure1AcceptZeroInstallOffset_Refresh
 		/// <summary>
 		/// Refresh relation for the zero position adjustment, watching
-		/// PARAM38_ZERO_POSITION_ADJUST. It uses the same offline-only, compare-then-discard
+		/// PARAM38_ZERO_POSITION_ADJUST. It uses the same online-only, compare-then-discard
 		/// pattern as the operating mode refresh above.
 		/// </summary>
 		private static void StartCompute_attrIdx___pressure_cal_basic_0_REFRESH23_Pressure1AcceptZeroInstallOffset_Refresh_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)

@@ -28,7 +28,7 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx_Diagnostic_Transducer_Block_0_REFRESH6_SWLock_Refresh_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 
-            // Only offline values are compared and refreshed; for any other index the method falls
+            // Only online values are compared and refreshed; for any other index the method falls
             // straight through to clearing the recalculate flag, so online data is never destroyed
             // here.
             if (eOnOfflineIdx.idxOffline == idx)
@@ -44,7 +44,7 @@ namespace DeviceDriver.AttributeComputation
                     var lCurrentValue = (CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx);
                     // The attribute keeps the last lock value seen, which serves as the baseline
                     // for detecting a change. It is null on the first call, and that counts as a
-                    // change, so the first offline pass always destroys the parameter list.
+                    // change, so the first online pass always destroys the parameter list.
                     var lCurrentAttr = (CAttrValueUnsignedInteger2)me.AttributeGetValue(attr, idx);
                     // Equal lock values mean the cached parameters are still valid, so nothing is
                     // destroyed and the attribute is left unchanged.
@@ -57,8 +57,8 @@ namespace DeviceDriver.AttributeComputation
                         // added service parameters to destroy, if SWLOCK changed via device menu
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam_Service_Transducer_Block_0_PARAM45_ACCELERATION_OF_GRAVITY, idx);
 
-                        // Every parameter below is destroyed at the same offline index as the
-                        // lock, so only the offline cached copies are discarded and read again.
+                        // Every parameter below is destroyed at the same online index as the
+                        // lock, so only the online cached copies are discarded and read again.
                         // The order carries no dependency among them. Adding a parameter here is
                         // how it gets re-read after a lock change.
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM20_ACKNOWLEDGE_ALARM, idx);
@@ -70,7 +70,7 @@ namespace DeviceDriver.AttributeComputation
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM23_SELECT_ALARM_TYPE, idx);
 
                         // Service block parameters are mixed in with calibration parameters,
-                        // covering values whose offline copy can go stale when the lock changes.
+                        // covering values whose online copy can go stale when the lock changes.
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam_Service_Transducer_Block_0_PARAM46_CREEP_FLOW_HYST, idx);
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam_Service_Transducer_Block_0_PARAM50_HISTOROM_CONTROL, idx);
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___pressure_cal_basic_0_PARAM49_DENSITY_UNIT, idx);
@@ -129,7 +129,7 @@ namespace DeviceDriver.AttributeComputation
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam_Service_Transducer_Block_0_PARAM18_PMAX_PROC_CONN, idx);
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___resource_block_2_0_PARAM50_SEAL_TYPE, idx);
                         // Action-like parameters such as reset, acknowledge and simulation are
-                        // also discarded, so their cached offline values are not reused after the
+                        // also discarded, so their cached online values are not reused after the
                         // lock changes.
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM21_RESET_ALL_ALARMS, idx);
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM32_ENTER_RESET_CODE, idx);

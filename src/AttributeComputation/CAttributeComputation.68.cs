@@ -138,7 +138,7 @@ namespace DeviceDriver.AttributeComputation
             //unit of given attribute and unit computed are different.
             if ((newUnit != oldUnit) && (newUnit != 0))
             {
-                // Offline, dependent values are rewritten in the new unit. Online, their cached
+                // Online, dependent values are rewritten in the new unit. Offline, their cached
                 // values are discarded instead.
                 if (idx == eOnOfflineIdx.OfflineIdx)
                 {
@@ -168,7 +168,7 @@ namespace DeviceDriver.AttributeComputation
                     // In segRefresh mode the cached values are kept.
                     if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.Types.eRefreshType.segRefresh)
                     {
-                        // This list names the same parameters as the offline conversion list
+                        // This list names the same parameters as the online conversion list
                         // above. A parameter added to or removed from one list belongs in the
                         // other too.
                         me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx);
@@ -256,7 +256,7 @@ namespace DeviceDriver.AttributeComputation
             //unit of given attribute and unit computed are different.
             if ((newUnit != oldUnit) && (newUnit != 0))
             {
-                // Offline, values are rewritten in the new unit. Online, their cached values are
+                // Online, values are rewritten in the new unit. Offline, their cached values are
                 // discarded.
                 if (idx == eOnOfflineIdx.OfflineIdx)
                 {
@@ -325,7 +325,7 @@ namespace DeviceDriver.AttributeComputation
                     // In segRefresh mode the cached values are kept.
                     if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.Types.eRefreshType.segRefresh)
                     {
-                        // Same parameters as the offline conversion list above; keep both lists in
+                        // Same parameters as the online conversion list above; keep both lists in
                         // step.
                         me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM8_OUT2_VALUE, idx);
                         me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM11_OUT_SCALE1_EU_100, idx);
@@ -420,8 +420,8 @@ namespace DeviceDriver.AttributeComputation
             //unit of given attribute and unit computed are different.
             if ((newUnit != oldUnit) && (newUnit != 0))
             {
-                // Offline, the simulation values and transducer scale ends are rewritten in the
-                // new unit. Online, their cached values are discarded.
+                // Online, the simulation values and transducer scale ends are rewritten in the
+                // new unit. Offline, their cached values are discarded.
                 if (idx == eOnOfflineIdx.OfflineIdx)
                 {
                     // While UpDownloadActive is set, no value is converted.
@@ -452,7 +452,7 @@ namespace DeviceDriver.AttributeComputation
                     // In segRefresh mode the cached values are kept.
                     if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.Types.eRefreshType.segRefresh)
                     {
-                        // Same parameters as the offline conversion list above; keep both lists in
+                        // Same parameters as the online conversion list above; keep both lists in
                         // step.
                         me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx);
                         me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM9_SIMULATE2_SIMULATE_VALUE, idx);

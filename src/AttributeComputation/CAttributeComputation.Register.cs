@@ -10,7 +10,8 @@ namespace DeviceDriver.AttributeComputation
     {
         /// <summary>
         /// Fills the attribute tables: attribute X is computed by StartCompute_X, a parameter's
-        /// value attribute by StartComputeGeneric4ConstValue; ComputedAttributes gives each computed
+        /// value attribute by StartComputeGeneric4ConstValue, a method attribute X runs
+        /// CDDMethod.DDMethod_X; ComputedAttributes gives each computed
         /// attribute's initial value and the parameters it requires, and from these follow the
         /// attributes that depend on each parameter. The unit lists and the members lists are
         /// constant values.
@@ -42,6 +43,12 @@ namespace DeviceDriver.AttributeComputation
                     dependends[(int)param].Add(computed.attr);
             }
             RequiredForCompute = required.ToArray();
+            foreach (eAttributeIdx attr in Enum.GetValues(typeof(eAttributeIdx)))
+            {
+                MethodInfo method = CAttributeIdx.IsMethodAttrIdx(attr) ? typeof(DDMethods.CDDMethod).GetMethod("DDMethod_" + attr, statics) : null;
+                if (method != null)
+                    Attribute_const[(int)attr].StartCompute = (tStartCompute)Delegate.CreateDelegate(typeof(tStartCompute), method);
+            }
             foreach (KeyValuePair<CAttrValueEnumList.eEnumeratorsFirstIdx, ushort[]> list in CAttrValueEnumList.UnitLists)
             {
                 string name = "attrIdx_" + list.Key.ToString().Replace("_enumlist", "_enumerated");

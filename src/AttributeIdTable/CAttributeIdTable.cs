@@ -27,6 +27,13 @@ namespace DeviceDriver.AttributeIdTable
     /// </summary>
     public static class CAttributeIdTable
     {
+        /// <summary>attribute slots of a variable TLO</summary>
+        public enum eAttributeIdList
+        {
+            /// <summary>the value attribute of the variable</summary>
+            VSCONTAINER = 1,
+        }
+
         /// <summary>
         /// The kind of each TLO the driver looks up by its id.
         /// </summary>
@@ -54,7 +61,24 @@ namespace DeviceDriver.AttributeIdTable
             { 1947, new Dictionary<int, eAttributeIdx> { { 8, eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM49_DENSITY_UNIT_enumerated } } },
             { 1985, new Dictionary<int, eAttributeIdx> { { 8, eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM87_DENSITY_UNIT_EASY_enumerated } } },
             { 1982, new Dictionary<int, eAttributeIdx> { { 8, eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM84_HEIGHT_UNIT_EASY_enumerated } } },
+            // the variables the DD methods run by the driver use, by their item id
+            { 540, Variable(eAttributeIdx.attrIdx___resource_block_2_0_PARAM10_MANUFAC_ID__ParamValueAttr) },
+            { 541, Variable(eAttributeIdx.attrIdx___resource_block_2_0_PARAM11_DEV_TYPE__ParamValueAttr) },
+            { 542, Variable(eAttributeIdx.attrIdx___resource_block_2_0_PARAM12_DEV_REV__ParamValueAttr) },
+            { 616, Variable(eAttributeIdx.attrIdx___resource_block_2_0_CHAR0___res_2_character1_BLOCK_TAG__ParamValueAttr) },
+            { 629, Variable(eAttributeIdx.attrIdx___DDC_addons_0___DDC__IS_MANUAL_SUPPORTED__ParamValueAttr) },
+            { 2152, Variable(eAttributeIdx.attrIdx_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK__ParamValueAttr) },
+            { 2190, Variable(eAttributeIdx.attrIdx_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE__ParamValueAttr) },
+            { 2191, Variable(eAttributeIdx.attrIdx_DTMObjects_0_LOCAL2_REMEMBERED_LOCKING__ParamValueAttr) },
+            { 2229, Variable(eAttributeIdx.attrIdx___DDC_addons_0_LOCAL37___DDC__IdentCheckResult__ParamValueAttr) },
+            { 2230, Variable(eAttributeIdx.attrIdx___DDC_addons_0___DDC__IdentCheckMode__ParamValueAttr) },
+            { 2231, Variable(eAttributeIdx.attrIdx___DDC_addons_0___DDC__ActualIdentCheckMode__ParamValueAttr) },
         };
+
+        private static Dictionary<int, eAttributeIdx> Variable(eAttributeIdx valueAttr)
+        {
+            return new Dictionary<int, eAttributeIdx> { { (int)eAttributeIdList.VSCONTAINER, valueAttr } };
+        }
 
         private static Dictionary<string, eAttributeIdx> s_ParameterValueAttributes;
         private static Dictionary<string, eAttributeIdx> s_MethodAttributes;
@@ -78,6 +102,25 @@ namespace DeviceDriver.AttributeIdTable
             if (TLOAttributes.TryGetValue(TLOId, out slots) && slots.TryGetValue(slot, out attr))
                 return attr;
             return eAttributeIdx.noAttribute;
+        }
+
+        public static eAttributeIdx GetTLOAttributeId(short TLOId, eAttributeIdList slot)
+        {
+            return GetTLOAttributeId(TLOId, (int)slot);
+        }
+
+        /// <summary>
+        /// The id of the variable TLO whose value attribute is valueAttr; 0 when there is none.
+        /// </summary>
+        internal static short GetVariableTLOId(eAttributeIdx valueAttr)
+        {
+            foreach (KeyValuePair<short, Dictionary<int, eAttributeIdx>> tlo in TLOAttributes)
+            {
+                eAttributeIdx attr;
+                if (tlo.Value.TryGetValue((int)eAttributeIdList.VSCONTAINER, out attr) && attr == valueAttr)
+                    return tlo.Key;
+            }
+            return 0;
         }
 
         public static eAttributeIdx GetTLOAttributeId(short TLOId, eRangeTloIdx slot)

@@ -1,6 +1,5 @@
 using System;
 using DeviceDriver.AttributeComputation;
-using DeviceDriver.Tables;
 using DeviceDriver.Types;
 using Types;
 using System.Threading;

@@ -1,14 +1,11 @@
 using System;
 using System.Text;
 using System.Threading;
-using Common;
 using DeviceDriver.Types;
 using DeviceDriver.AttributeComputation;
 using DeviceDriver;
 
 using Types;
-using SDKTYPELIBLib;
-using CWBaseDefinitions;
 
 namespace DeviceDriver.DDMethods
 {

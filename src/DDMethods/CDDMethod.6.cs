@@ -409,7 +409,7 @@ namespace DeviceDriver.DDMethods
 
             // This check comes last, so a copy that does not fit replaces BLTIN_BAD_ID when both
             // apply.
-            if (!str.ToCharArray(_string, maxlen))
+            if (!__ddc__ToCharArray(str, _string, maxlen))
                 status = eBIRC.BLTIN_BUFFER_TOO_SMALL;
 
             return (int)status;
@@ -616,7 +616,7 @@ namespace DeviceDriver.DDMethods
         {
             string str = context.GetResponseCodeText(code);
 
-            str.ToCharArray(_string, maxlen);
+            __ddc__ToCharArray(str, _string, maxlen);
 
             return 0;
         }

@@ -1,10 +1,7 @@
 using System.Linq;
 using DeviceDriver.AttributeComputation;
 using DeviceDriver.Types;
-using DevRelShared;
-using Shared;
 using SDKFFPROTOCOLLib;
-using SDKTYPELIBLib;
 using Types;
 
 namespace DeviceDriver.DDMethods

@@ -1,8 +1,5 @@
 using System;
-using DeviceDriver.Exceptions;
 using DeviceDriver.AttributeComputation;
-using DD.Capabilities;
-using DeviceDriver.DDCapabilities;
 using DeviceDriver.Types;
 using DeviceDriver;
 using Types;

@@ -500,7 +500,7 @@ namespace DeviceDriver.DDMethods
              BLTIN_BAD_POINTER        
         }
 
-        // parameter flag signalling that an offline read has delivered its data
+        // parameter flag signalling that a read from the device has delivered its data
         private const tParamFlags ReadCompletedParamFlag = (tParamFlags)1024;
 
         #endregion private types
@@ -526,18 +526,18 @@ namespace DeviceDriver.DDMethods
             AppendToBackup(context, id, member_id, dtv.GetValueBytes());
 
 
-            if (dtv is DeviceDriver.Types.CParamValueReal4)
+            if (dtv is DeviceDriver.Types.CAttrValueReal4)
             {
                 // Convert.ToSingle(double) does not throw. Values beyond the float range become
                 // infinity, and other values are rounded to float precision.
                 BIReturnCode = eBIRC.BLTIN_SUCCESS;
-                ((dtv as DeviceDriver.Types.CParamValueReal4)).value = System.Convert.ToSingle(value);
+                ((dtv as DeviceDriver.Types.CAttrValueReal4)).value = System.Convert.ToSingle(value);
             }
             else
-                if (dtv is DeviceDriver.Types.CParamValueReal8)
+                if (dtv is DeviceDriver.Types.CAttrValueReal8)
                 {
                     BIReturnCode = eBIRC.BLTIN_SUCCESS;
-                    ((dtv as DeviceDriver.Types.CParamValueReal8)).value = value;
+                    ((dtv as DeviceDriver.Types.CAttrValueReal8)).value = value;
                 }
             return (int)BIReturnCode;
         }
@@ -562,16 +562,16 @@ namespace DeviceDriver.DDMethods
             IParamValue dtv = context.m_AttributeComputation.DeviceInteraction.DevParameterGetValue(paramIdx, context.m_OnOffl);
             AppendToBackup(context, id, member_id, dtv.GetValueBytes());
 
-            if (dtv is DeviceDriver.Types.CParamValueReal4)
+            if (dtv is DeviceDriver.Types.CAttrValueReal4)
             {
                 BIReturnCode = eBIRC.BLTIN_SUCCESS;
-                ((dtv as DeviceDriver.Types.CParamValueReal4)).value = System.Convert.ToSingle(value);
+                ((dtv as DeviceDriver.Types.CAttrValueReal4)).value = System.Convert.ToSingle(value);
             }
             else
-                if (dtv is DeviceDriver.Types.CParamValueReal8)
+                if (dtv is DeviceDriver.Types.CAttrValueReal8)
                 {
                     BIReturnCode = eBIRC.BLTIN_SUCCESS;
-                    ((dtv as DeviceDriver.Types.CParamValueReal8)).value = value;
+                    ((dtv as DeviceDriver.Types.CAttrValueReal8)).value = value;
                 }
             return (int)BIReturnCode;
         }
@@ -713,14 +713,14 @@ namespace DeviceDriver.DDMethods
 
 
         /// <summary>
-        /// Online access returns BLTIN_SUCCESS without reading. Offline access reloads the value
-        /// and waits until the read reports its end.
+        /// Access to the device (OfflineIdx) reloads the value and waits until the read reports its
+        /// end. Access to the stored data set returns BLTIN_SUCCESS without reading.
         /// </summary>
         private static int read_value
             (CDDMethodContext context, uint id, uint member_id)
         {
             eBIRC BIReturnCode = eBIRC.BLTIN_SUCCESS;
-            if (context.m_OnOffl == eOnOfflineIdx.OfflineIdx) // offline access
+            if (context.m_OnOffl == eOnOfflineIdx.OfflineIdx) // access to the device
             {
                 int param_idx;
                 eParamIdx paramIdx = mapItemXMember2Param(id, member_id, out param_idx);
@@ -730,7 +730,7 @@ namespace DeviceDriver.DDMethods
                 context.m_LastAccessedMemberId = member_id;
                 ((DeviceDriver.AttributeComputation.CProducerConsumer)context.m_AttributeComputation).StartObserve(attrIdx, context.m_OnOffl, cbReceiver.ObserverCallback);
 
-                // remove data offline data
+                // discard the cached value, so that it is read again
                 context.m_AttributeComputation.DeviceInteraction.Destroy(paramIdx, context.m_OnOffl);
 
 
@@ -818,8 +818,8 @@ namespace DeviceDriver.DDMethods
         private static int send_all_values(CDDMethodContext context)
         {
             eBIRC BIReturnCode = eBIRC.BLTIN_SUCCESS, send_value_return;
-            // Iterates over a copy because send_value removes entries from m_ParamBackup during
-            // offline access.
+            // Iterates over a copy because send_value removes entries from m_ParamBackup when it
+            // sends to the device.
             ArrayList tmp = (ArrayList)context.m_ParamBackup.Clone();
             for (int i = 0; i < tmp.Count; i++)
             {
@@ -860,7 +860,7 @@ namespace DeviceDriver.DDMethods
 
             // Offline, the result is polled every 100 ms. Polling ends only on PF_RESPONDED or
             // PF_CANCEL.
-            if (context.m_OnOffl == eOnOfflineIdx.OfflineIdx)	// offline access
+            if (context.m_OnOffl == eOnOfflineIdx.OfflineIdx)	// access to the device
             {
                 int i = 0;
                 do
@@ -882,8 +882,8 @@ namespace DeviceDriver.DDMethods
                     i += 100;
                 }
                 while (true);
-                // Only offline sends drop the backup entry. After an online send the entry stays
-                // and can still be reset on discard.
+                // Only sends to the device drop the backup entry. After a send to the stored data
+                // set the entry stays and can still be reset on discard.
                 RemoveFromBackup(context, id, member_id);
             }
             return (int)BIReturnCode;

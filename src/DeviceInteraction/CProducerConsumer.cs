@@ -20,6 +20,10 @@ namespace DeviceDriver.DeviceInteraction
         IAttributeComputationProdCons_ForDeviceInteraction AttributeComputationProdCons { get; }
         void SetValue(eParamIdx param, eOnOfflineIdx OnOffl, object value, tSetValueCallBack callback);
         tParamFlags DevParameterGetFlags(eParamIdx param);
+        tParamType DevParameterGetValueType(eParamIdx param);
+        string DevParameterGetName(eParamIdx param);
+        uint DevParameterGetResponsecode(eParamIdx param);
+        short DevParameterGetTLOId(eParamIdx param);
         void DevParameterSetFlags(eParamIdx param, tParamFlags flags);
         void DevParameterDelFlags(eParamIdx param, tParamFlags flags);
         void Destroy(eParamIdx param, eOnOfflineIdx OnOffl);
@@ -48,6 +52,7 @@ namespace DeviceDriver.DeviceInteraction
         private readonly Type[] m_Class = new Type[NumParams];
         private readonly bool[] m_InDevice = new bool[NumParams];
         private readonly tParamFlags[] m_Flags = new tParamFlags[NumParams];
+        private readonly uint[] m_ResponseCode = new uint[NumParams];
         private readonly int[][] m_Required = { new int[NumParams], new int[NumParams] };
         private readonly object m_Lock = new object();
 
@@ -84,6 +89,8 @@ namespace DeviceDriver.DeviceInteraction
             Dictionary<eParamIdx, Type> paramClasses = new Dictionary<eParamIdx, Type>();
             foreach (tParamClass paramClass in CAttributeComputation.ParamClasses)
                 paramClasses[paramClass.param] = paramClass.valueClass;
+            foreach (tParamClass paramClass in DDParamClasses)
+                paramClasses[paramClass.param] = paramClass.valueClass;
             m_Values[(int)eOnOfflineIdx.Online] = new IParamValue[NumParams];
             m_Values[(int)eOnOfflineIdx.Offline] = new IParamValue[NumParams];
             for (int p = 0; p < NumParams; p++)
@@ -99,6 +106,32 @@ namespace DeviceDriver.DeviceInteraction
                 m_Flags[p] = NotAvailable;
             }
         }
+
+        /// <summary>
+        /// The value class of the parameters that the DD methods, the method dialog and the GetOD
+        /// computation use and no rule file reads.
+        /// </summary>
+        private static readonly tParamClass[] DDParamClasses =
+        {
+            new tParamClass(eParamIdx.idxParam___resource_block_2_0_PARAM11_DEV_TYPE, typeof(CAttrValueUnsignedInteger2)),
+            new tParamClass(eParamIdx.idxParam___resource_block_2_0_PARAM12_DEV_REV, typeof(CAttrValueUnsignedInteger1)),
+            new tParamClass(eParamIdx.idxParam___resource_block_2_0_CHAR0___res_2_character1_BLOCK_TAG, typeof(CParamValueStringAscii)),
+            new tParamClass(eParamIdx.idxParam___DDC_addons_0_LOCAL37___DDC__IdentCheckResult, typeof(CAttrValueEnum1)),
+            new tParamClass(eParamIdx.idxParam___DDC_addons_0___DDC__ActualIdentCheckMode, typeof(CParamValueStringAscii)),
+            new tParamClass(eParamIdx.idxParam___DDC_addons_0_LOCAL38___DDC__GetODResult, typeof(CAttrValueEnum1)),
+            new tParamClass(eParamIdx.idxParam___DDC_ADDONS_0___DDC__GETODMESSAGE, typeof(CParamValueStringAscii)),
+            new tParamClass(eParamIdx.idxParam___DDC_ADDONS_0___DDC__METHODGUI_METHODNAME, typeof(CParamValueStringAscii)),
+            new tParamClass(eParamIdx.idxParam___DDC_ADDONS_0___DDC__METHODGUI_PROMPTMESSAGE, typeof(CParamValueStringAscii)),
+            new tParamClass(eParamIdx.idxParam___DDC_ADDONS_0___DDC__METHODGUI_CHOICES, typeof(CParamValueStringAscii)),
+            new tParamClass(eParamIdx.idxParam___DDC_ADDONS_0___DDC__METHODGUI_EDITFIELD_VARNAME, typeof(CParamValueStringAscii)),
+            new tParamClass(eParamIdx.idxParam___DDC_ADDONS_0___DDC__METHODEXEC_CLOCAL_STRING, typeof(CParamValueStringAscii)),
+            new tParamClass(eParamIdx.idxParam___DDC_ADDONS_0___DDC__METHODEXEC_CLOCAL_FLOAT, typeof(CAttrValueReal4)),
+            new tParamClass(eParamIdx.idxParam___DDC_ADDONS_0___DDC__METHODEXEC_CLOCAL_DOUBLE, typeof(CAttrValueReal8)),
+            new tParamClass(eParamIdx.idxParam___DDC_ADDONS_0___DDC__METHODEXEC_CLOCAL_SINT2, typeof(CAttrValueSignedInteger2)),
+            new tParamClass(eParamIdx.idxParam___DDC_ADDONS_0___DDC__METHODEXEC_CLOCAL_SINT4, typeof(CAttrValueSignedInteger4)),
+            new tParamClass(eParamIdx.idxParam___DDC_ADDONS_0___DDC__METHODEXEC_CLOCAL_UINT2, typeof(CAttrValueUnsignedInteger2)),
+            new tParamClass(eParamIdx.idxParam___DDC_addons_0_LOCAL22___DDC__METHODGUI_VisibleDialogElements, typeof(CAttrValueUnsignedInteger2)),
+        };
 
         private IParamValue NewValue(int param)
         {
@@ -251,7 +284,11 @@ namespace DeviceDriver.DeviceInteraction
         internal void DevParameterUpdate(eParamIdx param, eOnOfflineIdx OnOffl)
         {
             if (OnOffl == eOnOfflineIdx.Online && m_InDevice[(int)param])
+            {
+                DevParameterDelFlags(param, tParamFlags.ppUploadFromDevice | tParamFlags.PF_CANCEL);
+                DevParameterSetFlags(param, tParamFlags.PF_STARTED);
                 Enqueue(() => Read(param));
+            }
         }
 
         /// <summary>
@@ -266,14 +303,18 @@ namespace DeviceDriver.DeviceInteraction
         {
             object data;
             int result = m_Channel.Read(VfdHandle, (uint)param, 0, out data);
+            m_ResponseCode[(int)param] = (uint)result;
+            DevParameterDelFlags(param, tParamFlags.PF_STARTED);
             if (result != 0)
             {
+                DevParameterSetFlags(param, tParamFlags.PF_CANCEL);
                 EmitError("reading " + param + " from the device failed: " + result);
                 return;
             }
             int index = 0;
             m_Values[(int)eOnOfflineIdx.Online][(int)param].SetValueBytes((byte[])data, ref index);
             DevParameterDelFlags(param, tParamFlags.ppRead);
+            DevParameterSetFlags(param, tParamFlags.ppUploadFromDevice);
             DevParameterValueUpdate(param, eOnOfflineIdx.Online);
         }
 
@@ -310,7 +351,11 @@ namespace DeviceDriver.DeviceInteraction
             IParamValue newValue = NewValue((int)param);
             Assign(newValue, value);
             if (OnOffl == eOnOfflineIdx.Online && m_InDevice[(int)param])
+            {
+                DevParameterDelFlags(param, tParamFlags.PF_RESPONDED | tParamFlags.PF_CANCEL);
+                DevParameterSetFlags(param, tParamFlags.PF_STARTED);
                 Enqueue(() => Write(param, newValue, callback));
+            }
             else
                 Store(param, OnOffl, newValue, callback);
         }
@@ -327,13 +372,17 @@ namespace DeviceDriver.DeviceInteraction
             request.Index = (uint)param;
             request.RequestDataByteArray = value.GetValueBytes();
             int result = m_Channel.Write(request);
+            m_ResponseCode[(int)param] = (uint)result;
+            DevParameterDelFlags(param, tParamFlags.PF_STARTED);
             if (result != 0)
             {
+                DevParameterSetFlags(param, tParamFlags.PF_CANCEL);
                 EmitError("writing " + param + " to the device failed: " + result);
                 if (callback != null)
                     callback(false);
                 return;
             }
+            DevParameterSetFlags(param, tParamFlags.PF_RESPONDED);
             Store(param, eOnOfflineIdx.Online, value, callback);
         }
 
@@ -404,6 +453,30 @@ namespace DeviceDriver.DeviceInteraction
         internal void TraceOut_ParamFlags(tParamFlags flags, eOnOfflineIdx OnOffl, ref System.Text.StringBuilder buffer)
         {
             buffer.Append(flags.ToString());
+        }
+
+        public tParamType DevParameterGetValueType(eParamIdx param)
+        {
+            CAttrValueSingleValueBase value = m_Values[(int)eOnOfflineIdx.Online][(int)param] as CAttrValueSingleValueBase;
+            return value != null ? value.GetBaseType() : tParamType.ASCII;
+        }
+
+        public string DevParameterGetName(eParamIdx param)
+        {
+            return param.ToString();
+        }
+
+        /// <summary>
+        /// The device's answer to the last request for the parameter: 0, or the error.
+        /// </summary>
+        public uint DevParameterGetResponsecode(eParamIdx param)
+        {
+            return m_ResponseCode[(int)param];
+        }
+
+        public short DevParameterGetTLOId(eParamIdx param)
+        {
+            return AttributeIdTable.CAttributeIdTable.GetVariableTLOId(CAttributeIdx.ParamIdx2ValueAttrIdx(param));
         }
 
         public void EmitError(string text)

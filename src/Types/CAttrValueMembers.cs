@@ -61,6 +61,21 @@ namespace DeviceDriver.Types
         /// </summary>
         internal readonly CTransactionInfo TransactionInfo = new CTransactionInfo();
 
+        /// <summary>
+        /// The members table, by eMembersFirstIdx; no job reads the members' references yet, so no
+        /// entries ship.
+        /// </summary>
+        internal static readonly tMember_const[] allMembers_const = new tMember_const[0];
+
+        /// <summary>
+        /// The attribute member ItemNo refers to; noAttribute when the table does not hold it.
+        /// </summary>
+        internal int GetItem_Reference(ushort ItemNo)
+        {
+            int at = (int)FirstItem + ItemNo;
+            return at < allMembers_const.Length ? (int)allMembers_const[at].reference : (int)eAttributeIdx.noAttribute;
+        }
+
         internal CAttrValueMembers(eMembersFirstIdx FirstItem, ushort Size)
         {
             this.FirstItem = FirstItem;

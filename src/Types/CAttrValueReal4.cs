@@ -38,6 +38,11 @@ namespace DeviceDriver.Types
             return (this.value.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
 
+        public override tParamType GetBaseType()
+        {
+            return tParamType.FLOAT;
+        }
+
         /// <summary>
         /// IParamValue.GetValueBytes: IEEE 754 single, most significant byte first
         /// </summary>

@@ -16,9 +16,12 @@ namespace DeviceDriver.Types
         {
         }
 
-        public ushort GetValue()
+        /// <summary>
+        /// the text of the string id
+        /// </summary>
+        public string GetValue()
         {
-            return value;
+            return value.ToString();
         }
 
         public override System.ValueType GetValueAnyType()

@@ -58,6 +58,14 @@ namespace DeviceDriver.Types
         public int ByteSize { get { return 4; } }
 
         /// <summary>
+        /// IAttrVariableType.GetBaseType function implementation
+        /// </summary>
+        public override tParamType GetBaseType()
+        {
+            return tParamType.UNSIGNED;
+        }
+
+        /// <summary>
         /// IParamValue.GetValueBytes: the value as the device holds it, most significant byte first
         /// </summary>
         public byte[] GetValueBytes()

@@ -3,9 +3,21 @@ using System.Text;
 namespace DeviceDriver.Types
 {
     /// <summary>
+    /// common base class of the string parameter values
+    /// </summary>
+    public abstract class CParamValueString : CAttributeValueBase, IParamValueString
+    {
+        public abstract string GetValue();
+        public abstract string GetValueString();
+        public abstract byte[] GetValueBytes();
+        public abstract void SetValueBytes(byte[] data, ref int index);
+        internal abstract void AssignString(string text);
+    }
+
+    /// <summary>
     /// class for parameters of base type ASCII string
     /// </summary>
-    public class CParamValueStringAscii : CAttributeValueBase, IParamValueString
+    public class CParamValueStringAscii : CParamValueString
     {
         /// <summary>
         /// object value
@@ -16,12 +28,22 @@ namespace DeviceDriver.Types
         {
         }
 
-        public string GetValueString()
+        public override string GetValue()
         {
             return value;
         }
 
-        public byte[] GetValueBytes()
+        public override string GetValueString()
+        {
+            return value;
+        }
+
+        internal override void AssignString(string text)
+        {
+            value = text;
+        }
+
+        public override byte[] GetValueBytes()
         {
             return Encoding.ASCII.GetBytes(value);
         }
@@ -29,7 +51,7 @@ namespace DeviceDriver.Types
         /// <summary>
         /// takes the rest of data from index as the text
         /// </summary>
-        public void SetValueBytes(byte[] data, ref int index)
+        public override void SetValueBytes(byte[] data, ref int index)
         {
             value = Encoding.ASCII.GetString(data, index, data.Length - index);
             index = data.Length;

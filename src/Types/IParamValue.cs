@@ -11,7 +11,10 @@ namespace DeviceDriver.Types
     }
 
     /// <summary>a parameter value that is a string</summary>
-    public interface IParamValueString : IParamValue { }
+    public interface IParamValueString : IParamValue
+    {
+        string GetValue();
+    }
 
     /// <summary>a parameter value that is a bit string</summary>
     public interface IParamValueStringBit : IParamValueString { }

@@ -4,6 +4,8 @@ namespace Types
 {
     /// <summary>
     /// A data set of the driver: the device (online) or the stored data set (offline).
+    /// idxOffline and OfflineIdx stand where the other files write the online data set: in the
+    /// refresh relations, in a unit relation and in the DD methods' device reads and writes.
     /// </summary>
     public enum eOnOfflineIdx
     {
@@ -16,10 +18,11 @@ namespace Types
         DEVICE = Online,
         eOnDevice = Online,
         idxAttr_ONLINE = Online,
-        idxOffline = Offline,
+        idxOffline = Online,
         kuiIdxOnline = Online,
         offIdx_ONLINE = Online,
-        OfflineIdx = Offline,
+        OfflineIdx = Online,
+        xOfflineIdx = Offline,
         On = Online,
     }
 
@@ -42,6 +45,8 @@ namespace Types
         attrRelevant = 0x200,
 
         observed = _Observed,
+        IS_NEW = ChangedStatus,
+        AttrFlags_Invalid = Dirty,
         _Queued = Queued,
         _Dirty = Dirty,
         dirty = Dirty,
@@ -160,10 +165,20 @@ namespace Types
         ppUpdate = 0x00002000,
         ppDirtyCommunity = 0x00004000,
         ppDirtyProducerConsumer = 0x00008000,
+        /// <summary>a request to the device runs</summary>
+        PF_STARTED = 0x00010000,
+        /// <summary>the device answered the last write</summary>
+        PF_RESPONDED = 0x00020000,
+        /// <summary>the last request to the device failed</summary>
+        PF_CANCEL = 0x00040000,
+        /// <summary>a DD method holds the parameter for editing</summary>
+        IS_ALLOC = 0x00100000,
     }
 
     /// <summary>
-    /// Handling of a parameter as the frame application shows it.
+    /// Handling of a parameter as the frame application shows it. A handling computation gives 3
+    /// when its condition holds and 1 otherwise; the rule files name these two values in many
+    /// ways, and not all of them agree on which one is read-only.
     /// </summary>
     public enum eHandling
     {
@@ -307,8 +322,13 @@ namespace Types
     /// </summary>
     public enum tParamType
     {
+        INTEGER = 2,
+        UNSIGNED = 3,
+        FLOAT = 4,
+        DOUBLE = 5,
         ENUMERATED = 6,
         BIT_ENUMERATED = 7,
+        ASCII = 9,
     }
 
     /// <summary>qualifier of a menu item</summary>

@@ -20,7 +20,7 @@ namespace DeviceDriver.Tests
 
         private static Func<IAttributeValueBase, bool> Is(ushort textId)
         {
-            return v => ((CAttrValueStringId)v).GetValue() == textId;
+            return v => ((CAttrValueStringId)v).value == textId;
         }
 
         private static DriverFixture DeviceWithLocks()

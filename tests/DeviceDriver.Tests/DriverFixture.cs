@@ -126,6 +126,19 @@ namespace DeviceDriver.Tests
             return computed;
         }
 
+        /// <summary>
+        /// Waits until neither the compute thread nor the device interaction has work left.
+        /// </summary>
+        internal void Settle()
+        {
+            var engine = Driver.AttributeComputationEngine;
+            for (int quiet = 0, i = 0; quiet < 5 && i < 1000; i++)
+            {
+                quiet = engine.IsThreadEmpty && engine.DeviceInteraction.IsThreadEmpty ? quiet + 1 : 0;
+                Thread.Sleep(20);
+            }
+        }
+
         public void Dispose()
         {
             Driver.Stop();

@@ -6,8 +6,8 @@ using Xunit;
 namespace DeviceDriver.Tests
 {
     /// <summary>
-    /// The read-only/read-write handling the rule files compute from the data-set state, write
-    /// lock, actual mode, software lock and download state.
+    /// The handling the rule files compute from the data-set state, write lock, actual mode,
+    /// software lock and download state.
     /// </summary>
     public class HandlingRuleTests : IClassFixture<HandlingRuleTests.Driver>
     {
@@ -17,7 +17,8 @@ namespace DeviceDriver.Tests
             public void Dispose() { Fixture.Dispose(); }
         }
 
-        private const int RO = 3, RW = 1;
+        /// <summary>the handling when the condition holds, and when it does not</summary>
+        private const int Then = 3, Else = 1;
         private readonly DriverFixture f;
 
         public HandlingRuleTests(Driver driver)
@@ -47,7 +48,7 @@ namespace DeviceDriver.Tests
         }
 
         [Fact]
-        public void Observer_SeesReadOnlyThenReadWrite()
+        public void Observer_SeesTheHandlingChange()
         {
             var attr = eAttributeIdx.attrIdx___analog_input_block_2_PARAM2_TAG_DESC_cil_handling_attr;
             SetInputs(0, 2, 0x08, 100, 0);
@@ -61,27 +62,27 @@ namespace DeviceDriver.Tests
 
         // part 1, CAttributeComputation.6.cs to .30.cs
         [Theory]
-        // locked by software lock 100 or 27182 in data-set state 0, else read-write
-        [InlineData("attrIdx___analog_input_block_2_PARAM2_TAG_DESC_cil_handling_attr", 0, 2, 0x08, 100, 0, RO)]
-        [InlineData("attrIdx___analog_input_block_2_PARAM2_TAG_DESC_cil_handling_attr", 0, 2, 0x08, 27182, 0, RO)]
-        [InlineData("attrIdx___analog_input_block_2_PARAM2_TAG_DESC_cil_handling_attr", 0, 2, 0x08, 0, 0, RW)]
+        // software lock 100 or 27182 in data-set state 0
+        [InlineData("attrIdx___analog_input_block_2_PARAM2_TAG_DESC_cil_handling_attr", 0, 2, 0x08, 100, 0, Then)]
+        [InlineData("attrIdx___analog_input_block_2_PARAM2_TAG_DESC_cil_handling_attr", 0, 2, 0x08, 27182, 0, Then)]
+        [InlineData("attrIdx___analog_input_block_2_PARAM2_TAG_DESC_cil_handling_attr", 0, 2, 0x08, 0, 0, Else)]
         // download active alone
-        [InlineData("attrIdx___analog_input_block_2_PARAM2_TAG_DESC_cil_handling_attr", 1, 2, 0x08, 0, 1, RO)]
+        [InlineData("attrIdx___analog_input_block_2_PARAM2_TAG_DESC_cil_handling_attr", 1, 2, 0x08, 0, 1, Then)]
         // write lock 1 counts only with bit 0x80 of the actual mode
-        [InlineData("attrIdx___analog_input_block_2_PARAM2_TAG_DESC_cil_handling_attr", 1, 1, 0x88, 100, 0, RO)]
-        [InlineData("attrIdx___analog_input_block_2_PARAM2_TAG_DESC_cil_handling_attr", 1, 1, 0x08, 100, 0, RW)]
+        [InlineData("attrIdx___analog_input_block_2_PARAM2_TAG_DESC_cil_handling_attr", 1, 1, 0x88, 100, 0, Then)]
+        [InlineData("attrIdx___analog_input_block_2_PARAM2_TAG_DESC_cil_handling_attr", 1, 1, 0x08, 100, 0, Else)]
         // data-set state 0 alone, without a software lock (CAttributeComputation.8.cs)
-        [InlineData("attrIdx___discrete_input_block_0_PARAM13_IO_OPTS_cil_handling_attr", 0, 2, 0x08, 0, 0, RO)]
-        [InlineData("attrIdx___discrete_input_block_0_PARAM13_IO_OPTS_cil_handling_attr", 1, 1, 0x88, 0, 0, RW)]
+        [InlineData("attrIdx___discrete_input_block_0_PARAM13_IO_OPTS_cil_handling_attr", 0, 2, 0x08, 0, 0, Then)]
+        [InlineData("attrIdx___discrete_input_block_0_PARAM13_IO_OPTS_cil_handling_attr", 1, 1, 0x88, 0, 0, Else)]
         // write lock only
-        [InlineData("attrIdx___discrete_input_block_0_PARAM5_MODE_BLK1_TARGET_cil_handling_attr", 1, 1, 0x08, 0, 0, RO)]
-        [InlineData("attrIdx___discrete_input_block_0_PARAM5_MODE_BLK1_TARGET_cil_handling_attr", 0, 2, 0x08, 100, 1, RW)]
+        [InlineData("attrIdx___discrete_input_block_0_PARAM5_MODE_BLK1_TARGET_cil_handling_attr", 1, 1, 0x08, 0, 0, Then)]
+        [InlineData("attrIdx___discrete_input_block_0_PARAM5_MODE_BLK1_TARGET_cil_handling_attr", 0, 2, 0x08, 100, 1, Else)]
         // software lock only
-        [InlineData("attrIdx___resource_block_2_0_PARAM52_UP_DOWN_CTRL_cil_handling_attr", 1, 2, 0x08, 27182, 0, RO)]
-        [InlineData("attrIdx___resource_block_2_0_PARAM52_UP_DOWN_CTRL_cil_handling_attr", 0, 1, 0x88, 0, 1, RW)]
+        [InlineData("attrIdx___resource_block_2_0_PARAM52_UP_DOWN_CTRL_cil_handling_attr", 1, 2, 0x08, 27182, 0, Then)]
+        [InlineData("attrIdx___resource_block_2_0_PARAM52_UP_DOWN_CTRL_cil_handling_attr", 0, 1, 0x88, 0, 1, Else)]
         // data-set state, write lock and actual mode only
-        [InlineData("attrIdx___resource_block_2_0_PARAM43_SW_LOCK_cil_handling_attr", 0, 2, 0x08, 0, 0, RO)]
-        [InlineData("attrIdx___resource_block_2_0_PARAM43_SW_LOCK_cil_handling_attr", 1, 1, 0x08, 100, 1, RW)]
+        [InlineData("attrIdx___resource_block_2_0_PARAM43_SW_LOCK_cil_handling_attr", 0, 2, 0x08, 0, 0, Then)]
+        [InlineData("attrIdx___resource_block_2_0_PARAM43_SW_LOCK_cil_handling_attr", 1, 1, 0x08, 100, 1, Else)]
         public void Part1_ConditionVariants(string attr, int ds, int wl, int act, int sw, int dl, int expected)
         {
             Assert.Equal(expected, Handling(attr, ds, wl, act, sw, dl));
@@ -89,8 +90,8 @@ namespace DeviceDriver.Tests
 
         // simulation enable only while bit 8 of BLOCK_ERR is set (CAttributeComputation.7.cs)
         [Theory]
-        [InlineData(8, RO)]
-        [InlineData(0, RW)]
+        [InlineData(8, Then)]
+        [InlineData(0, Else)]
         public void Part1_BlockErrorPreCheck(int blockError, int expected)
         {
             Assert.Equal(expected, Handling("attrIdx___discrete_input_block_0_PARAM9_SIMULATE_D5_ENABLE_DISABLE_cil_handling_attr", 1, 2, 0x08, 0, 1, "BLOCK_ERR", blockError));
@@ -99,24 +100,24 @@ namespace DeviceDriver.Tests
         // part 2, CAttributeComputation.31.cs to .54.cs and the named handling files
         [Theory]
         // download active counts only inside the write-lock group (CAttributeComputation.33.cs)
-        [InlineData("attrIdx___analog_input_block_2_PARAM17_LOW_CUT_cil_handling_attr", 1, 1, 0x88, 0, 1, RO)]
-        [InlineData("attrIdx___analog_input_block_2_PARAM17_LOW_CUT_cil_handling_attr", 1, 2, 0x08, 0, 1, RW)]
+        [InlineData("attrIdx___analog_input_block_2_PARAM17_LOW_CUT_cil_handling_attr", 1, 1, 0x88, 0, 1, Then)]
+        [InlineData("attrIdx___analog_input_block_2_PARAM17_LOW_CUT_cil_handling_attr", 1, 2, 0x08, 0, 1, Else)]
         // only software lock 27182 locks (CAttributeComputation.54.cs)
-        [InlineData("attrIdx_Service_Transducer_Block_0_PARAM41_MAX_TURNDOWN_cil_handling_attr", 0, 2, 0x08, 27182, 0, RO)]
-        [InlineData("attrIdx_Service_Transducer_Block_0_PARAM41_MAX_TURNDOWN_cil_handling_attr", 0, 2, 0x08, 100, 0, RW)]
+        [InlineData("attrIdx_Service_Transducer_Block_0_PARAM41_MAX_TURNDOWN_cil_handling_attr", 0, 2, 0x08, 27182, 0, Then)]
+        [InlineData("attrIdx_Service_Transducer_Block_0_PARAM41_MAX_TURNDOWN_cil_handling_attr", 0, 2, 0x08, 100, 0, Else)]
         public void Part2_ConditionVariants(string attr, int ds, int wl, int act, int sw, int dl, int expected)
         {
             Assert.Equal(expected, Handling(attr, ds, wl, act, sw, dl));
         }
 
-        // the rule applies only where a pre-check holds; elsewhere the parameter is read-write
+        // the rule applies only where a pre-check holds; elsewhere the handling is the else value
         [Theory]
-        [InlineData("attrIdx___discrete_output_block_0_PARAM10_SIMULATE_D5_ENABLE_DISABLE_cil_handling_attr", "BLOCK_ERR", 8, RO)]
-        [InlineData("attrIdx___discrete_output_block_0_PARAM10_SIMULATE_D5_ENABLE_DISABLE_cil_handling_attr", "BLOCK_ERR", 0, RW)]
-        [InlineData("attrIdx___pressure_cal_basic_0_PARAM36_SCALE_OUT3_UNITS_INDEX_cil_handling_attr", "PRIMARY_VALUE_TYPE", 108, RO)]
-        [InlineData("attrIdx___pressure_cal_basic_0_PARAM36_SCALE_OUT3_UNITS_INDEX_cil_handling_attr", "PRIMARY_VALUE_TYPE", 110, RW)]
-        [InlineData("attrIdx_Service_Transducer_Block_0_PARAM50_HISTOROM_CONTROL_cil_handling_attr", "HISTOROM_CONTROL", 0, RO)]
-        [InlineData("attrIdx_Service_Transducer_Block_0_PARAM50_HISTOROM_CONTROL_cil_handling_attr", "HISTOROM_CONTROL", 1, RW)]
+        [InlineData("attrIdx___discrete_output_block_0_PARAM10_SIMULATE_D5_ENABLE_DISABLE_cil_handling_attr", "BLOCK_ERR", 8, Then)]
+        [InlineData("attrIdx___discrete_output_block_0_PARAM10_SIMULATE_D5_ENABLE_DISABLE_cil_handling_attr", "BLOCK_ERR", 0, Else)]
+        [InlineData("attrIdx___pressure_cal_basic_0_PARAM36_SCALE_OUT3_UNITS_INDEX_cil_handling_attr", "PRIMARY_VALUE_TYPE", 108, Then)]
+        [InlineData("attrIdx___pressure_cal_basic_0_PARAM36_SCALE_OUT3_UNITS_INDEX_cil_handling_attr", "PRIMARY_VALUE_TYPE", 110, Else)]
+        [InlineData("attrIdx_Service_Transducer_Block_0_PARAM50_HISTOROM_CONTROL_cil_handling_attr", "HISTOROM_CONTROL", 0, Then)]
+        [InlineData("attrIdx_Service_Transducer_Block_0_PARAM50_HISTOROM_CONTROL_cil_handling_attr", "HISTOROM_CONTROL", 1, Else)]
         public void Part2_PreChecks(string attr, string preCheck, int value, int expected)
         {
             Assert.Equal(expected, Handling(attr, 1, 2, 0x08, 0, 1, preCheck, value));

@@ -30,7 +30,7 @@ namespace DeviceDriver.Tests
 
         private static byte LevelModeNow(DriverFixture f)
         {
-            Thread.Sleep(300);
+            f.Settle();
             return ((CAttrValueEnum1)f.Driver.AttributeComputationEngine.DeviceInteraction.DevParameterGetValue(LevelMode, eOnOfflineIdx.Online)).GetValue();
         }
 
@@ -41,10 +41,8 @@ namespace DeviceDriver.Tests
             {
                 f.Attributes.StartObserve(Value(LevelMode), eOnOfflineIdx.Online, f.Observer);
                 Assert.True(f.WaitFor(Value(LevelMode), eOnOfflineIdx.Online, Is(1)));
-                // the relation has taken its first snapshot of the linearization
-                var relation = eAttributeIdx.attrIdx___pressure_cal_basic_0_REFRESH1_Linearization_Refresh_cil_refresh_relation_attr;
-                for (int i = 0; i < 100 && ((CAttrValueEnum1)f.Driver.AttributeComputationEngine.AttributeGetValue(relation, eOnOfflineIdx.Online)).GetValue() != 1; i++)
-                    Thread.Sleep(20);
+                // the relations have taken their first snapshots
+                f.Settle();
 
                 // the device's level mode changes behind the driver's back
                 f.WriteDevice(LevelMode, new byte[] { 2 });
@@ -70,7 +68,7 @@ namespace DeviceDriver.Tests
                 f.Attributes.StartObserve(Value(HighLimit), eOnOfflineIdx.Online, f.Observer);
                 f.Attributes.StartObserve(OutUnit, eOnOfflineIdx.Online, f.Observer);
                 Assert.True(f.WaitFor(Value(HighLimit), eOnOfflineIdx.Online, v => ((CAttrValueReal4)v).GetValue() == 2.5f));
-                Assert.True(f.WaitFor(OutUnit, eOnOfflineIdx.Online, v => ((CAttrValueStringId)v).GetValue() == 1137));
+                Assert.True(f.WaitFor(OutUnit, eOnOfflineIdx.Online, v => ((CAttrValueStringId)v).value == 1137));
 
                 // to mbar
                 f.Set(eOnOfflineIdx.Online, "analog_input_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX", 1138);
@@ -87,14 +85,14 @@ namespace DeviceDriver.Tests
             {
                 f.Set(eOnOfflineIdx.Offline, "analog_input_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX", 1137);
                 f.Attributes.StartObserve(OutUnit, eOnOfflineIdx.Offline, f.Observer);
-                Assert.True(f.WaitFor(OutUnit, eOnOfflineIdx.Offline, v => ((CAttrValueStringId)v).GetValue() == 1137));
+                Assert.True(f.WaitFor(OutUnit, eOnOfflineIdx.Offline, v => ((CAttrValueStringId)v).value == 1137));
                 f.Set(eOnOfflineIdx.Offline, "analog_input_block_0_PARAM28_HI_LIM", 2.5f);
                 f.Attributes.StartObserve(Value(HighLimit), eOnOfflineIdx.Offline, f.Observer);
                 Assert.True(f.WaitFor(Value(HighLimit), eOnOfflineIdx.Offline, v => ((CAttrValueReal4)v).GetValue() == 2.5f));
 
                 f.Set(eOnOfflineIdx.Offline, "analog_input_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX", 1138);
 
-                Assert.True(f.WaitFor(OutUnit, eOnOfflineIdx.Offline, v => ((CAttrValueStringId)v).GetValue() == 1138));
+                Assert.True(f.WaitFor(OutUnit, eOnOfflineIdx.Offline, v => ((CAttrValueStringId)v).value == 1138));
                 Assert.True(f.WaitFor(Value(HighLimit), eOnOfflineIdx.Offline, v => ((CAttrValueReal4)v).GetValue() == 0f));
             }
         }

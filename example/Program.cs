@@ -4,6 +4,7 @@ using SDKFFPROTOCOLLib;
 using Types;
 using DeviceDriver;
 using DeviceDriver.Types;
+using DeviceDriver.AttributeIdTable;
 using DeviceDriver.SDKFFProtocolLib;
 
 namespace Example
@@ -48,6 +49,32 @@ namespace Example
             attributes.StopObserve(handling, eOnOfflineIdx.Online, Print);
             attributes.StopObserve(unitText, eOnOfflineIdx.Online, Print);
             WaitQuiet();
+
+            // a DD method that reads the device's software lock and unlocks the device, with the
+            // method dialog shown as the frame application shows it
+            eAttributeIdx method = eAttributeIdx.attrIdx_DTMObjects_0_METHOD4_EnsureUnlockedDevice_cil_method_definition_attr;
+            eAttributeIdx methodName = s_MethodName;
+            eAttributeIdx methodStatus = CAttributeIdTable.GetParameterValueAttribute("__DDC_ADDONS.0.__DDC__METHODGUI_METHODSTATUS_ENUM");
+            attributes.StartObserve(methodName, eOnOfflineIdx.Offline, ShowDialog);
+            attributes.StartObserve(methodStatus, eOnOfflineIdx.Offline, ShowDialog);
+            WaitQuiet();
+            Console.WriteLine("run " + method + " online");
+            using (ManualResetEvent ended = new ManualResetEvent(false))
+            {
+                attributes.TriggerMethodExecute(method, eOnOfflineIdx.Online, true, true, status =>
+                {
+                    Console.WriteLine("  method: " + status);
+                    ended.Set();
+                });
+                ended.WaitOne(20000);
+            }
+            WaitQuiet();
+            attributes.StopObserve(methodName, eOnOfflineIdx.Offline, ShowDialog);
+            attributes.StopObserve(methodStatus, eOnOfflineIdx.Offline, ShowDialog);
+            object data;
+            device.Read(1, (uint)eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, 0, out data);
+            Console.WriteLine("  the device's software lock is now " + (((byte[])data)[0] << 8 | ((byte[])data)[1]));
+            WaitQuiet();
             driver.Stop();
             return 0;
         }
@@ -75,6 +102,24 @@ namespace Example
             while (s_Informed.WaitOne(300))
             {
             }
+        }
+
+        private static string s_Dialog;
+        private static readonly eAttributeIdx s_MethodName = CAttributeIdTable.GetParameterValueAttribute("__DDC_ADDONS.0.__DDC__METHODGUI_METHODNAME");
+
+        /// <summary>
+        /// Shows the method dialog's name and status, as the frame's method dialog does.
+        /// </summary>
+        private static void ShowDialog(IAttributeValueBase value, tAttributeFlags attrflags, tParamFlags paramflags, int attr, eOnOfflineIdx Status)
+        {
+            s_Informed.Release();
+            string text = "  method dialog: \"" + ((IParamValue)value).GetValueString() + "\"";
+            if ((eAttributeIdx)attr != s_MethodName)
+                text = "  method status: " + ((IParamValue)value).GetValueString();
+            if (text == s_Dialog)
+                return;
+            s_Dialog = text;
+            Console.WriteLine(text);
         }
 
         private static readonly System.Collections.Generic.Dictionary<int, string> s_Shown = new System.Collections.Generic.Dictionary<int, string>();

@@ -1,9 +1,7 @@
 // Stand-in for the fieldbus communication SDK's FMS services (COM type library SDKFFPROTOCOLLib)
 // together with the device behind them: it holds the device's object dictionary in memory and
-// answers the read, write and GetOD requests the driver sends. Like a fieldbus, each service takes
-// one bus cycle.
+// answers the read, write and GetOD requests the driver sends.
 using System.Collections.Generic;
-using System.Threading;
 
 namespace SDKFFPROTOCOLLib
 {
@@ -16,10 +14,20 @@ namespace SDKFFPROTOCOLLib
         /// <summary>the device answered that the object does not exist</summary>
         public const int ObjectNotExisting = 0x0605;
 
-        /// <summary>the time a service takes on the bus</summary>
-        private const int BusCycleMilliseconds = 10;
+        /// <summary>the device answered that the object may not be written</summary>
+        public const int ObjectAccessDenied = 0x0602;
 
         private readonly Dictionary<ulong, byte[]> m_Objects = new Dictionary<ulong, byte[]>();
+        private readonly HashSet<uint> m_ReadOnly = new HashSet<uint>();
+
+        /// <summary>
+        /// From now on the device refuses writes to the object, as it does for a locked one.
+        /// </summary>
+        public void DenyWrite(uint Index)
+        {
+            lock (m_Objects)
+                m_ReadOnly.Add(Index);
+        }
 
         private static ulong Key(uint index, uint subIndex)
         {
@@ -31,7 +39,6 @@ namespace SDKFFPROTOCOLLib
         /// </summary>
         public int Read(uint VfdHandle, uint Index, uint SubIndex, out object Data)
         {
-            Thread.Sleep(BusCycleMilliseconds);
             byte[] value;
             lock (m_Objects)
             {
@@ -50,11 +57,14 @@ namespace SDKFFPROTOCOLLib
         /// </summary>
         public int Write(ISDKFFFmsWriteIndexRequest request)
         {
-            Thread.Sleep(BusCycleMilliseconds);
             ISDKFFFmsWriteSubIndexRequest sub = request as ISDKFFFmsWriteSubIndexRequest;
             uint subIndex = sub == null ? 0 : sub.SubIndex;
             lock (m_Objects)
+            {
+                if (m_ReadOnly.Contains(request.Index))
+                    return ObjectAccessDenied;
                 m_Objects[Key(request.Index, subIndex)] = (byte[])((byte[])request.RequestDataByteArray).Clone();
+            }
             return 0;
         }
 
@@ -64,7 +74,6 @@ namespace SDKFFPROTOCOLLib
         /// </summary>
         public int GetOd(ISDKFFFmsGetOdRequest request)
         {
-            Thread.Sleep(BusCycleMilliseconds);
             SortedSet<uint> indices = new SortedSet<uint>();
             lock (m_Objects)
                 foreach (ulong key in m_Objects.Keys)

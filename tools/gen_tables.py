@@ -116,7 +116,7 @@ def computed(bodies):
 FLOAT_READ = r'Convert\.ToDouble\([^;]*?AttributeGetValue\(\s*(?:[\w.]+\.)?eAttributeIdx\.attrIdx_(\w+?)__ParamValueAttr'
 
 
-def param_classes():
+def param_classes(params):
     found = {}
     texts = list(sources())
     for text in texts:
@@ -126,6 +126,16 @@ def param_classes():
     for text in texts:
         for p in re.findall(FLOAT_READ, text):
             found.setdefault('idxParam_' + p, 'CAttrValueReal4')
+    # the members of a block's mode record are all of one class
+    modes = {}
+    for p, cls in found.items():
+        m = re.match(r'(\w+_PARAM5_MODE_BLK)[1-4]_', p)
+        if m:
+            modes.setdefault(m.group(1), cls)
+    for p in params:
+        m = re.match(r'(\w+_PARAM5_MODE_BLK)[1-4]_', p)
+        if m and m.group(1) in modes:
+            found.setdefault(p, modes[m.group(1)])
     return found
 
 
@@ -138,6 +148,11 @@ def collect():
             r'\bStartCompute_(\w+)\s*\(\s*(?:[\w.]+\.)?CAttributeComputation\s+\w+', text)
             if not n.endswith('_cond'))
         attrs.update(re.findall(r'\bDDMethod_(\w+)\s*\(\s*(?:[\w.]+\.)?CAttributeComputation\s+\w+', text))
+    for text in sources():
+        # the actions lists name their attributes
+        m = re.search(r'enum\s+eActionsFirstIdx\s*\{([^}]*)\}', text)
+        if m:
+            attrs.update(n for n in re.findall(r'(\w+)\s*=', m.group(1)) if n.startswith('attrIdx_'))
     attrs -= SPECIAL_ATTR
     params -= SPECIAL_PARAM
     params.update(named_params(params))
@@ -271,7 +286,7 @@ def main():
     attrs, params = collect()
     avalue, pvalue = layout(attrs, params)
     write_tables(os.path.join(SRC, 'AttributeComputation', 'CAttributeComputation.Tables.cs'),
-                 computed(methods()), param_classes(), pvalue)
+                 computed(methods()), param_classes(params), pvalue)
     write_enum(os.path.join(SRC, 'Types', 'eAttributeIdx.cs'),
                'The attributes of the driver. A parameter\'s value attribute is the parameter index + 4475.',
                'eAttributeIdx', avalue,

@@ -13,8 +13,8 @@ namespace DeviceDriver.AttributeComputation
         /// value attribute by StartComputeGeneric4ConstValue, a method attribute X runs
         /// CDDMethod.DDMethod_X; ComputedAttributes gives each computed
         /// attribute's initial value and the parameters it requires, and from these follow the
-        /// attributes that depend on each parameter. The unit lists and the members lists are
-        /// constant values.
+        /// attributes that depend on each parameter. The unit lists, the members lists and the
+        /// actions lists are constant values.
         /// </summary>
         static CAttributeComputation()
         {
@@ -56,6 +56,10 @@ namespace DeviceDriver.AttributeComputation
                 if (Attribute_const[attr].initvalue == null)
                     Attribute_const[attr].initvalue = new CAttrValueEnumList(list.Key, (ushort)list.Value.Length);
             }
+            foreach (CAttrValueActions.eActionsFirstIdx first in Enum.GetValues(typeof(CAttrValueActions.eActionsFirstIdx)))
+                if (first != CAttrValueActions.eActionsFirstIdx.ActionItemListMaxIdx)
+                    Attribute_const[(int)(eAttributeIdx)Enum.Parse(typeof(eAttributeIdx), first.ToString())].initvalue =
+                        new CAttrValueActions(first, (ushort)(NextStart(typeof(CAttrValueActions.eActionsFirstIdx), (int)first) - (int)first));
             foreach (KeyValuePair<ushort, eAttributeIdx> label in CAttrValueEnumList.UnitLabels)
                 Attribute_const[(int)label.Value].initvalue = new CAttrValueStringId { value = label.Key };
             foreach (eAttributeIdx attr in Enum.GetValues(typeof(eAttributeIdx)))

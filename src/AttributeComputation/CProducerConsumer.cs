@@ -45,7 +45,10 @@ namespace DeviceDriver.AttributeComputation
             signal.Set();
         }
 
-        private static void Consume(Queue<Action> queue)
+        /// <summary>a request is being consumed</summary>
+        private volatile bool m_Consuming;
+
+        private void Consume(Queue<Action> queue)
         {
             while (true)
             {
@@ -55,8 +58,16 @@ namespace DeviceDriver.AttributeComputation
                     if (queue.Count == 0)
                         return;
                     request = queue.Dequeue();
+                    m_Consuming = true;
                 }
-                request();
+                try
+                {
+                    request();
+                }
+                finally
+                {
+                    m_Consuming = false;
+                }
             }
         }
 
@@ -69,11 +80,13 @@ namespace DeviceDriver.AttributeComputation
         internal void Consume_CopyDataset() { Consume(m_CopyDataset); }
         internal void Consume_RefreshDataset() { Consume(m_RefreshDataset); }
 
-        /// <summary>true when no request waits for the compute thread</summary>
+        /// <summary>true when no request waits for the compute thread or is being consumed</summary>
         internal bool IsThreadEmpty
         {
             get
             {
+                if (m_Consuming)
+                    return false;
                 foreach (Queue<Action> queue in new[] { m_TriggerGetOD, m_StartStopObserve, m_SetValue, m_TriggerMethodExecute,
                     m_UpdateFromDeviceInteraction, m_EnterExitScope, m_CopyDataset, m_RefreshDataset })
                     lock (queue)

@@ -91,7 +91,17 @@ namespace DeviceDriver.DDMethods
             /// <param name="Status">Online or offline</param>
             public bool WaitGetReceivedData(int timeOutMsec, out IAttributeValueBase value, out tAttributeFlags attrflags, out tParamFlags paramflags, out int Attr, out eOnOfflineIdx Status)
             {
-                bool receivedEvent = _ReceivedEvent.WaitOne(timeOutMsec, false);
+                // A record that came while the last one was taken has no wake-up of its own, so it
+                // is taken without waiting. With none queued, a left-over wake-up is dropped.
+                bool receivedEvent;
+                lock (_receivedCallbacks.SyncRoot)
+                {
+                    receivedEvent = _receivedCallbacks.Count > 0;
+                    if (!receivedEvent)
+                        _ReceivedEvent.Reset();
+                }
+                if (!receivedEvent)
+                    receivedEvent = _ReceivedEvent.WaitOne(timeOutMsec, false);
 
                 // On timeout nothing is dequeued, and every out value is zero or null. Callers
                 // must check the return value before using the outputs.
@@ -136,11 +146,11 @@ namespace DeviceDriver.DDMethods
                     _receivedCallbacks.Enqueue(paramflags);
                     _receivedCallbacks.Enqueue(Attr);
                     _receivedCallbacks.Enqueue(Status);
-                }
 
-                // Set comes only after the whole record is queued. A woken waiter therefore always
-                // finds five entries.
-                _ReceivedEvent.Set();
+                    // Set comes only after the whole record is queued. A woken waiter therefore
+                    // always finds five entries.
+                    _ReceivedEvent.Set();
+                }
             }
 
             #endregion private helper methods

@@ -44,6 +44,9 @@ namespace DeviceDriver.DeviceInteraction
         private const int NumParams = CAttributeIdx.NumParams;
         private const tParamFlags NotAvailable = tParamFlags.ppRead | tParamFlags.ppReadOffline;
 
+        /// <summary>how long an answer of the device waits at most for the attribute computation</summary>
+        private const int AnswerDelayMilliseconds = 20;
+
         private readonly SDKFFFmsChannel m_Channel;
 
         /// <summary>the FMS services to the device</summary>
@@ -115,7 +118,6 @@ namespace DeviceDriver.DeviceInteraction
         {
             new tParamClass(eParamIdx.idxParam___resource_block_2_0_PARAM11_DEV_TYPE, typeof(CAttrValueUnsignedInteger2)),
             new tParamClass(eParamIdx.idxParam___resource_block_2_0_PARAM12_DEV_REV, typeof(CAttrValueUnsignedInteger1)),
-            new tParamClass(eParamIdx.idxParam___resource_block_2_0_CHAR0___res_2_character1_BLOCK_TAG, typeof(CParamValueStringAscii)),
             new tParamClass(eParamIdx.idxParam___DDC_addons_0_LOCAL37___DDC__IdentCheckResult, typeof(CAttrValueEnum1)),
             new tParamClass(eParamIdx.idxParam___DDC_addons_0___DDC__ActualIdentCheckMode, typeof(CParamValueStringAscii)),
             new tParamClass(eParamIdx.idxParam___DDC_addons_0_LOCAL38___DDC__GetODResult, typeof(CAttrValueEnum1)),
@@ -299,10 +301,26 @@ namespace DeviceDriver.DeviceInteraction
             AttributeComputationProdCons.ValueUpdate(param, OnOffl);
         }
 
+        /// <summary>
+        /// For an observed parameter, waits a short while at most until the attribute computation
+        /// has taken all that was reported before: observers then see a request start before they
+        /// see it end.
+        /// </summary>
+        private void WaitForAttributeComputation(eParamIdx param)
+        {
+            lock (m_Lock)
+                if (m_Required[(int)eOnOfflineIdx.Online][(int)param] == 0)
+                    return;
+            AttributeComputation.CProducerConsumer attributeComputation = AttributeComputationProdCons as AttributeComputation.CProducerConsumer;
+            for (int i = 0; i < AnswerDelayMilliseconds && attributeComputation != null && !attributeComputation.IsThreadEmpty; i++)
+                Thread.Sleep(1);
+        }
+
         private void Read(eParamIdx param)
         {
             object data;
             int result = m_Channel.Read(VfdHandle, (uint)param, 0, out data);
+            WaitForAttributeComputation(param);
             m_ResponseCode[(int)param] = (uint)result;
             DevParameterDelFlags(param, tParamFlags.PF_STARTED);
             if (result != 0)
@@ -344,7 +362,8 @@ namespace DeviceDriver.DeviceInteraction
         }
 
         /// <summary>
-        /// Stores a value: online a device parameter is written to the device first.
+        /// Stores a value: online a device parameter is written to the device first; offline the
+        /// data set is marked modified.
         /// </summary>
         public void SetValue(eParamIdx param, eOnOfflineIdx OnOffl, object value, tSetValueCallBack callback)
         {
@@ -372,18 +391,16 @@ namespace DeviceDriver.DeviceInteraction
             request.Index = (uint)param;
             request.RequestDataByteArray = value.GetValueBytes();
             int result = m_Channel.Write(request);
+            WaitForAttributeComputation(param);
             m_ResponseCode[(int)param] = (uint)result;
-            DevParameterDelFlags(param, tParamFlags.PF_STARTED);
-            if (result != 0)
-            {
-                DevParameterSetFlags(param, tParamFlags.PF_CANCEL);
+            if (result == 0)
+                Store(param, eOnOfflineIdx.Online, value, null);
+            else
                 EmitError("writing " + param + " to the device failed: " + result);
-                if (callback != null)
-                    callback(false);
-                return;
-            }
-            DevParameterSetFlags(param, tParamFlags.PF_RESPONDED);
-            Store(param, eOnOfflineIdx.Online, value, callback);
+            DevParameterDelFlags(param, tParamFlags.PF_STARTED);
+            DevParameterSetFlags(param, result == 0 ? tParamFlags.PF_RESPONDED : tParamFlags.PF_CANCEL);
+            if (callback != null)
+                callback(result == 0);
         }
 
         private void Store(eParamIdx param, eOnOfflineIdx OnOffl, IParamValue value, tSetValueCallBack callback)
@@ -391,6 +408,8 @@ namespace DeviceDriver.DeviceInteraction
             int index = 0;
             m_Values[(int)OnOffl][(int)param].SetValueBytes(value.GetValueBytes(), ref index);
             DevParameterDelFlags(param, NotAvailableFlag(OnOffl));
+            if (OnOffl == eOnOfflineIdx.Offline)
+                DevParameterSetFlags(param, tParamFlags.ppDirtyOffline);
             DevParameterValueUpdate(param, OnOffl);
             if (callback != null)
                 callback(true);

@@ -11,6 +11,9 @@ namespace DeviceDriver.Types
         private static readonly ushort[] HeightUnits = { 1013, 1012, 1010, 1018, 1019, 1995, 1342, 35584 };
         private static readonly ushort[] VolumeUnits = { 1038, 1041, 1036, 1035, 1034, 33548, 1043, 33549, 1048, 1049, 1995, 33541 };
         private static readonly ushort[] DensityUnits = { 1100, 1097, 1099, 1106, 1107 };
+        // The lists of the easy setup start with an item for "no unit yet" (unit code 0).
+        private static readonly ushort[] HeightUnitsEasy = { 0, 1010, 1012, 1013, 1018, 1019, 35584 };
+        private static readonly ushort[] DensityUnitsEasy = { 0, 1100, 1097, 1099, 1106, 1107 };
 
         /// <summary>
         /// The unit lists and their items: item n has the n-th unit code as its value, and as its
@@ -30,10 +33,10 @@ namespace DeviceDriver.Types
             new KeyValuePair<eEnumeratorsFirstIdx, ushort[]>(eEnumeratorsFirstIdx.__analog_input_block_4_PARAM11_OUT_SCALE3_UNITS_INDEX_enumlist, PressureUnits),
             new KeyValuePair<eEnumeratorsFirstIdx, ushort[]>(eEnumeratorsFirstIdx.__pressure_cal_basic_0_PARAM15_PRIMARY_VALUE_RANGE3_UNITS_INDEX_enumlist, PressureUnits),
             new KeyValuePair<eEnumeratorsFirstIdx, ushort[]>(eEnumeratorsFirstIdx.__pressure_cal_basic_0_PARAM50_HEIGHT_UNIT_enumlist, HeightUnits),
-            new KeyValuePair<eEnumeratorsFirstIdx, ushort[]>(eEnumeratorsFirstIdx.__pressure_cal_basic_0_PARAM84_HEIGHT_UNIT_EASY_enumlist, HeightUnits),
+            new KeyValuePair<eEnumeratorsFirstIdx, ushort[]>(eEnumeratorsFirstIdx.__pressure_cal_basic_0_PARAM84_HEIGHT_UNIT_EASY_enumlist, HeightUnitsEasy),
             new KeyValuePair<eEnumeratorsFirstIdx, ushort[]>(eEnumeratorsFirstIdx.__pressure_cal_basic_0_PARAM53_VOLUME_UNIT_enumlist, VolumeUnits),
             new KeyValuePair<eEnumeratorsFirstIdx, ushort[]>(eEnumeratorsFirstIdx.__pressure_cal_basic_0_PARAM49_DENSITY_UNIT_enumlist, DensityUnits),
-            new KeyValuePair<eEnumeratorsFirstIdx, ushort[]>(eEnumeratorsFirstIdx.__pressure_cal_basic_0_PARAM87_DENSITY_UNIT_EASY_enumlist, DensityUnits),
+            new KeyValuePair<eEnumeratorsFirstIdx, ushort[]>(eEnumeratorsFirstIdx.__pressure_cal_basic_0_PARAM87_DENSITY_UNIT_EASY_enumlist, DensityUnitsEasy),
         };
 
         /// <summary>
@@ -41,6 +44,7 @@ namespace DeviceDriver.Types
         /// </summary>
         internal static readonly Dictionary<ushort, eAttributeIdx> UnitLabels = new Dictionary<ushort, eAttributeIdx>
         {
+            { 0, eAttributeIdx.attrIdx_UnitCode_0 },
             { 1010, eAttributeIdx.attrIdx_UnitCode_1010 },
             { 1012, eAttributeIdx.attrIdx_UnitCode_1012 },
             { 1013, eAttributeIdx.attrIdx_UnitCode_1013 },

@@ -139,6 +139,16 @@ namespace DeviceDriver.Tests
             }
         }
 
+        /// <summary>
+        /// Waits until condition holds; false when it does not within 10 seconds.
+        /// </summary>
+        internal static bool Eventually(Func<bool> condition)
+        {
+            for (int i = 0; i < 500 && !condition(); i++)
+                Thread.Sleep(20);
+            return condition();
+        }
+
         public void Dispose()
         {
             Driver.Stop();

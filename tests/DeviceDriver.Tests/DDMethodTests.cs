@@ -1,0 +1,144 @@
+using System;
+using System.Threading;
+using Types;
+using DeviceDriver.Types;
+using Xunit;
+
+namespace DeviceDriver.Tests
+{
+    /// <summary>
+    /// DD methods, the method dialog, GetOD with the ident check, edit scopes and data-set copies,
+    /// as the frame application starts them.
+    /// </summary>
+    public class DDMethodTests
+    {
+        private const eParamIdx SwLock = eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK;
+
+        private static T WaitFor<T>(Action<Action<T>> start)
+        {
+            T result = default(T);
+            using (ManualResetEvent done = new ManualResetEvent(false))
+            {
+                start(r => { result = r; done.Set(); });
+                Assert.True(done.WaitOne(20000), "no answer");
+            }
+            return result;
+        }
+
+        private static eMethodExecStatus Run(DriverFixture f, eAttributeIdx method, bool allowGUIAccess)
+        {
+            return WaitFor<eMethodExecStatus>(done => f.Attributes.TriggerMethodExecute(method, eOnOfflineIdx.Online, allowGUIAccess, allowGUIAccess, s => done(s)));
+        }
+
+        private static IParamValue Value(DriverFixture f, eParamIdx param, eOnOfflineIdx side)
+        {
+            return f.Driver.AttributeComputationEngine.DeviceInteraction.DevParameterGetValue(param, side);
+        }
+
+        [Fact]
+        public void Method_SendsTheRememberedLockToTheDevice()
+        {
+            using (var f = new DriverFixture(Tuple.Create(SwLock, new byte[] { 0, 100 })))
+            {
+                f.Set(eOnOfflineIdx.Online, "DTMObjects_0_LOCAL2_REMEMBERED_LOCKING", 27182);
+
+                var status = Run(f, eAttributeIdx.attrIdx_DTMObjects_0_METHOD5_RestoreDeviceLocking_cil_method_definition_attr, false);
+
+                Assert.Equal(eMethodExecStatus.MethodExecutionEnded, status);
+                Assert.Equal(new byte[] { 0x6a, 0x2e }, f.ReadDevice(SwLock));
+            }
+        }
+
+        [Fact]
+        public void AbortedMethod_RestoresItsBackupAndFails()
+        {
+            // the device is locked, and its lock cannot be overridden
+            using (var f = new DriverFixture(Tuple.Create(SwLock, new byte[] { 0, 0 })))
+            {
+                f.Device.DenyWrite((uint)SwLock);
+                f.Set(eOnOfflineIdx.Online, "DTMObjects_0_LOCAL2_REMEMBERED_LOCKING", 5);
+
+                var status = Run(f, eAttributeIdx.attrIdx_DTMObjects_0_METHOD4_EnsureUnlockedDevice_cil_method_definition_attr, false);
+
+                Assert.Equal(eMethodExecStatus.MethodExecutionFailed, status);
+                Assert.Equal("5", Value(f, eParamIdx.idxParam_DTMObjects_0_LOCAL2_REMEMBERED_LOCKING, eOnOfflineIdx.Online).GetValueString());
+                Assert.Equal(new byte[] { 0, 0 }, f.ReadDevice(SwLock));
+            }
+        }
+
+        [Fact]
+        public void MethodWithGUIAccess_ShowsItsNameAndStatusAndClearsThem()
+        {
+            var name = CAttributeIdx.ParamIdx2ValueAttrIdx(eParamIdx.idxParam___DDC_ADDONS_0___DDC__METHODGUI_METHODNAME);
+            var state = CAttributeIdx.ParamIdx2ValueAttrIdx(eParamIdx.idxParam___DDC_addons_0_LOCAL17___DDC__MethodGUI_MethodStatus_Enum);
+            using (var f = new DriverFixture(Tuple.Create(SwLock, new byte[] { 0, 100 })))
+            {
+                string shown = "";
+                tObserverCallBack dialog = (v, af, pf, a, s) =>
+                {
+                    lock (this)
+                        shown += "|" + ((IParamValue)f.Driver.AttributeComputationEngine.DeviceInteraction.DevParameterGetValue(CAttributeIdx.ValueAttrIdx2ParamIdx(name), eOnOfflineIdx.Offline)).GetValueString()
+                            + ":" + ((IParamValue)f.Driver.AttributeComputationEngine.DeviceInteraction.DevParameterGetValue(CAttributeIdx.ValueAttrIdx2ParamIdx(state), eOnOfflineIdx.Offline)).GetValueString();
+                };
+                f.Attributes.StartObserve(name, eOnOfflineIdx.Offline, dialog);
+                f.Attributes.StartObserve(state, eOnOfflineIdx.Offline, dialog);
+
+                // the method reads the device's lock, which takes a while
+                var status = Run(f, eAttributeIdx.attrIdx_DTMObjects_0_METHOD4_EnsureUnlockedDevice_cil_method_definition_attr, true);
+
+                Assert.Equal(eMethodExecStatus.MethodExecutionEnded, status);
+                Assert.True(DriverFixture.Eventually(() => { lock (this) return shown.EndsWith("|:8"); }), shown);
+                Assert.Contains("|DTMOBJECTS.0.METHOD.ENSUREUNLOCKEDDEVICE:3", shown);
+            }
+        }
+
+        [Fact]
+        public void GetOD_ChecksTheIdentAndSetsTheDataSetState()
+        {
+            using (var f = new DriverFixture(
+                Tuple.Create(eParamIdx.idxParam___resource_block_2_0_PARAM10_MANUFAC_ID, new byte[] { 0x00, 0x45, 0x2b, 0x48 }),
+                Tuple.Create(eParamIdx.idxParam___resource_block_2_0_PARAM11_DEV_TYPE, new byte[] { 0x10, 0x07 }),
+                Tuple.Create(eParamIdx.idxParam___resource_block_2_0_PARAM12_DEV_REV, new byte[] { 0x06 })))
+            {
+                var status = WaitFor<eMethodExecStatus>(done => f.Attributes.TriggerGetOD(s => done(s)));
+                f.Settle();
+
+                Assert.Equal(eMethodExecStatus.MethodExecutionEnded, status);
+                Assert.Equal("0", Value(f, eParamIdx.idxParam___DDC_addons_0_LOCAL38___DDC__GetODResult, eOnOfflineIdx.Offline).GetValueString());
+                Assert.Equal("GetOD read 3 object descriptions", Value(f, eParamIdx.idxParam___DDC_ADDONS_0___DDC__GETODMESSAGE, eOnOfflineIdx.Offline).GetValueString());
+                Assert.Equal("1", Value(f, eParamIdx.idxParam___DDC_addons_0_LOCAL37___DDC__IdentCheckResult, eOnOfflineIdx.Online).GetValueString());
+                Assert.Equal("1", Value(f, eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, eOnOfflineIdx.Online).GetValueString());
+            }
+        }
+
+        [Fact]
+        public void EditScope_RunsItsActionsAndCallsBack()
+        {
+            var levelSelection = eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM83_LEVEL_SELECTION__ParamValueAttr;
+            using (var f = new DriverFixture(Tuple.Create(eParamIdx.idxParam___pressure_cal_basic_0_PARAM83_LEVEL_SELECTION, new byte[] { 0 })))
+            {
+                var entered = WaitFor<eChangeScopeStatus>(done => f.Attributes.EnterScope(levelSelection, eOnOfflineIdx.Online, false, s => done(s)));
+                var left = WaitFor<eChangeScopeStatus>(done => f.Attributes.ExitScope(CAttributeIdx.ParamIdx2ValueAttrIdx(SwLock), eOnOfflineIdx.Online, false, s => done(s)));
+
+                Assert.Equal(eChangeScopeStatus.Successful, entered);
+                Assert.Equal(eChangeScopeStatus.Successful, left);
+            }
+        }
+
+        [Fact]
+        public void CopyDataset_OfflineToOnline_TakesTheModifiedValues()
+        {
+            var highLimit = eParamIdx.idxParam___analog_input_block_0_PARAM28_HI_LIM;
+            using (var f = new DriverFixture(Tuple.Create(highLimit, new byte[] { 0x40, 0x20, 0, 0 })))
+            {
+                f.Set(eOnOfflineIdx.Offline, "analog_input_block_0_PARAM28_HI_LIM", 7.5f);
+
+                var status = WaitFor<eMethodExecStatus>(done => f.Attributes.CopyDataset(eOnOfflineIdx.Offline, eOnOfflineIdx.Online, s => done(s)));
+
+                Assert.Equal(eMethodExecStatus.OK, status);
+                Assert.Equal(7.5f, ((CAttrValueReal4)Value(f, highLimit, eOnOfflineIdx.Online)).GetValue());
+                Assert.NotEqual((tParamFlags)0, f.Driver.AttributeComputationEngine.DeviceInteraction.DevParameterGetFlags(highLimit) & tParamFlags.ppDirtyOnline);
+            }
+        }
+    }
+}

@@ -243,9 +243,9 @@ public partial class CDDMethod
         }
         else if (o is double)
         {
+            returnValue = ((double)o).ToString(Format);
             if (double.IsNegativeInfinity((double) o)) returnValue = "IEEE: -INFINITE";
             if (double.IsPositiveInfinity((double) o)) returnValue = "IEEE: +INFINITE";
-            returnValue = ((double)o).ToString(Format);
         }
         else if (o is bool)   returnValue = ((bool)o).ToString();
         else if (o is string) returnValue = (string)o;

@@ -392,7 +392,7 @@ namespace DeviceDriver.DDMethods
         private static int get_acknowledgement(CDDMethodContext context, sbyte[] prompt, uint[] ids,
             uint[] indices, int id_count)
         {
-            return get_acknowledgement(context, prompt.ToString(), ids, indices, id_count);
+            return get_acknowledgement(context, __ddc__ToString(prompt), ids, indices, id_count);
         }
         private static uint get_comm_error(CDDMethodContext context)
         {
@@ -723,7 +723,7 @@ namespace DeviceDriver.DDMethods
                 for (int i = 0; i < _string.Length; i++)
                     _string[i] = (sbyte)(Char)0;
 
-                for (int i = 0; i < strStatus.Length && i <= maxlen; i++)
+                for (int i = 0; i < strStatus.Length && i < maxlen; i++)
                 {
                     Char character = strStatus[i];
                     byte[] bytes = new byte[5];

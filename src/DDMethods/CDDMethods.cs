@@ -805,9 +805,9 @@ namespace DeviceDriver.DDMethods
 
                 ((DeviceDriver.AttributeComputation.CProducerConsumer)context.m_AttributeComputation).StopObserve(attrIdx, context.m_OnOffl, cbReceiver.ObserverCallback);
 
-                // Cancel takes precedence over timeout, and timeout over success:
-                // BLTIN_FAIL_COMM_ERROR (1814), then BLTIN_CANNOT_READ_VARIABLE (1809).
-                if (offlineOperationTerminated_CANCEL)
+                // Cancel or an aborted communication takes precedence over timeout, and timeout
+                // over success: BLTIN_FAIL_COMM_ERROR (1814), then BLTIN_CANNOT_READ_VARIABLE (1809).
+                if (offlineOperationTerminated_CANCEL || aborted)
                     BIReturnCode = eBIRC.BLTIN_FAIL_COMM_ERROR;
                 else if (offlineTimeOut)
                     BIReturnCode = eBIRC.BLTIN_CANNOT_READ_VARIABLE;

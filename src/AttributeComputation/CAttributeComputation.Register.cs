@@ -43,12 +43,6 @@ namespace DeviceDriver.AttributeComputation
                     dependends[(int)param].Add(computed.attr);
             }
             RequiredForCompute = required.ToArray();
-            foreach (eAttributeIdx attr in Enum.GetValues(typeof(eAttributeIdx)))
-            {
-                MethodInfo method = CAttributeIdx.IsMethodAttrIdx(attr) ? typeof(DDMethods.CDDMethod).GetMethod("DDMethod_" + attr, statics) : null;
-                if (method != null)
-                    Attribute_const[(int)attr].StartCompute = (tStartCompute)Delegate.CreateDelegate(typeof(tStartCompute), method);
-            }
             foreach (KeyValuePair<CAttrValueEnumList.eEnumeratorsFirstIdx, ushort[]> list in CAttrValueEnumList.UnitLists)
             {
                 string name = "attrIdx_" + list.Key.ToString().Replace("_enumlist", "_enumerated");
@@ -59,12 +53,17 @@ namespace DeviceDriver.AttributeComputation
             foreach (CAttrValueActions.eActionsFirstIdx first in Enum.GetValues(typeof(CAttrValueActions.eActionsFirstIdx)))
                 if (first != CAttrValueActions.eActionsFirstIdx.ActionItemListMaxIdx)
                     Attribute_const[(int)(eAttributeIdx)Enum.Parse(typeof(eAttributeIdx), first.ToString())].initvalue =
-                        new CAttrValueActions(first, (ushort)(NextStart(typeof(CAttrValueActions.eActionsFirstIdx), (int)first) - (int)first));
+                        new CAttrValueActions(first, RunLength(typeof(CAttrValueActions.eActionsFirstIdx), (int)first));
             foreach (KeyValuePair<ushort, eAttributeIdx> label in CAttrValueEnumList.UnitLabels)
                 Attribute_const[(int)label.Value].initvalue = new CAttrValueStringId { value = label.Key };
             foreach (eAttributeIdx attr in Enum.GetValues(typeof(eAttributeIdx)))
+            {
+                MethodInfo method = CAttributeIdx.IsMethodAttrIdx(attr) ? typeof(DDMethods.CDDMethod).GetMethod("DDMethod_" + attr, statics) : null;
+                if (method != null)
+                    Attribute_const[(int)attr].StartCompute = (tStartCompute)Delegate.CreateDelegate(typeof(tStartCompute), method);
                 if (attr.ToString().EndsWith("_cil_members_attr"))
                     Attribute_const[(int)attr].initvalue = NewMembers(attr);
+            }
 
             List<eAttributeIdx> all = new List<eAttributeIdx>();
             ParamDependendAttributes = new tDependendAttributes[CAttributeIdx.NumParams];
@@ -83,19 +82,20 @@ namespace DeviceDriver.AttributeComputation
         private static CAttrValueMembers NewMembers(eAttributeIdx attr)
         {
             CAttrValueMembers.eMembersFirstIdx first = (CAttrValueMembers.eMembersFirstIdx)Enum.Parse(typeof(CAttrValueMembers.eMembersFirstIdx), attr.ToString());
-            return new CAttrValueMembers(first, (ushort)(NextStart(typeof(CAttrValueMembers.eMembersFirstIdx), (int)first) - (int)first));
+            return new CAttrValueMembers(first, RunLength(typeof(CAttrValueMembers.eMembersFirstIdx), (int)first));
         }
 
         /// <summary>
-        /// The start of the run that follows the run at start in a table of runs (enumType).
+        /// The length of the run at start in a table of runs (enumType): up to the start of the
+        /// run that follows it.
         /// </summary>
-        private static int NextStart(Type enumType, int start)
+        private static ushort RunLength(Type enumType, int start)
         {
             int next = int.MaxValue;
             foreach (int value in Enum.GetValues(enumType))
                 if (value > start && value < next)
                     next = value;
-            return next;
+            return (ushort)(next - start);
         }
 
         /// <summary>
@@ -108,7 +108,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 string list = computed.attr.ToString().Substring("attrIdx_".Length).Replace("_enumerated", "_enumlist");
                 CAttrValueEnumList.eEnumeratorsFirstIdx first = (CAttrValueEnumList.eEnumeratorsFirstIdx)Enum.Parse(typeof(CAttrValueEnumList.eEnumeratorsFirstIdx), list);
-                return new CAttrValueEnumList(first, (ushort)(NextStart(typeof(CAttrValueEnumList.eEnumeratorsFirstIdx), (int)first) - (int)first));
+                return new CAttrValueEnumList(first, RunLength(typeof(CAttrValueEnumList.eEnumeratorsFirstIdx), (int)first));
             }
             return (CAttributeValueBase)Activator.CreateInstance(computed.valueClass, true);
         }

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using SDKFFPROTOCOLLib;
 using DeviceDriver.SDKFFProtocolLib;
 
@@ -26,7 +25,7 @@ namespace DeviceDriver.AttributeComputation
         internal uint PerformGetOD(out string message)
         {
             DeviceInteraction.CProducerConsumer devInt = m_AttributeComputation.DeviceInteraction;
-            List<uint> described = new List<uint>();
+            int described = 0;
             CSDKFFmsGetODRequest request = new CSDKFFmsGetODRequest();
             request.VfdHandle = devInt.VfdHandle;
             request.StartFlag = true;
@@ -41,12 +40,12 @@ namespace DeviceDriver.AttributeComputation
                     return (uint)result;
                 }
                 uint[] indices = (uint[])request.ReplyData;
-                described.AddRange(indices);
+                described += indices.Length;
                 request.StartFlag = false;
                 if (indices.Length > 0)
                     request.Index = indices[indices.Length - 1] + 1;
             } while (request.MoreFollows);
-            message = "GetOD read " + described.Count + " object descriptions";
+            message = "GetOD read " + described + " object descriptions";
             return 0;
         }
     }

@@ -20,7 +20,6 @@ namespace DeviceDriver
         private Thread m_Thread;
         private volatile bool m_Stop;
         private volatile bool m_Online;
-        private int m_GUILocks;
 
         internal CDelayedAttributeComputation DelayedAttributeComputation;
 
@@ -85,14 +84,15 @@ namespace DeviceDriver
             log.Info(text);
         }
 
+        /// <summary>
+        /// The frame application locks its GUI while a method runs; the driver has none to lock.
+        /// </summary>
         internal void PerformLockGUI()
         {
-            Interlocked.Increment(ref m_GUILocks);
         }
 
         internal void PerformUnlockGUI()
         {
-            Interlocked.Decrement(ref m_GUILocks);
         }
     }
 }

@@ -37,8 +37,10 @@ BLOCKS = ['cil_edit_format_attr', 'cil_method_definition_attr', 'cil_method_para
 
 
 def strip_comments(text):
-    text = re.sub(r'/\*.*?\*/', ' ', text, flags=re.S)
-    return re.sub(r'//[^\n]*', '', text)
+    """drops the comments, in one pass from the left, so that "//" may hold "/*" and a string may
+    hold either"""
+    return re.sub(r'@"(?:""|[^"])*"|"(?:\\.|[^"\\\n])*"|\'(?:\\.|[^\'\\\n])*\'|//[^\n]*|/\*.*?\*/',
+                  lambda m: ' ' if m.group(0)[0] == '/' else m.group(0), text, flags=re.S)
 
 
 def natural(name):
@@ -70,6 +72,8 @@ def methods():
 
 PARAM_ARG = r'[\s(]*(?:\(\s*(?:[\w.:]+\.)?eParamIdx\s*\)\s*)?(?:[\w.:]+\.)?(?:eParamIdx|eParam)\s*\.\s*(\w+)'
 PARAM_READ = r'DevParameterGetValue\s*\(' + PARAM_ARG
+# a parameter's value read through its value attribute (the unit relations read the values they convert)
+VALUE_ATTR_READ = r'(?:AttributeGetValue\s*\(|ConvertParamUnit\s*\([^;]*?)\s*(?:[\w.]+\.)?eAttributeIdx\s*\.\s*attrIdx_(\w+?)__ParamValueAttr\b'
 CAST_READ = (r'\(\s*(?:global::)?(?:\w+\.)*(C\w+)\s*\)\s*\(*\s*(?:\w+\.)*(?:m_DeviceInteraction|DeviceInteraction)\s*\)?'
              r'\s*\.\s*DevParameterGetValue\s*\(' + PARAM_ARG)
 ATTR_CAST = [r'\(\s*(?:global::)?(?:\w+\.)*(C\w+)\s*\)\s*\(?\s*me\.AttributeGetValue\s*\(\s*attr\b',
@@ -87,6 +91,7 @@ def computed(bodies):
         seen.add(name)
         body = bodies[name]
         found = re.findall(PARAM_READ, body)
+        found += ['idxParam_' + p for p in re.findall(VALUE_ATTR_READ, body)]
         for callee in re.findall(r'\b(\w+)\s*\(', body):
             if callee != name:
                 found += reads(callee, seen)

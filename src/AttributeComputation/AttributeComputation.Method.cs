@@ -17,10 +17,10 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_Diagnostic_Transducer_Block_0_PARAM23_SELECT_ALARM_TYPE_cil_handling_attr( CAttributeComputation me , eAttributeIdx attr , eOnOfflineIdx idx)
         {
-            // The only two results are notPermitted and read. The handling is notPermitted when a
+            // The only two results are notPermitted and READ_WRITE. The handling is notPermitted when a
             // download is active. It is also notPermitted when SW_LOCK is 100 or 27182 and either
             // the data-set state is 0 or the write lock is 1 with bit 128 set in the actual block
-            // mode. Every other combination gives read.
+            // mode. Every other combination gives READ_WRITE.
             if ( 
                 ((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE             , idx)).value == 0) ||
 
@@ -30,7 +30,7 @@ namespace DeviceDriver.AttributeComputation
                 ) 
                     ((CAttrValueHandling)me.AttributeGetValue( attr , idx )).value = eHandling.notPermitted ;
             else
-                    ((CAttrValueHandling)me.AttributeGetValue( attr , idx )).value = eHandling.read ;
+                    ((CAttrValueHandling)me.AttributeGetValue( attr , idx )).value = eHandling.READ_WRITE ;
             // The recompute flag is cleared only after the new handling has been written. The
             // attribute therefore counts as up to date only once it holds the new handling.
             me.AttributeDelFlags( attr , idx , tAttributeFlags.ATTRIBUTE_RECOMPUTE  ) ;
@@ -54,7 +54,7 @@ namespace DeviceDriver.AttributeComputation
             if (((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE             , idx)).value == 0) || (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK             , idx)).value == 1) && ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM5_MODE_BLK2_ACTUAL     , idx)).value & 128) != 0)) && ((((CAttrValueUnsignedInteger2) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK             , idx)).value == 100) || (((CAttrValueUnsignedInteger2) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK             , idx)).value == 27182)) || (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE             , idx)).value == 1))
                     ((CAttrValueHandling)me.AttributeGetValue( attr , idx )).value = eHandling.notPermitted ;
             else
-                    ((CAttrValueHandling)me.AttributeGetValue( attr , idx )).value = eHandling.read ;
+                    ((CAttrValueHandling)me.AttributeGetValue( attr , idx )).value = eHandling.READ_WRITE ;
             // The value is set first, the flag is cleared next, and observers are informed last,
             // in the same order as above.
             me.AttributeDelFlags( attr , idx , tAttributeFlags.ATTRIBUTE_RECOMPUTE  ) ;
@@ -74,7 +74,7 @@ namespace DeviceDriver.AttributeComputation
             if (((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE             , idx)).value == 0) || (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK             , idx)).value == 1) && ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM5_MODE_BLK2_ACTUAL     , idx)).value & 128) != 0)) && ((((CAttrValueUnsignedInteger2) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK             , idx)).value == 100) || (((CAttrValueUnsignedInteger2) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK             , idx)).value == 27182)) || (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE             , idx)).value == 1))
                     ((CAttrValueHandling)me.AttributeGetValue( attr , idx )).value = eHandling.notPermitted ;
             else
-                    ((CAttrValueHandling)me.AttributeGetValue( attr , idx )).value = eHandling.read ;
+                    ((CAttrValueHandling)me.AttributeGetValue( attr , idx )).value = eHandling.READ_WRITE ;
             me.AttributeDelFlags( attr , idx , tAttributeFlags.ATTRIBUTE_RECOMPUTE  ) ;
             me.AttributeInformObservers( attr , idx );
 
@@ -92,7 +92,7 @@ namespace DeviceDriver.AttributeComputation
             if (((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE             , idx)).value == 0) || (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK             , idx)).value == 1) && ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM5_MODE_BLK2_ACTUAL     , idx)).value & 128) != 0)) && ((((CAttrValueUnsignedInteger2) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK             , idx)).value == 100) || (((CAttrValueUnsignedInteger2) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK             , idx)).value == 27182)) || (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE             , idx)).value == 1))
                     ((CAttrValueHandling)me.AttributeGetValue( attr , idx )).value = eHandling.notPermitted ;
             else
-                    ((CAttrValueHandling)me.AttributeGetValue( attr , idx )).value = eHandling.read ;
+                    ((CAttrValueHandling)me.AttributeGetValue( attr , idx )).value = eHandling.READ_WRITE ;
             me.AttributeDelFlags( attr , idx , tAttributeFlags.ATTRIBUTE_RECOMPUTE  ) ;
             me.AttributeInformObservers( attr , idx );
 
@@ -110,7 +110,7 @@ namespace DeviceDriver.AttributeComputation
             if (((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE             , idx)).value == 0) || (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK             , idx)).value == 1) && ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM5_MODE_BLK2_ACTUAL     , idx)).value & 128) != 0)) && ((((CAttrValueUnsignedInteger2) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK             , idx)).value == 100) || (((CAttrValueUnsignedInteger2) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK             , idx)).value == 27182)) || (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE             , idx)).value == 1))
                     ((CAttrValueHandling)me.AttributeGetValue( attr , idx )).value = eHandling.notPermitted ;
             else
-                    ((CAttrValueHandling)me.AttributeGetValue( attr , idx )).value = eHandling.read ;
+                    ((CAttrValueHandling)me.AttributeGetValue( attr , idx )).value = eHandling.READ_WRITE ;
             me.AttributeDelFlags( attr , idx , tAttributeFlags.ATTRIBUTE_RECOMPUTE  ) ;
             me.AttributeInformObservers( attr , idx );
 
@@ -123,12 +123,12 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_Diagnostic_Transducer_Block_0_PARAM29_TEMPERATURE_UNIT_cil_handling_attr( CAttributeComputation me , eAttributeIdx attr , eOnOfflineIdx idx)
         {
-            // This is the same lock rule as for SELECT_ALARM_TYPE, with notPermitted or read as
+            // This is the same lock rule as for SELECT_ALARM_TYPE, with notPermitted or READ_WRITE as
             // the only outcomes.
             if (((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE             , idx)).value == 0) || (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK             , idx)).value == 1) && ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM5_MODE_BLK2_ACTUAL     , idx)).value & 128) != 0)) && ((((CAttrValueUnsignedInteger2) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK             , idx)).value == 100) || (((CAttrValueUnsignedInteger2) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK             , idx)).value == 27182)) || (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE             , idx)).value == 1))
                     ((CAttrValueHandling)me.AttributeGetValue( attr , idx )).value = eHandling.notPermitted ;
             else
-                    ((CAttrValueHandling)me.AttributeGetValue( attr , idx )).value = eHandling.read ;
+                    ((CAttrValueHandling)me.AttributeGetValue( attr , idx )).value = eHandling.READ_WRITE ;
             me.AttributeDelFlags( attr , idx , tAttributeFlags.ATTRIBUTE_RECOMPUTE  ) ;
             me.AttributeInformObservers( attr , idx );
 
@@ -146,7 +146,7 @@ namespace DeviceDriver.AttributeComputation
             if (((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE             , idx)).value == 0) || (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK             , idx)).value == 1) && ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM5_MODE_BLK2_ACTUAL     , idx)).value & 128) != 0)) && ((((CAttrValueUnsignedInteger2) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK             , idx)).value == 100) || (((CAttrValueUnsignedInteger2) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK             , idx)).value == 27182)) || (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE             , idx)).value == 1))
                     ((CAttrValueHandling)me.AttributeGetValue( attr , idx )).value = eHandling.notPermitted ;
             else
-                    ((CAttrValueHandling)me.AttributeGetValue( attr , idx )).value = eHandling.read ;
+                    ((CAttrValueHandling)me.AttributeGetValue( attr , idx )).value = eHandling.READ_WRITE ;
             me.AttributeDelFlags( attr , idx , tAttributeFlags.ATTRIBUTE_RECOMPUTE  ) ;
             me.AttributeInformObservers( attr , idx );
 
@@ -164,7 +164,7 @@ namespace DeviceDriver.AttributeComputation
             if (((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE             , idx)).value == 0) || (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK             , idx)).value == 1) && ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM5_MODE_BLK2_ACTUAL     , idx)).value & 128) != 0)) && ((((CAttrValueUnsignedInteger2) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK             , idx)).value == 100) || (((CAttrValueUnsignedInteger2) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK             , idx)).value == 27182)) || (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE             , idx)).value == 1))
                     ((CAttrValueHandling)me.AttributeGetValue( attr , idx )).value = eHandling.notPermitted ;
             else
-                    ((CAttrValueHandling)me.AttributeGetValue( attr , idx )).value = eHandling.read ;
+                    ((CAttrValueHandling)me.AttributeGetValue( attr , idx )).value = eHandling.READ_WRITE ;
             me.AttributeDelFlags( attr , idx , tAttributeFlags.ATTRIBUTE_RECOMPUTE  ) ;
             me.AttributeInformObservers( attr , idx );
 
@@ -182,7 +182,7 @@ namespace DeviceDriver.AttributeComputation
             if (((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE             , idx)).value == 0) || (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK             , idx)).value == 1) && ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM5_MODE_BLK2_ACTUAL     , idx)).value & 128) != 0)) && ((((CAttrValueUnsignedInteger2) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK             , idx)).value == 100) || (((CAttrValueUnsignedInteger2) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK             , idx)).value == 27182)) || (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE             , idx)).value == 1))
                     ((CAttrValueHandling)me.AttributeGetValue( attr , idx )).value = eHandling.notPermitted ;
             else
-                    ((CAttrValueHandling)me.AttributeGetValue( attr , idx )).value = eHandling.read ;
+                    ((CAttrValueHandling)me.AttributeGetValue( attr , idx )).value = eHandling.READ_WRITE ;
             me.AttributeDelFlags( attr , idx , tAttributeFlags.ATTRIBUTE_RECOMPUTE  ) ;
             me.AttributeInformObservers( attr , idx );
 
@@ -199,7 +199,7 @@ namespace DeviceDriver.AttributeComputation
             if (((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE             , idx)).value == 0) || (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK             , idx)).value == 1) && ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM5_MODE_BLK2_ACTUAL     , idx)).value & 128) != 0)) && ((((CAttrValueUnsignedInteger2) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK             , idx)).value == 100) || (((CAttrValueUnsignedInteger2) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK             , idx)).value == 27182)) || (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE             , idx)).value == 1))
                     ((CAttrValueHandling)me.AttributeGetValue( attr , idx )).value = eHandling.notPermitted ;
             else
-                    ((CAttrValueHandling)me.AttributeGetValue( attr , idx )).value = eHandling.read ;
+                    ((CAttrValueHandling)me.AttributeGetValue( attr , idx )).value = eHandling.READ_WRITE ;
             me.AttributeDelFlags( attr , idx , tAttributeFlags.ATTRIBUTE_RECOMPUTE  ) ;
             me.AttributeInformObservers( attr , idx );
 

@@ -6,7 +6,7 @@ namespace DeviceDriver.AttributeComputation
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{
 		/// <summary>
-		/// Sets the handling attribute of OUT_STATE to READ_WRITE or READ from current device
+		/// Sets the handling attribute of OUT_STATE to READ_ONLY or READ_WRITE from current device
 		/// parameters, then clears attrComputing and informs observers. Every parameter is read
 		/// with the same idx as the attribute being written, so the result for one idx depends only
 		/// on values held for that idx.
@@ -15,9 +15,9 @@ namespace DeviceDriver.AttributeComputation
 		{
 			// Grouped as ((DATASETSTATE == 0 || (WRITE_LOCK == 1 && (MODE_BLK2_ACTUAL & 128) !=
 			// 0)) && (SW_LOCK == 100 || SW_LOCK == 27182)) || DOWNLOAD_ACTIVE == 1.
-			// DOWNLOAD_ACTIVE == 1 alone gives READ_WRITE whatever the other values are. Otherwise
+			// DOWNLOAD_ACTIVE == 1 alone gives READ_ONLY whatever the other values are. Otherwise
 			// SW_LOCK must equal one of the two codes, and any other SW_LOCK, 0 included, gives
-			// READ.
+			// READ_WRITE.
 			if (((((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) 
 						|| ((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) 
 						&& ((((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_6_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0))) 
@@ -25,14 +25,14 @@ namespace DeviceDriver.AttributeComputation
 						|| (((DeviceDriver.Types.CAttrValueUnsignedInteger2)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 27182))) 
 						|| (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)))
 			{
-				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_WRITE;
+				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_ONLY;
 			}
 			else
 			{
-				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ;
+				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_WRITE;
 			}
 			// The handling value is written before this flag is cleared, so once attrComputing is
-			// gone the attribute already holds its final READ or READ_WRITE.
+			// gone the attribute already holds its final READ_ONLY or READ_WRITE.
 			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrComputing);
 			// Observers are informed last, after both the value and the flags are in their final
 			// state for this computation.
@@ -53,11 +53,11 @@ namespace DeviceDriver.AttributeComputation
 						|| (((DeviceDriver.Types.CAttrValueUnsignedInteger2)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 27182))) 
 						|| (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)))
 			{
-				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_WRITE;
+				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_ONLY;
 			}
 			else
 			{
-				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ;
+				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_WRITE;
 			}
 			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrComputing);
 			me.AttributeInformObservers(attr, idx);
@@ -76,11 +76,11 @@ namespace DeviceDriver.AttributeComputation
 						|| (((DeviceDriver.Types.CAttrValueUnsignedInteger2)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 27182))) 
 						|| (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)))
 			{
-				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_WRITE;
+				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_ONLY;
 			}
 			else
 			{
-				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ;
+				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_WRITE;
 			}
 			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrComputing);
 			me.AttributeInformObservers(attr, idx);
@@ -99,11 +99,11 @@ namespace DeviceDriver.AttributeComputation
 						|| (((DeviceDriver.Types.CAttrValueUnsignedInteger2)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 27182))) 
 						|| (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)))
 			{
-				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_WRITE;
+				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_ONLY;
 			}
 			else
 			{
-				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ;
+				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_WRITE;
 			}
 			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrComputing);
 			me.AttributeInformObservers(attr, idx);
@@ -122,11 +122,11 @@ namespace DeviceDriver.AttributeComputation
 						|| (((DeviceDriver.Types.CAttrValueUnsignedInteger2)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 27182))) 
 						|| (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)))
 			{
-				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_WRITE;
+				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_ONLY;
 			}
 			else
 			{
-				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ;
+				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_WRITE;
 			}
 			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrComputing);
 			me.AttributeInformObservers(attr, idx);
@@ -145,11 +145,11 @@ namespace DeviceDriver.AttributeComputation
 						|| (((DeviceDriver.Types.CAttrValueUnsignedInteger2)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 27182))) 
 						|| (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)))
 			{
-				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_WRITE;
+				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_ONLY;
 			}
 			else
 			{
-				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ;
+				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_WRITE;
 			}
 			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrComputing);
 			me.AttributeInformObservers(attr, idx);
@@ -168,11 +168,11 @@ namespace DeviceDriver.AttributeComputation
 						|| (((DeviceDriver.Types.CAttrValueUnsignedInteger2)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 27182))) 
 						|| (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)))
 			{
-				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_WRITE;
+				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_ONLY;
 			}
 			else
 			{
-				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ;
+				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_WRITE;
 			}
 			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrComputing);
 			me.AttributeInformObservers(attr, idx);
@@ -191,11 +191,11 @@ namespace DeviceDriver.AttributeComputation
 						|| (((DeviceDriver.Types.CAttrValueUnsignedInteger2)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 27182))) 
 						|| (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)))
 			{
-				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_WRITE;
+				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_ONLY;
 			}
 			else
 			{
-				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ;
+				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_WRITE;
 			}
 			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrComputing);
 			me.AttributeInformObservers(attr, idx);
@@ -214,11 +214,11 @@ namespace DeviceDriver.AttributeComputation
 						|| (((DeviceDriver.Types.CAttrValueUnsignedInteger2)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 27182))) 
 						|| (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)))
 			{
-				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_WRITE;
+				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_ONLY;
 			}
 			else
 			{
-				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ;
+				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_WRITE;
 			}
 			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrComputing);
 			me.AttributeInformObservers(attr, idx);
@@ -237,11 +237,11 @@ namespace DeviceDriver.AttributeComputation
 						|| (((DeviceDriver.Types.CAttrValueUnsignedInteger2)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 27182))) 
 						|| (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)))
 			{
-				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_WRITE;
+				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_ONLY;
 			}
 			else
 			{
-				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ;
+				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_WRITE;
 			}
 			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrComputing);
 			me.AttributeInformObservers(attr, idx);
@@ -260,11 +260,11 @@ namespace DeviceDriver.AttributeComputation
 						|| (((DeviceDriver.Types.CAttrValueUnsignedInteger2)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 27182))) 
 						|| (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)))
 			{
-				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_WRITE;
+				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_ONLY;
 			}
 			else
 			{
-				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ;
+				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_WRITE;
 			}
 			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrComputing);
 			me.AttributeInformObservers(attr, idx);
@@ -283,11 +283,11 @@ namespace DeviceDriver.AttributeComputation
 						|| (((DeviceDriver.Types.CAttrValueUnsignedInteger2)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 27182))) 
 						|| (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)))
 			{
-				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_WRITE;
+				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_ONLY;
 			}
 			else
 			{
-				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ;
+				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_WRITE;
 			}
 			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrComputing);
 			me.AttributeInformObservers(attr, idx);
@@ -306,11 +306,11 @@ namespace DeviceDriver.AttributeComputation
 						|| (((DeviceDriver.Types.CAttrValueUnsignedInteger2)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 27182))) 
 						|| (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)))
 			{
-				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_WRITE;
+				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_ONLY;
 			}
 			else
 			{
-				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ;
+				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.READ_WRITE;
 			}
 			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrComputing);
 			me.AttributeInformObservers(attr, idx);

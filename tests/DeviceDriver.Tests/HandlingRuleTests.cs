@@ -83,6 +83,11 @@ namespace DeviceDriver.Tests
         // data-set state, write lock and actual mode only
         [InlineData("attrIdx___resource_block_2_0_PARAM43_SW_LOCK_cil_handling_attr", 0, 2, 0x08, 0, 0, Then)]
         [InlineData("attrIdx___resource_block_2_0_PARAM43_SW_LOCK_cil_handling_attr", 1, 1, 0x08, 100, 1, Else)]
+        // the files that name the two values in their own words (CAttributeComputation.18.cs, .30.cs)
+        [InlineData("attrIdx___discrete_input_block_6_PARAM11_OUT_STATE_cil_handling_attr", 1, 2, 0x08, 0, 1, Then)]
+        [InlineData("attrIdx___discrete_input_block_6_PARAM11_OUT_STATE_cil_handling_attr", 1, 2, 0x08, 0, 0, Else)]
+        [InlineData("attrIdx___analog_input_block_1_PARAM13_IO_OPTS_cil_handling_attr", 1, 1, 0x84, 27182, 0, Then)]
+        [InlineData("attrIdx___analog_input_block_1_PARAM13_IO_OPTS_cil_handling_attr", 1, 1, 0x04, 27182, 0, Else)]
         public void Part1_ConditionVariants(string attr, int ds, int wl, int act, int sw, int dl, int expected)
         {
             Assert.Equal(expected, Handling(attr, ds, wl, act, sw, dl));
@@ -105,6 +110,11 @@ namespace DeviceDriver.Tests
         // only software lock 27182 locks (CAttributeComputation.54.cs)
         [InlineData("attrIdx_Service_Transducer_Block_0_PARAM41_MAX_TURNDOWN_cil_handling_attr", 0, 2, 0x08, 27182, 0, Then)]
         [InlineData("attrIdx_Service_Transducer_Block_0_PARAM41_MAX_TURNDOWN_cil_handling_attr", 0, 2, 0x08, 100, 0, Else)]
+        // AttributeComputation.Method.cs
+        [InlineData("attrIdx_Diagnostic_Transducer_Block_0_PARAM24_ALARM_DELAY_cil_handling_attr", 1, 1, 0x84, 100, 0, Then)]
+        [InlineData("attrIdx_Diagnostic_Transducer_Block_0_PARAM24_ALARM_DELAY_cil_handling_attr", 1, 2, 0x04, 100, 0, Else)]
+        // the rule under a header of asterisks (CAttributeComputation.42.cs)
+        [InlineData("attrIdx___analog_input_block_4_PARAM23_ACK_OPTION_cil_handling_attr", 0, 2, 0x08, 100, 0, Then)]
         public void Part2_ConditionVariants(string attr, int ds, int wl, int act, int sw, int dl, int expected)
         {
             Assert.Equal(expected, Handling(attr, ds, wl, act, sw, dl));

@@ -111,8 +111,8 @@ namespace DeviceDriver.AttributeComputation
       m_GetODComputation = new CGetODComputation(this);
 
 
-      // Each attribute is classified for both datasets. No StartCompute means constant; with a
-      // StartCompute it starts Dirty until that routine runs.
+      // Each attribute is classified for both datasets. No StartCompute, or one that only tells
+      // the observers, means constant; with a StartCompute it starts Dirty until that routine runs.
       for (eAttributeIdx attr = eAttributeIdx.first_Attribute; (int)attr < 9060; attr++)
       {
         AttributeInitObserver(attr);
@@ -120,7 +120,7 @@ namespace DeviceDriver.AttributeComputation
 
         // Set Start Compute and Marked Dirty independend from start compute exist, because for IsComputable(I) must be sure, that Marked Dirty and/or Start Compute is set.
 
-        if (Attribute_const[(int)attr].StartCompute == null)
+        if (IsConstantAttribute(attr))
         {
           //no start compute --> constant --> computable
           AttributeSetFlags(attr, eOnOfflineIdx.Offline, tAttributeFlags.IsConstant);
@@ -146,7 +146,7 @@ namespace DeviceDriver.AttributeComputation
           AttributeInitValue(attr, eOnOfflineIdx.Online, (CAttributeValueBase)Attribute_const[(int)attr].initvalue.Clone());
         }
 
-        if (Attribute_const[(int)attr].StartCompute == null
+        if (IsConstantAttribute(attr)
           && AttributeGetValue(attr, eOnOfflineIdx.Offline) is DeviceDriver.Types.CAttrValueListValueBase)
         {
 

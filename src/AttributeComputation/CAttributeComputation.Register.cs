@@ -13,8 +13,9 @@ namespace DeviceDriver.AttributeComputation
         /// value attribute by StartComputeGeneric4ConstValue, a method attribute X runs
         /// CDDMethod.DDMethod_X; ComputedAttributes gives each computed
         /// attribute's initial value and the parameters it requires, and from these follow the
-        /// attributes that depend on each parameter. The unit lists, the members lists and the
-        /// actions lists are constant values.
+        /// attributes that depend on each parameter. The unit lists, the unit labels, the members
+        /// lists and the actions lists are constant values, which StartComputeGeneric4ConstValue
+        /// tells their observers.
         /// </summary>
         static CAttributeComputation()
         {
@@ -65,6 +66,11 @@ namespace DeviceDriver.AttributeComputation
                     Attribute_const[(int)attr].initvalue = NewMembers(attr);
             }
 
+            // a constant value only needs its observers told
+            for (int attr = 0; attr < Attribute_const.Length; attr++)
+                if (Attribute_const[attr].StartCompute == null && Attribute_const[attr].initvalue != null)
+                    Attribute_const[attr].StartCompute = StartComputeGeneric4ConstValue;
+
             List<eAttributeIdx> all = new List<eAttributeIdx>();
             ParamDependendAttributes = new tDependendAttributes[CAttributeIdx.NumParams];
             for (int p = 0; p < CAttributeIdx.NumParams; p++)
@@ -73,6 +79,16 @@ namespace DeviceDriver.AttributeComputation
                 all.AddRange(dependends[p]);
             }
             DependendAttributes = all.ToArray();
+        }
+
+        /// <summary>
+        /// A constant attribute: it has no StartCompute, or one that only tells its observers the
+        /// value it was given.
+        /// </summary>
+        private static bool IsConstantAttribute(eAttributeIdx attr)
+        {
+            tStartCompute startCompute = Attribute_const[(int)attr].StartCompute;
+            return startCompute == null || (startCompute == StartComputeGeneric4ConstValue && !CAttributeIdx.IsValueAttrIdx(attr));
         }
 
         /// <summary>

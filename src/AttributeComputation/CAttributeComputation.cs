@@ -110,8 +110,8 @@ namespace DeviceDriver.AttributeComputation {
     private void AttributeDelObserver(eAttributeIdx attr, eOnOfflineIdx OnOffl, tObserverCallBack observer)
     {
       if(isDebugEnabled) log.Debug("AttributeDelObserver("+attr+", "+OnOffl+", "+observer+")");
-      Attribute[(int)attr].DelObserver(OnOffl, observer);
-      lock(_SyncObject) _uiObserverCounter--;
+      if (Attribute[(int)attr].DelObserver(OnOffl, observer))
+        lock(_SyncObject) _uiObserverCounter--;
       if(isDebugEnabled) log.Debug("AttributeDelObserver(): return()");
     }
 

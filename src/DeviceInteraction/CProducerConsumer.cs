@@ -368,7 +368,13 @@ namespace DeviceDriver.DeviceInteraction
         public void SetValue(eParamIdx param, eOnOfflineIdx OnOffl, object value, tSetValueCallBack callback)
         {
             IParamValue newValue = NewValue((int)param);
-            Assign(newValue, value);
+            if (!Assign(newValue, value))
+            {
+                EmitError("the value " + value + " does not fit " + param);
+                if (callback != null)
+                    callback(false);
+                return;
+            }
             if (OnOffl == eOnOfflineIdx.Online && m_InDevice[(int)param])
             {
                 DevParameterDelFlags(param, tParamFlags.PF_RESPONDED | tParamFlags.PF_CANCEL);
@@ -416,26 +422,35 @@ namespace DeviceDriver.DeviceInteraction
         }
 
         /// <summary>
-        /// Puts value, a parameter value or a number or text, into target.
+        /// Puts value, a parameter value or a number or text, into target; false when the value
+        /// does not fit the parameter's type.
         /// </summary>
-        private static void Assign(IParamValue target, object value)
+        private static bool Assign(IParamValue target, object value)
         {
             IParamValue source = value as IParamValue;
             if (source != null)
             {
                 int index = 0;
                 target.SetValueBytes(source.GetValueBytes(), ref index);
-                return;
+                return true;
             }
             const BindingFlags member = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-            FieldInfo field = target.GetType().GetField("value", member);
-            if (field != null)
-                field.SetValue(target, Convert.ChangeType(value, field.FieldType));
-            else
+            try
             {
-                PropertyInfo property = target.GetType().GetProperty("value", member);
-                property.SetValue(target, Convert.ChangeType(value, property.PropertyType), null);
+                FieldInfo field = target.GetType().GetField("value", member);
+                if (field != null)
+                    field.SetValue(target, Convert.ChangeType(value, field.FieldType));
+                else
+                {
+                    PropertyInfo property = target.GetType().GetProperty("value", member);
+                    property.SetValue(target, Convert.ChangeType(value, property.PropertyType), null);
+                }
             }
+            catch (Exception exc) when (exc is FormatException || exc is InvalidCastException || exc is OverflowException)
+            {
+                return false;
+            }
+            return true;
         }
 
         /// <summary>

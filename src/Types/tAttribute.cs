@@ -86,7 +86,7 @@ namespace DeviceDriver.Types
 
         internal void InitObserver() { m_Observer = new[] { new List<tObserverCallBack>(), new List<tObserverCallBack>() }; }
         internal void AddObserver(eOnOfflineIdx side, tObserverCallBack observer) { m_Observer[(int)side].Add(observer); }
-        internal void DelObserver(eOnOfflineIdx side, tObserverCallBack observer) { m_Observer[(int)side].Remove(observer); }
+        internal bool DelObserver(eOnOfflineIdx side, tObserverCallBack observer) { return m_Observer[(int)side].Remove(observer); }
 
         internal int CountObserver(eOnOfflineIdx side)
         {

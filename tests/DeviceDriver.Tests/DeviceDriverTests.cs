@@ -122,5 +122,39 @@ namespace DeviceDriver.Tests
                 Assert.Equal(new byte[] { 0x12, 0x34 }, f.ReadDevice(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK));
             }
         }
+
+        [Fact]
+        public void Observe_AConstantAttribute_TellsTheObserverTheListOrTheLabel()
+        {
+            var volumeUnits = eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM53_VOLUME_UNIT_enumerated;
+            using (var f = new DriverFixture())
+            {
+                f.Attributes.StartObserve(volumeUnits, eOnOfflineIdx.Offline, f.Observer);
+                Assert.True(f.WaitFor(volumeUnits, eOnOfflineIdx.Offline, v => ((IAttrValueEnumList)v).GetItemCount() > 0));
+                f.Attributes.StartObserve(eAttributeIdx.attrIdx_UnitCode_1038, eOnOfflineIdx.Online, f.Observer);
+                Assert.True(f.WaitFor(eAttributeIdx.attrIdx_UnitCode_1038, eOnOfflineIdx.Online, Is(1038)));
+            }
+        }
+
+        [Fact]
+        public void SetValue_OfAValueThatDoesNotFit_CallsBackFalseAndStoresNothing()
+        {
+            var writeLock = eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK;
+            using (var f = DeviceWithLocks())
+            {
+                Func<eOnOfflineIdx, object, bool> set = (side, value) =>
+                {
+                    bool? stored = null;
+                    f.Attributes.SetValue(CAttributeIdx.ParamIdx2ValueAttrIdx(writeLock), side, value, ok => stored = ok);
+                    Assert.True(DriverFixture.Eventually(() => stored.HasValue));
+                    return stored.Value;
+                };
+                Assert.False(set(eOnOfflineIdx.Online, "two hundred"));
+                Assert.False(set(eOnOfflineIdx.Offline, 0x1FF));
+                f.Settle();
+                Assert.Equal(new byte[] { 1 }, f.ReadDevice(writeLock));
+                Assert.Equal(0, ((CAttrValueEnum1)f.Driver.AttributeComputationEngine.DeviceInteraction.DevParameterGetValue(writeLock, eOnOfflineIdx.Offline)).GetValue());
+            }
+        }
     }
 }

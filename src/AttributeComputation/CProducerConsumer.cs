@@ -112,6 +112,16 @@ namespace DeviceDriver.AttributeComputation
             Produce(m_TriggerMethodExecute, TriggerMethodExecuteEvent, () => base.TriggerMethodExecute(attr, OnOffl, allowGUIAccess, allowGUILock, callback));
         }
 
+        internal new void StartObserve(eAttributeIdx attr, eOnOfflineIdx OnOffl, tObserverCallBack observer)
+        {
+            Produce(m_StartStopObserve, StartStopObserveEvent, () => base.StartObserve(attr, OnOffl, observer));
+        }
+
+        internal new void StopObserve(eAttributeIdx attr, eOnOfflineIdx OnOffl, tObserverCallBack observer)
+        {
+            Produce(m_StartStopObserve, StartStopObserveEvent, () => base.StopObserve(attr, OnOffl, observer));
+        }
+
         #region IAttributeComputationProdCons_ForDeviceDriver
 
         void IAttributeComputationProdCons_ForDeviceDriver.TriggerGetOD(tMethodExecCallBack callback)
@@ -141,12 +151,12 @@ namespace DeviceDriver.AttributeComputation
 
         void IAttributeComputationProdCons_ForDeviceDriver.StartObserve(eAttributeIdx attr, eOnOfflineIdx idx, tObserverCallBack observer)
         {
-            Produce(m_StartStopObserve, StartStopObserveEvent, () => StartObserve(attr, idx, observer));
+            StartObserve(attr, idx, observer);
         }
 
         void IAttributeComputationProdCons_ForDeviceDriver.StopObserve(eAttributeIdx attr, eOnOfflineIdx idx, tObserverCallBack observer)
         {
-            Produce(m_StartStopObserve, StartStopObserveEvent, () => StopObserve(attr, idx, observer));
+            StopObserve(attr, idx, observer);
         }
 
         void IAttributeComputationProdCons_ForDeviceDriver.SetValue(eAttributeIdx paramvalue_attr, eOnOfflineIdx idx, object value, tSetValueCallBack callback)

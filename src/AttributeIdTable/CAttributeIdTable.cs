@@ -70,7 +70,9 @@ namespace DeviceDriver.AttributeIdTable
             { 2152, Variable(eAttributeIdx.attrIdx_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK__ParamValueAttr) },
             { 2190, Variable(eAttributeIdx.attrIdx_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE__ParamValueAttr) },
             { 2191, Variable(eAttributeIdx.attrIdx_DTMObjects_0_LOCAL2_REMEMBERED_LOCKING__ParamValueAttr) },
-            { 2229, Variable(eAttributeIdx.attrIdx___DDC_addons_0_LOCAL37___DDC__IdentCheckResult__ParamValueAttr) },
+            // the ident check result; slot 8 holds the list of its texts
+            { 2229, new Dictionary<int, eAttributeIdx> { { (int)eAttributeIdList.VSCONTAINER, eAttributeIdx.attrIdx___DDC_addons_0_LOCAL37___DDC__IdentCheckResult__ParamValueAttr },
+                { 8, eAttributeIdx.attrIdx___DDC_addons_0_LOCAL37___DDC__IdentCheckResult_enumerated } } },
             { 2230, Variable(eAttributeIdx.attrIdx___DDC_addons_0___DDC__IdentCheckMode__ParamValueAttr) },
             { 2231, Variable(eAttributeIdx.attrIdx___DDC_addons_0___DDC__ActualIdentCheckMode__ParamValueAttr) },
         };

@@ -14,10 +14,14 @@ namespace DeviceDriver.Types
         // The lists of the easy setup start with an item for "no unit yet" (unit code 0).
         private static readonly ushort[] HeightUnitsEasy = { 0, 1010, 1012, 1013, 1018, 1019, 35584 };
         private static readonly ushort[] DensityUnitsEasy = { 0, 1100, 1097, 1099, 1106, 1107 };
+        // The results of the ident check as the PerformIdentCheck method defines them: passed,
+        // wrong manufacturer, device type or revision, undefined, wrong manufacturer and type.
+        private static readonly ushort[] IdentCheckResults = { 1, 2, 3, 4, 5, 6 };
 
         /// <summary>
         /// The unit lists and their items: item n has the n-th unit code as its value, and as its
-        /// label the attribute that holds that unit code (UnitLabels).
+        /// label the attribute that holds that unit code (UnitLabels); the ident check results are
+        /// listed the same way.
         /// </summary>
         internal static readonly KeyValuePair<eEnumeratorsFirstIdx, ushort[]>[] UnitLists =
         {
@@ -37,13 +41,21 @@ namespace DeviceDriver.Types
             new KeyValuePair<eEnumeratorsFirstIdx, ushort[]>(eEnumeratorsFirstIdx.__pressure_cal_basic_0_PARAM53_VOLUME_UNIT_enumlist, VolumeUnits),
             new KeyValuePair<eEnumeratorsFirstIdx, ushort[]>(eEnumeratorsFirstIdx.__pressure_cal_basic_0_PARAM49_DENSITY_UNIT_enumlist, DensityUnits),
             new KeyValuePair<eEnumeratorsFirstIdx, ushort[]>(eEnumeratorsFirstIdx.__pressure_cal_basic_0_PARAM87_DENSITY_UNIT_EASY_enumlist, DensityUnitsEasy),
+            new KeyValuePair<eEnumeratorsFirstIdx, ushort[]>(eEnumeratorsFirstIdx.__DDC_addons_0_LOCAL37___DDC__IdentCheckResult_enumlist, IdentCheckResults),
         };
 
         /// <summary>
-        /// The label attribute of each unit; its value is the unit code.
+        /// The label attribute of each unit, and of each ident check result; its value is the unit
+        /// code or the result.
         /// </summary>
         internal static readonly Dictionary<ushort, eAttributeIdx> UnitLabels = new Dictionary<ushort, eAttributeIdx>
         {
+            { 1, eAttributeIdx.attrIdx_IdentCheckResult_1 },
+            { 2, eAttributeIdx.attrIdx_IdentCheckResult_2 },
+            { 3, eAttributeIdx.attrIdx_IdentCheckResult_3 },
+            { 4, eAttributeIdx.attrIdx_IdentCheckResult_4 },
+            { 5, eAttributeIdx.attrIdx_IdentCheckResult_5 },
+            { 6, eAttributeIdx.attrIdx_IdentCheckResult_6 },
             { 0, eAttributeIdx.attrIdx_UnitCode_0 },
             { 1010, eAttributeIdx.attrIdx_UnitCode_1010 },
             { 1012, eAttributeIdx.attrIdx_UnitCode_1012 },

@@ -112,6 +112,20 @@ namespace DeviceDriver.Tests
         }
 
         [Fact]
+        public void IdentCheck_ReportsAWrongDeviceType()
+        {
+            using (var f = new DriverFixture(
+                Tuple.Create(eParamIdx.idxParam___resource_block_2_0_PARAM10_MANUFAC_ID, new byte[] { 0x00, 0x45, 0x2b, 0x48 }),
+                Tuple.Create(eParamIdx.idxParam___resource_block_2_0_PARAM11_DEV_TYPE, new byte[] { 0x10, 0x08 })))
+            {
+                var status = Run(f, eAttributeIdx.attrIdx___DDC_addons_0_METHOD2___DDC__PerformIdentCheck_cil_method_definition_attr, false);
+
+                Assert.Equal(eMethodExecStatus.MethodExecutionEnded, status);
+                Assert.Equal("3", Value(f, eParamIdx.idxParam___DDC_addons_0_LOCAL37___DDC__IdentCheckResult, eOnOfflineIdx.Online).GetValueString());
+            }
+        }
+
+        [Fact]
         public void EditScope_RunsItsActionsAndCallsBack()
         {
             var levelSelection = eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM83_LEVEL_SELECTION__ParamValueAttr;

@@ -125,17 +125,77 @@ namespace DeviceDriver.Tests
             }
         }
 
+        private static string Offline(DriverFixture f, string pressureCalibration)
+        {
+            return Value(f, (eParamIdx)Enum.Parse(typeof(eParamIdx), "idxParam___pressure_cal_basic_0_" + pressureCalibration), eOnOfflineIdx.Offline).GetValueString();
+        }
+
         [Fact]
-        public void EditScope_RunsItsActionsAndCallsBack()
+        public void EditScopes_RunTheirActions_TheOfflineValidationsCorrectTheDataSet()
         {
             var levelSelection = eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM83_LEVEL_SELECTION__ParamValueAttr;
+            var primaryValueType = eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM13_PRIMARY_VALUE_TYPE__ParamValueAttr;
             using (var f = new DriverFixture(Tuple.Create(eParamIdx.idxParam___pressure_cal_basic_0_PARAM83_LEVEL_SELECTION, new byte[] { 0 })))
             {
+                // a level in percent, with a level selection that this type does not allow
+                f.Set(eOnOfflineIdx.Offline, "pressure_cal_basic_0_PARAM13_PRIMARY_VALUE_TYPE", 65523);
+                f.Set(eOnOfflineIdx.Offline, "pressure_cal_basic_0_PARAM83_LEVEL_SELECTION", 3);
+
                 var entered = WaitFor<eChangeScopeStatus>(done => f.Attributes.EnterScope(levelSelection, eOnOfflineIdx.Online, false, s => done(s)));
-                var left = WaitFor<eChangeScopeStatus>(done => f.Attributes.ExitScope(CAttributeIdx.ParamIdx2ValueAttrIdx(SwLock), eOnOfflineIdx.Online, false, s => done(s)));
+                var left = WaitFor<eChangeScopeStatus>(done => f.Attributes.ExitScope(primaryValueType, eOnOfflineIdx.Offline, false, s => done(s)));
 
                 Assert.Equal(eChangeScopeStatus.Successful, entered);
                 Assert.Equal(eChangeScopeStatus.Successful, left);
+                Assert.Equal("0", Offline(f, "PARAM83_LEVEL_SELECTION"));
+                Assert.Equal("1", Offline(f, "PARAM34_LINEARIZATION"));
+                Assert.Equal("1", Offline(f, "PARAM45_LEVEL_MODE"));
+                Assert.Equal("2", Offline(f, "PARAM47_LINEARIZED_MEASURAND"));
+                Assert.Equal("1342", Offline(f, "PARAM36_SCALE_OUT3_UNITS_INDEX"));
+            }
+        }
+
+        [Fact]
+        public void SynchronisationOnline_SendsTheMeasurandsThatFitThePrimaryValueType()
+        {
+            using (var f = new DriverFixture(Tuple.Create(eParamIdx.idxParam___pressure_cal_basic_0_PARAM83_LEVEL_SELECTION, new byte[] { 0 })))
+            {
+                // a mass, with measurands of none
+                f.Set(eOnOfflineIdx.Online, "pressure_cal_basic_0_PARAM13_PRIMARY_VALUE_TYPE", 65521);
+                f.Set(eOnOfflineIdx.Online, "_MEASURAND", 0);
+
+                var status = Run(f, eAttributeIdx.attrIdx_DTMObjects_0_METHOD6_SyncronizeParametersAfterPVT_cil_method_definition_attr, false);
+
+                Assert.Equal(eMethodExecStatus.MethodExecutionEnded, status);
+                Assert.Equal(new byte[] { 128 }, f.ReadDevice(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEAR_MEASURAND));
+                Assert.Equal(new byte[] { 1 }, f.ReadDevice(eParamIdx.idxParam___pressure_cal_basic_0_PARAM47_LINEARIZED_MEASURAND));
+                Assert.Equal(new byte[] { 1 }, f.ReadDevice(eParamIdx.idxParam___pressure_cal_basic_0_PARAM48_COMBINED_MEASURAND));
+            }
+        }
+
+        [Fact]
+        public void Download_SendsTheInstantiatedBlocksParameters_AndSetsThemOutOfService()
+        {
+            var alertKey = eParamIdx.idxParam___analog_input_block_0_PARAM4_ALERT_KEY;
+            var channel = eParamIdx.idxParam___analog_input_block_0_PARAM15_CHANNEL;
+            var otherChannel = eParamIdx.idxParam___analog_input_block_1_PARAM15_CHANNEL;
+            var target = eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK1_TARGET;
+            using (var f = new DriverFixture(Tuple.Create(channel, new byte[] { 0, 9 }), Tuple.Create(otherChannel, new byte[] { 0, 9 }),
+                Tuple.Create(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, new byte[] { 0x80 })))
+            {
+                // the data set: analog input block 0 instantiated, block 1 not
+                f.Set(eOnOfflineIdx.Offline, "analog_input_block_0_LOCAL0__DDC_IsInstantiate", 1);
+                f.Set(eOnOfflineIdx.Offline, "analog_input_block_0_PARAM4_ALERT_KEY", 7);
+                f.Set(eOnOfflineIdx.Offline, "analog_input_block_0_PARAM15_CHANNEL", 2);
+                f.Set(eOnOfflineIdx.Offline, "analog_input_block_1_PARAM15_CHANNEL", 4);
+                Assert.Equal(eMethodExecStatus.OK, WaitFor<eMethodExecStatus>(done => f.Attributes.CopyDataset(eOnOfflineIdx.Offline, eOnOfflineIdx.Online, s => done(s))));
+
+                Assert.Equal(eMethodExecStatus.MethodExecutionEnded, Run(f, eAttributeIdx.attrIdx___DDC_addons_0_METHOD1___DDC__method_download_set_device_out_of_service_cil_method_definition_attr, false));
+                Assert.Equal(eMethodExecStatus.MethodExecutionEnded, Run(f, eAttributeIdx.attrIdx_DTMObjects_0_METHOD3_DownloadSendParameters_cil_method_definition_attr, false));
+
+                Assert.Equal(new byte[] { 0x80 }, f.ReadDevice(target));
+                Assert.Equal(new byte[] { 0, 0, 0, 7 }, f.ReadDevice(alertKey));
+                Assert.Equal(new byte[] { 0, 2 }, f.ReadDevice(channel));
+                Assert.Equal(new byte[] { 0, 9 }, f.ReadDevice(otherChannel));
             }
         }
 

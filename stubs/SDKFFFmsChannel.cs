@@ -2,6 +2,7 @@
 // together with the device behind them: it holds the device's object dictionary in memory and
 // answers the read, write and GetOD requests the driver sends.
 using System.Collections.Generic;
+using System.Threading;
 
 namespace SDKFFPROTOCOLLib
 {
@@ -19,6 +20,7 @@ namespace SDKFFPROTOCOLLib
 
         private readonly Dictionary<ulong, byte[]> m_Objects = new Dictionary<ulong, byte[]>();
         private readonly HashSet<uint> m_ReadOnly = new HashSet<uint>();
+        private readonly Dictionary<uint, int> m_ReadDelays = new Dictionary<uint, int>();
 
         /// <summary>
         /// From now on the device refuses writes to the object, as it does for a locked one.
@@ -27,6 +29,16 @@ namespace SDKFFPROTOCOLLib
         {
             lock (m_Objects)
                 m_ReadOnly.Add(Index);
+        }
+
+        /// <summary>
+        /// From now on the device takes the given time to answer a read of the object, as a busy
+        /// bus does.
+        /// </summary>
+        public void DelayRead(uint Index, int Milliseconds)
+        {
+            lock (m_Objects)
+                m_ReadDelays[Index] = Milliseconds;
         }
 
         private static ulong Key(uint index, uint subIndex)
@@ -40,6 +52,10 @@ namespace SDKFFPROTOCOLLib
         public int Read(uint VfdHandle, uint Index, uint SubIndex, out object Data)
         {
             byte[] value;
+            int delay;
+            lock (m_Objects)
+                m_ReadDelays.TryGetValue(Index, out delay);
+            Thread.Sleep(delay);
             lock (m_Objects)
             {
                 if (!m_Objects.TryGetValue(Key(Index, SubIndex), out value))

@@ -69,9 +69,12 @@ namespace DeviceDriver
             }
         }
 
+        /// <summary>
+        /// True once the communication ended: the module was stopped.
+        /// </summary>
         public bool isOfflineAborted()
         {
-            return !m_Online;
+            return m_Stop;
         }
 
         public void ErrorMessage(string text)

@@ -92,12 +92,26 @@ namespace DeviceDriver.Tests
             }
         }
 
+        private const eParamIdx ManufacturerId = eParamIdx.idxParam___resource_block_2_0_PARAM10_MANUFAC_ID;
+        private const eParamIdx DeviceType = eParamIdx.idxParam___resource_block_2_0_PARAM11_DEV_TYPE;
+
+        /// <summary>
+        /// GetOD as the frame's first call after Start, over a device that takes longer than a
+        /// wait step of the ident check's reads to answer.
+        /// </summary>
+        private static DriverFixture SlowDevice(params Tuple<eParamIdx, byte[]>[] deviceObjects)
+        {
+            var f = new DriverFixture(deviceObjects);
+            f.Device.DelayRead((uint)ManufacturerId, 1500);
+            return f;
+        }
+
         [Fact]
         public void GetOD_ChecksTheIdentAndSetsTheDataSetState()
         {
-            using (var f = new DriverFixture(
-                Tuple.Create(eParamIdx.idxParam___resource_block_2_0_PARAM10_MANUFAC_ID, new byte[] { 0x00, 0x45, 0x2b, 0x48 }),
-                Tuple.Create(eParamIdx.idxParam___resource_block_2_0_PARAM11_DEV_TYPE, new byte[] { 0x10, 0x07 }),
+            using (var f = SlowDevice(
+                Tuple.Create(ManufacturerId, new byte[] { 0x00, 0x45, 0x2b, 0x48 }),
+                Tuple.Create(DeviceType, new byte[] { 0x10, 0x07 }),
                 Tuple.Create(eParamIdx.idxParam___resource_block_2_0_PARAM12_DEV_REV, new byte[] { 0x06 })))
             {
                 var status = WaitFor<eMethodExecStatus>(done => f.Attributes.TriggerGetOD(s => done(s)));
@@ -111,17 +125,19 @@ namespace DeviceDriver.Tests
             }
         }
 
-        [Fact]
-        public void IdentCheck_ReportsAWrongDeviceType()
+        [Theory]
+        [InlineData(new byte[] { 0x00, 0x45, 0x2b, 0x48 }, new byte[] { 0x10, 0x08 }, "3")]
+        [InlineData(new byte[] { 0x00, 0x11, 0x22, 0x33 }, new byte[] { 0x10, 0x07 }, "2")]
+        [InlineData(null, null, "5")]
+        public void GetOD_ReportsAWrongOrSilentDevice(byte[] manufacturer, byte[] deviceType, string identCheckResult)
         {
-            using (var f = new DriverFixture(
-                Tuple.Create(eParamIdx.idxParam___resource_block_2_0_PARAM10_MANUFAC_ID, new byte[] { 0x00, 0x45, 0x2b, 0x48 }),
-                Tuple.Create(eParamIdx.idxParam___resource_block_2_0_PARAM11_DEV_TYPE, new byte[] { 0x10, 0x08 })))
+            using (var f = manufacturer == null ? SlowDevice() : SlowDevice(Tuple.Create(ManufacturerId, manufacturer), Tuple.Create(DeviceType, deviceType)))
             {
-                var status = Run(f, eAttributeIdx.attrIdx___DDC_addons_0_METHOD2___DDC__PerformIdentCheck_cil_method_definition_attr, false);
+                var status = WaitFor<eMethodExecStatus>(done => f.Attributes.TriggerGetOD(s => done(s)));
+                f.Settle();
 
                 Assert.Equal(eMethodExecStatus.MethodExecutionEnded, status);
-                Assert.Equal("3", Value(f, eParamIdx.idxParam___DDC_addons_0_LOCAL37___DDC__IdentCheckResult, eOnOfflineIdx.Online).GetValueString());
+                Assert.Equal(identCheckResult, Value(f, eParamIdx.idxParam___DDC_addons_0_LOCAL37___DDC__IdentCheckResult, eOnOfflineIdx.Online).GetValueString());
             }
         }
 

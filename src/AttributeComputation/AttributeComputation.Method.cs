@@ -215,7 +215,7 @@ namespace DeviceDriver.AttributeComputation
             if (((CAttrValueBitEnum2) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM6_BLOCK_ERR             , idx)).value == 0)
                 ((CAttrValueBoolean)me.AttributeGetValue( attr , idx )).value = (Boolean) true ;
             else
-                ((CAttrValueBoolean)me.AttributeGetValue( attr , idx )).value = (Boolean) true ;
+                ((CAttrValueBoolean)me.AttributeGetValue( attr , idx )).value = (Boolean) false ;
             // The flag is cleared and observers are informed only after the value is set, as in
             // the handling methods.
             me.AttributeDelFlags( attr , idx , tAttributeFlags.ATTRIBUTE_RECOMPUTE  ) ;

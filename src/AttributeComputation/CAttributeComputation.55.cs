@@ -278,8 +278,7 @@ namespace DeviceDriver.AttributeComputation
       private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM35_SCALE_IN1_EU_100_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
       {		
         //get immediate values
-        if ((((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM13_PRIMARY_VALUE_TYPE, idx)).value == 65522
-        || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM13_PRIMARY_VALUE_TYPE, idx)).value == 110
+        if ((((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM13_PRIMARY_VALUE_TYPE, idx)).value == 110
         || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM13_PRIMARY_VALUE_TYPE, idx)).value == 65520
         || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM13_PRIMARY_VALUE_TYPE, idx)).value == 65521
         || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM13_PRIMARY_VALUE_TYPE, idx)).value == 65523)
@@ -291,10 +290,8 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
         else
                 ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-        // This is the only rule in this group that also accepts primary value type 65522; the rest
-        // matches SENSOR_RANGE1. For example, type 65522 with selection 0, level mode 0 and
-        // calibration mode 0 gives true here but false for SCALE_IN2_EU_0, so the two scale-in
-        // attributes can differ.
+        // This rule matches SENSOR_RANGE1 and SCALE_IN2_EU_0, so the scale-in attributes always
+        // get the same value for the same parameters.
         me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flagNoOverwrite);
 
         // This call stays last so observers see the final value.

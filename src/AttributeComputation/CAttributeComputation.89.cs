@@ -93,6 +93,13 @@ namespace DeviceDriver.AttributeComputation
 					}
 				}
 			}
+			else
+			{
+				if (callback != null)
+				{
+					callback(eChangeScopeStatus.finished);
+				}
+			}
 		}
 
 		protected void ExitScope(short TLOId, eOnOfflineIdx OnOffl, bool allowLockGUI, tChangeScopeCallback callback)

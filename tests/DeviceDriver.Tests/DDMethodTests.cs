@@ -159,9 +159,12 @@ namespace DeviceDriver.Tests
 
                 var entered = WaitFor<eChangeScopeStatus>(done => f.Attributes.EnterScope(levelSelection, eOnOfflineIdx.Online, false, s => done(s)));
                 var left = WaitFor<eChangeScopeStatus>(done => f.Attributes.ExitScope(primaryValueType, eOnOfflineIdx.Offline, false, s => done(s)));
+                // an attribute other than a parameter's value has no actions to leave
+                var leftHandling = WaitFor<eChangeScopeStatus>(done => f.Attributes.ExitScope(eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM35_SCALE_IN1_EU_100_cil_handling_attr, eOnOfflineIdx.Offline, false, s => done(s)));
 
                 Assert.Equal(eChangeScopeStatus.Successful, entered);
                 Assert.Equal(eChangeScopeStatus.Successful, left);
+                Assert.Equal(eChangeScopeStatus.finished, leftHandling);
                 Assert.Equal("0", Offline(f, "PARAM83_LEVEL_SELECTION"));
                 Assert.Equal("1", Offline(f, "PARAM34_LINEARIZATION"));
                 Assert.Equal("1", Offline(f, "PARAM45_LEVEL_MODE"));

@@ -106,6 +106,8 @@ namespace DeviceDriver.AttributeComputation
                                 // Adds from those callbacks on this thread re-enter the mutex;
                                 // Adds from other threads wait until the pass ends.
                                 m_ComputationQueue.QueueLock();
+                                try
+                                {
 
                                 for (eOnOfflineIdx idx = 0; 
                                     (int) idx < 
@@ -142,7 +144,11 @@ namespace DeviceDriver.AttributeComputation
                                     }
                                 }
 
-                                m_ComputationQueue.QueueUnlock();
+                                }
+                                finally
+                                {
+                                    m_ComputationQueue.QueueUnlock();
+                                }
                             }
 
                             /**************************************************/

@@ -1008,9 +1008,9 @@ namespace DeviceDriver.DDMethods
             send_value(c_DDM, __ddc__item_id(0x798), 0u);
           }
           get_unsigned_value(c_DDM, __ddc__item_id(0x799), 0u, ref p_0043);
-          // The condition is equality, so 0 is written back only when 0x799 already holds 0; the
-          // send still pushes that value to the device. The same holds for 1 and 2 below.
-          if (p_0043 == 0)
+          // The condition is inequality, so 0 is written only when 0x799 holds another value; the
+          // send then pushes that value to the device. The same holds for 1 and 2 below.
+          if (p_0043 != 0)
           {
             put_unsigned_value(c_DDM, __ddc__item_id(0x799), 0u, 0u);
             send_value(c_DDM, __ddc__item_id(0x799), 0u);
@@ -1025,7 +1025,7 @@ namespace DeviceDriver.DDMethods
             send_value(c_DDM, __ddc__item_id(0x798), 0u);
           }
           get_unsigned_value(c_DDM, __ddc__item_id(0x799), 0u, ref p_0043);
-          if (p_0043 == 1)
+          if (p_0043 != 1)
           {
             put_unsigned_value(c_DDM, __ddc__item_id(0x799), 0u, 1u);
             send_value(c_DDM, __ddc__item_id(0x799), 0u);
@@ -1034,7 +1034,7 @@ namespace DeviceDriver.DDMethods
         else if ((p_0043 == 2) || (p_0043 == 5))
         {
           get_unsigned_value(c_DDM, __ddc__item_id(0x799), 0u, ref p_0043);
-          if (p_0043 == 2)
+          if (p_0043 != 2)
           {
             put_unsigned_value(c_DDM, __ddc__item_id(0x799), 0u, 2u);
             send_value(c_DDM, __ddc__item_id(0x799), 0u);

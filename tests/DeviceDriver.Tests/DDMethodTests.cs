@@ -192,6 +192,23 @@ namespace DeviceDriver.Tests
         }
 
         [Fact]
+        public void SynchronisationOnline_SendsTheLinearizedMeasurandThatFitsTheCombinedMeasurand()
+        {
+            using (var f = new DriverFixture())
+            {
+                // a combined measurand of the mass kind, with measurands of none
+                f.Set(eOnOfflineIdx.Online, "_MEASURAND", 0);
+                f.Set(eOnOfflineIdx.Online, "pressure_cal_basic_0_PARAM48_COMBINED_MEASURAND", 1);
+
+                var status = Run(f, eAttributeIdx.attrIdx_DTMObjects_0_METHOD19_SyncronizeParametersAfterCombMeasurand_cil_method_definition_attr, false);
+
+                Assert.Equal(eMethodExecStatus.MethodExecutionEnded, status);
+                Assert.Equal(new byte[] { 128 }, f.ReadDevice(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEAR_MEASURAND));
+                Assert.Equal(new byte[] { 1 }, f.ReadDevice(eParamIdx.idxParam___pressure_cal_basic_0_PARAM47_LINEARIZED_MEASURAND));
+            }
+        }
+
+        [Fact]
         public void Download_SendsTheInstantiatedBlocksParameters_AndSetsThemOutOfService()
         {
             var alertKey = eParamIdx.idxParam___analog_input_block_0_PARAM4_ALERT_KEY;

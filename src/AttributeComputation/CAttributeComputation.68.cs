@@ -129,14 +129,14 @@ namespace DeviceDriver.AttributeComputation
         /// <param name="idx">verwendete Index online oder offline</param>
         private static void StartCompute_attrIdx___analog_input_block_2_UNIT1___unit_ai_xd_cil_unit_relation_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
-            ushort oldUnit = 0;
             ushort newUnit = 0;
+            ushort oldUnit = 0;
             // informObserver is false, so the flag is cleared and observers are informed once, at
             // the end of this method, after the dependent values are handled.
-            CAttributeComputation.StartCompute_attrIdx___analog_input_block_2_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit, ref newUnit);
+            CAttributeComputation.StartCompute_attrIdx___analog_input_block_2_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
             #region Convert value when Unit is changed
             //unit of given attribute and unit computed are different.
-            if ((newUnit != oldUnit) && (newUnit != 0))
+            if ((oldUnit != newUnit) && (oldUnit != 0))
             {
                 // Online, dependent values are rewritten in the new unit. Offline, their cached
                 // values are discarded instead.
@@ -146,19 +146,19 @@ namespace DeviceDriver.AttributeComputation
                     if (!me.m_DeviceInteraction.UpDownloadActive)
                     {
                         double devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-                        double devValueUnitConversion = CUnitConversion.UnitConversion(oldUnit, devValue, newUnit);
+                        double devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx, devValueUnitConversion);
 
                         devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-                        devValueUnitConversion = CUnitConversion.UnitConversion(oldUnit, devValue, newUnit);
+                        devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM9_SIMULATE2_SIMULATE_VALUE, idx, devValueUnitConversion);
 
                         devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM10_XD_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType());
-                        devValueUnitConversion = CUnitConversion.UnitConversion(oldUnit, devValue, newUnit);
+                        devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM10_XD_SCALE1_EU_100, idx, devValueUnitConversion);
 
                         devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM10_XD_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType());
-                        devValueUnitConversion = CUnitConversion.UnitConversion(oldUnit, devValue, newUnit);
+                        devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM10_XD_SCALE2_EU_0, idx, devValueUnitConversion);
 
                     }
@@ -247,14 +247,14 @@ namespace DeviceDriver.AttributeComputation
         /// <param name="idx">verwendete Index online oder offline</param>
         private static void StartCompute_attrIdx___analog_input_block_2_UNIT2___unit_ai_out_cil_unit_relation_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
-            ushort oldUnit = 0;
             ushort newUnit = 0;
+            ushort oldUnit = 0;
             // informObserver is false, so notification happens once, at the end, after the
             // dependent values are handled.
-            CAttributeComputation.StartCompute_attrIdx___analog_input_block_2_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit, ref newUnit);
+            CAttributeComputation.StartCompute_attrIdx___analog_input_block_2_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
             #region Convert value when Unit is changed
             //unit of given attribute and unit computed are different.
-            if ((newUnit != oldUnit) && (newUnit != 0))
+            if ((oldUnit != newUnit) && (oldUnit != 0))
             {
                 // Online, values are rewritten in the new unit. Offline, their cached values are
                 // discarded.
@@ -267,55 +267,55 @@ namespace DeviceDriver.AttributeComputation
                         // scale ends, low cut, the four limits and the four alarm values. Each one
                         // is read, converted and written back on its own.
                         double devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM8_OUT2_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-                        double devValueUnitConversion = CUnitConversion.UnitConversion(oldUnit, devValue, newUnit);
+                        double devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM8_OUT2_VALUE, idx, devValueUnitConversion);
 
                         devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM11_OUT_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType());
-                        devValueUnitConversion = CUnitConversion.UnitConversion(oldUnit, devValue, newUnit);
+                        devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM11_OUT_SCALE1_EU_100, idx, devValueUnitConversion);
 
                         devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType());
-                        devValueUnitConversion = CUnitConversion.UnitConversion(oldUnit, devValue, newUnit);
+                        devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM11_OUT_SCALE2_EU_0, idx, devValueUnitConversion);
 
                         devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM17_LOW_CUT__ParamValueAttr, idx)).GetValueAnyType());
-                        devValueUnitConversion = CUnitConversion.UnitConversion(oldUnit, devValue, newUnit);
+                        devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM17_LOW_CUT, idx, devValueUnitConversion);
 
                         devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM7_PV2_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-                        devValueUnitConversion = CUnitConversion.UnitConversion(oldUnit, devValue, newUnit);
+                        devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM7_PV2_VALUE, idx, devValueUnitConversion);
 
                         devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM26_HI_HI_LIM__ParamValueAttr, idx)).GetValueAnyType());
-                        devValueUnitConversion = CUnitConversion.UnitConversion(oldUnit, devValue, newUnit);
+                        devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM26_HI_HI_LIM, idx, devValueUnitConversion);
 
                         devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM28_HI_LIM__ParamValueAttr, idx)).GetValueAnyType());
-                        devValueUnitConversion = CUnitConversion.UnitConversion(oldUnit, devValue, newUnit);
+                        devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM28_HI_LIM, idx, devValueUnitConversion);
 
                         devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM30_LO_LIM__ParamValueAttr, idx)).GetValueAnyType());
-                        devValueUnitConversion = CUnitConversion.UnitConversion(oldUnit, devValue, newUnit);
+                        devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM30_LO_LIM, idx, devValueUnitConversion);
 
                         devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM32_LO_LO_LIM__ParamValueAttr, idx)).GetValueAnyType());
-                        devValueUnitConversion = CUnitConversion.UnitConversion(oldUnit, devValue, newUnit);
+                        devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM32_LO_LO_LIM, idx, devValueUnitConversion);
 
                         devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM33_HI_HI_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-                        devValueUnitConversion = CUnitConversion.UnitConversion(oldUnit, devValue, newUnit);
+                        devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM33_HI_HI_ALM5_VALUE, idx, devValueUnitConversion);
 
                         devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM34_HI_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-                        devValueUnitConversion = CUnitConversion.UnitConversion(oldUnit, devValue, newUnit);
+                        devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM34_HI_ALM5_VALUE, idx, devValueUnitConversion);
 
                         devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM35_LO_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-                        devValueUnitConversion = CUnitConversion.UnitConversion(oldUnit, devValue, newUnit);
+                        devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM35_LO_ALM5_VALUE, idx, devValueUnitConversion);
 
                         devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM36_LO_LO_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-                        devValueUnitConversion = CUnitConversion.UnitConversion(oldUnit, devValue, newUnit);
+                        devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM36_LO_LO_ALM5_VALUE, idx, devValueUnitConversion);
 
                     }
@@ -411,14 +411,14 @@ namespace DeviceDriver.AttributeComputation
         /// <param name="idx">verwendete Index online oder offline</param>
         private static void StartCompute_attrIdx___analog_input_block_3_UNIT1___unit_ai_xd_cil_unit_relation_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
-            ushort oldUnit = 0;
             ushort newUnit = 0;
+            ushort oldUnit = 0;
             // informObserver is false, so notification happens once, at the end, after the
             // dependent values are handled.
-            CAttributeComputation.StartCompute_attrIdx___analog_input_block_3_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit, ref newUnit);
+            CAttributeComputation.StartCompute_attrIdx___analog_input_block_3_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
             #region Convert value when Unit is changed
             //unit of given attribute and unit computed are different.
-            if ((newUnit != oldUnit) && (newUnit != 0))
+            if ((oldUnit != newUnit) && (oldUnit != 0))
             {
                 // Online, the simulation values and transducer scale ends are rewritten in the
                 // new unit. Offline, their cached values are discarded.
@@ -430,19 +430,19 @@ namespace DeviceDriver.AttributeComputation
                         // Each value is read, converted and written back on its own. A null value
                         // converts as 0.
                         double devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-                        double devValueUnitConversion = CUnitConversion.UnitConversion(oldUnit, devValue, newUnit);
+                        double devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx, devValueUnitConversion);
 
                         devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-                        devValueUnitConversion = CUnitConversion.UnitConversion(oldUnit, devValue, newUnit);
+                        devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM9_SIMULATE2_SIMULATE_VALUE, idx, devValueUnitConversion);
 
                         devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM10_XD_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType());
-                        devValueUnitConversion = CUnitConversion.UnitConversion(oldUnit, devValue, newUnit);
+                        devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM10_XD_SCALE1_EU_100, idx, devValueUnitConversion);
 
                         devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM10_XD_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType());
-                        devValueUnitConversion = CUnitConversion.UnitConversion(oldUnit, devValue, newUnit);
+                        devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM10_XD_SCALE2_EU_0, idx, devValueUnitConversion);
 
                     }

@@ -60,7 +60,7 @@ namespace DeviceDriver.Tests
             f.Attributes.StopObserve(attr, eOnOfflineIdx.Offline, f.Observer);
         }
 
-        // part 1, CAttributeComputation.6.cs to .30.cs
+        // part 1, the handling files of the resource block, the discrete input blocks and analog input blocks 0 and 1
         [Theory]
         // software lock 100 or 27182 in data-set state 0
         [InlineData("attrIdx___analog_input_block_2_PARAM2_TAG_DESC_cil_handling_attr", 0, 2, 0x08, 100, 0, Then)]
@@ -71,7 +71,7 @@ namespace DeviceDriver.Tests
         // write lock 1 counts only with bit 0x80 of the actual mode
         [InlineData("attrIdx___analog_input_block_2_PARAM2_TAG_DESC_cil_handling_attr", 1, 1, 0x88, 100, 0, Then)]
         [InlineData("attrIdx___analog_input_block_2_PARAM2_TAG_DESC_cil_handling_attr", 1, 1, 0x08, 100, 0, Else)]
-        // data-set state 0 alone, without a software lock (CAttributeComputation.8.cs)
+        // data-set state 0 alone, without a software lock (CAttributeComputation.Handling.DiscreteInput0.Params11To24.cs)
         [InlineData("attrIdx___discrete_input_block_0_PARAM13_IO_OPTS_cil_handling_attr", 0, 2, 0x08, 0, 0, Then)]
         [InlineData("attrIdx___discrete_input_block_0_PARAM13_IO_OPTS_cil_handling_attr", 1, 1, 0x88, 0, 0, Else)]
         // write lock only
@@ -83,7 +83,7 @@ namespace DeviceDriver.Tests
         // data-set state, write lock and actual mode only
         [InlineData("attrIdx___resource_block_2_0_PARAM43_SW_LOCK_cil_handling_attr", 0, 2, 0x08, 0, 0, Then)]
         [InlineData("attrIdx___resource_block_2_0_PARAM43_SW_LOCK_cil_handling_attr", 1, 1, 0x08, 100, 1, Else)]
-        // the files that name the two values in their own words (CAttributeComputation.18.cs, .30.cs)
+        // the files that name the two values in their own words (CAttributeComputation.Handling.DiscreteInput6.Params11To24.cs, .AnalogInput1.Params12To25.cs)
         [InlineData("attrIdx___discrete_input_block_6_PARAM11_OUT_STATE_cil_handling_attr", 1, 2, 0x08, 0, 1, Then)]
         [InlineData("attrIdx___discrete_input_block_6_PARAM11_OUT_STATE_cil_handling_attr", 1, 2, 0x08, 0, 0, Else)]
         [InlineData("attrIdx___analog_input_block_1_PARAM13_IO_OPTS_cil_handling_attr", 1, 1, 0x84, 27182, 0, Then)]
@@ -93,7 +93,7 @@ namespace DeviceDriver.Tests
             Assert.Equal(expected, Handling(attr, ds, wl, act, sw, dl));
         }
 
-        // simulation enable only while bit 8 of BLOCK_ERR is set (CAttributeComputation.7.cs)
+        // simulation enable only while bit 8 of BLOCK_ERR is set (CAttributeComputation.Handling.DiscreteInput0.Params2To10.cs)
         [Theory]
         [InlineData(8, Then)]
         [InlineData(0, Else)]
@@ -102,18 +102,18 @@ namespace DeviceDriver.Tests
             Assert.Equal(expected, Handling("attrIdx___discrete_input_block_0_PARAM9_SIMULATE_D5_ENABLE_DISABLE_cil_handling_attr", 1, 2, 0x08, 0, 1, "BLOCK_ERR", blockError));
         }
 
-        // part 2, CAttributeComputation.31.cs to .54.cs and the named handling files
+        // part 2, the handling files of the other blocks
         [Theory]
-        // download active counts only inside the write-lock group (CAttributeComputation.33.cs)
+        // download active counts only inside the write-lock group (CAttributeComputation.Handling.AnalogInput2.Params10To18.cs)
         [InlineData("attrIdx___analog_input_block_2_PARAM17_LOW_CUT_cil_handling_attr", 1, 1, 0x88, 0, 1, Then)]
         [InlineData("attrIdx___analog_input_block_2_PARAM17_LOW_CUT_cil_handling_attr", 1, 2, 0x08, 0, 1, Else)]
-        // only software lock 27182 locks (CAttributeComputation.54.cs)
+        // only software lock 27182 locks (CAttributeComputation.Handling.ServiceTransducer.Params41To53.cs)
         [InlineData("attrIdx_Service_Transducer_Block_0_PARAM41_MAX_TURNDOWN_cil_handling_attr", 0, 2, 0x08, 27182, 0, Then)]
         [InlineData("attrIdx_Service_Transducer_Block_0_PARAM41_MAX_TURNDOWN_cil_handling_attr", 0, 2, 0x08, 100, 0, Else)]
-        // AttributeComputation.Method.cs
+        // CAttributeComputation.DiagnosticAlarmHandlingAndBlockValidity.cs
         [InlineData("attrIdx_Diagnostic_Transducer_Block_0_PARAM24_ALARM_DELAY_cil_handling_attr", 1, 1, 0x84, 100, 0, Then)]
         [InlineData("attrIdx_Diagnostic_Transducer_Block_0_PARAM24_ALARM_DELAY_cil_handling_attr", 1, 2, 0x04, 100, 0, Else)]
-        // the rule under a header of asterisks (CAttributeComputation.42.cs)
+        // the rule under a header of asterisks (CAttributeComputation.Handling.AnalogInput4.Params23To35.cs)
         [InlineData("attrIdx___analog_input_block_4_PARAM23_ACK_OPTION_cil_handling_attr", 0, 2, 0x08, 100, 0, Then)]
         public void Part2_ConditionVariants(string attr, int ds, int wl, int act, int sw, int dl, int expected)
         {

@@ -18,20 +18,20 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM5_MODE_BLK2_ACTUAL_enumerated(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags((tListItemFlags)1u);
+            ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags(tListItemFlags.Valid);
             // Flag 1 was cleared on every entry above, so any bit that is not set leaves its entry
             // disabled. With a permitted value of 0, no entry is enabled.
-            if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK3_PERMITTED ,idx)).value & 1) > 0 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(0,0,(tListItemFlags)1u);
-            if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK3_PERMITTED ,idx)).value & 2) > 0 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(1,1,(tListItemFlags)1u);
-            if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK3_PERMITTED ,idx)).value & 4) > 0 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(2,2,(tListItemFlags)1u);
-            if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK3_PERMITTED ,idx)).value & 8) > 0 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(3,3,(tListItemFlags)1u);
-            if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK3_PERMITTED ,idx)).value & 16) > 0 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(4,4,(tListItemFlags)1u);
-            if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK3_PERMITTED ,idx)).value & 32) > 0 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(5,5,(tListItemFlags)1u);
-            if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK3_PERMITTED ,idx)).value & 64) > 0 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(6,6,(tListItemFlags)1u);
-            if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK3_PERMITTED ,idx)).value & 128) > 0 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(7,7,(tListItemFlags)1u);
+            if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK3_PERMITTED ,idx)).value & 1) > 0 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(0,0,tListItemFlags.Valid);
+            if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK3_PERMITTED ,idx)).value & 2) > 0 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(1,1,tListItemFlags.Valid);
+            if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK3_PERMITTED ,idx)).value & 4) > 0 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(2,2,tListItemFlags.Valid);
+            if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK3_PERMITTED ,idx)).value & 8) > 0 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(3,3,tListItemFlags.Valid);
+            if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK3_PERMITTED ,idx)).value & 16) > 0 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(4,4,tListItemFlags.Valid);
+            if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK3_PERMITTED ,idx)).value & 32) > 0 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(5,5,tListItemFlags.Valid);
+            if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK3_PERMITTED ,idx)).value & 64) > 0 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(6,6,tListItemFlags.Valid);
+            if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK3_PERMITTED ,idx)).value & 128) > 0 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(7,7,tListItemFlags.Valid);
             // The pending flag is cleared only after all item flags are final, and observers are
             // informed last, so they never see a half-updated list.
-            me.AttributeDelFlags(attr,idx,(tAttributeFlags) 4);
+            me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr,idx);
         }
         /// <summary>
@@ -40,16 +40,16 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM5_MODE_BLK4_NORMAL_enumerated(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags((tListItemFlags)1u);
-            if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK3_PERMITTED ,idx)).value & 1) > 0 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(0,0,(tListItemFlags)1u);
-            if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK3_PERMITTED ,idx)).value & 2) > 0 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(1,1,(tListItemFlags)1u);
-            if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK3_PERMITTED ,idx)).value & 4) > 0 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(2,2,(tListItemFlags)1u);
-            if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK3_PERMITTED ,idx)).value & 8) > 0 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(3,3,(tListItemFlags)1u);
-            if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK3_PERMITTED ,idx)).value & 16) > 0 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(4,4,(tListItemFlags)1u);
-            if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK3_PERMITTED ,idx)).value & 32) > 0 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(5,5,(tListItemFlags)1u);
-            if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK3_PERMITTED ,idx)).value & 64) > 0 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(6,6,(tListItemFlags)1u);
-            if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK3_PERMITTED ,idx)).value & 128) > 0 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(7,7,(tListItemFlags)1u);
-            me.AttributeDelFlags(attr,idx,(tAttributeFlags) 4);
+            ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags(tListItemFlags.Valid);
+            if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK3_PERMITTED ,idx)).value & 1) > 0 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(0,0,tListItemFlags.Valid);
+            if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK3_PERMITTED ,idx)).value & 2) > 0 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(1,1,tListItemFlags.Valid);
+            if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK3_PERMITTED ,idx)).value & 4) > 0 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(2,2,tListItemFlags.Valid);
+            if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK3_PERMITTED ,idx)).value & 8) > 0 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(3,3,tListItemFlags.Valid);
+            if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK3_PERMITTED ,idx)).value & 16) > 0 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(4,4,tListItemFlags.Valid);
+            if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK3_PERMITTED ,idx)).value & 32) > 0 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(5,5,tListItemFlags.Valid);
+            if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK3_PERMITTED ,idx)).value & 64) > 0 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(6,6,tListItemFlags.Valid);
+            if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK3_PERMITTED ,idx)).value & 128) > 0 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(7,7,tListItemFlags.Valid);
+            me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr,idx);
         }
         /// <summary>
@@ -58,12 +58,12 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM13_PRIMARY_VALUE_TYPE_enumerated(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags((tListItemFlags)1u);
+            ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags(tListItemFlags.Valid);
             // The value is read with the same online or offline index as the attribute, so live
             // and stored data are evaluated separately.
-            if ( (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM13_PRIMARY_VALUE_TYPE ,idx)).value == 0) )  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(0,0,(tListItemFlags)1u);
-            ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(1,7,(tListItemFlags)1u);
-            me.AttributeDelFlags(attr,idx,(tAttributeFlags) 4);
+            if ( (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM13_PRIMARY_VALUE_TYPE ,idx)).value == 0) )  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(0,0,tListItemFlags.Valid);
+            ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(1,7,tListItemFlags.Valid);
+            me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr,idx);
         }
         /// <summary>
@@ -73,57 +73,57 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM36_SCALE_OUT3_UNITS_INDEX_enumerated(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags((tListItemFlags)1u);
-            ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(0,0,(tListItemFlags)1u);
-            if ( (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM36_SCALE_OUT3_UNITS_INDEX ,idx)).value == 0) )  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(1,1,(tListItemFlags)1u);
+            ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags(tListItemFlags.Valid);
+            ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(0,0,tListItemFlags.Valid);
+            if ( (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM36_SCALE_OUT3_UNITS_INDEX ,idx)).value == 0) )  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(1,1,tListItemFlags.Valid);
             // The block ranges run 3-22, 23-42, 43-62, 63-69, 70-80, 81-86, 87-150, 151 and 152
             // with no gaps or overlaps, so exactly one block is enabled per call; keep them
             // contiguous if entries are inserted.
             switch ( ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM13_PRIMARY_VALUE_TYPE ,idx)).value) {
                 case 0: {
-                    ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(2,2,(tListItemFlags)1u);
+                    ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(2,2,tListItemFlags.Valid);
                     break;
                 }
                 case 107: {
-                    ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(3,22,(tListItemFlags)1u);
+                    ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(3,22,tListItemFlags.Valid);
                     break;
                 }
                 case 108: {
-                    ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(23,42,(tListItemFlags)1u);
+                    ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(23,42,tListItemFlags.Valid);
                     break;
                 }
                 case 109: {
-                    ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(43,62,(tListItemFlags)1u);
+                    ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(43,62,tListItemFlags.Valid);
                     break;
                 }
                 case 110: {
-                    ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(63,69,(tListItemFlags)1u);
+                    ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(63,69,tListItemFlags.Valid);
                     break;
                 }
                 case 65520: {
-                    ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(70,80,(tListItemFlags)1u);
+                    ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(70,80,tListItemFlags.Valid);
                     break;
                 }
                 case 65521: {
-                    ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(81,86,(tListItemFlags)1u);
+                    ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(81,86,tListItemFlags.Valid);
                     break;
                 }
                 case 65522: {
-                    ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(87,150,(tListItemFlags)1u);
+                    ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(87,150,tListItemFlags.Valid);
                     break;
                 }
                 case 65523: {
-                    ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(151,151,(tListItemFlags)1u);
+                    ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(151,151,tListItemFlags.Valid);
                     break;
                 }
                 // Any primary value type not matched above enables only entry 152, so the list is
                 // never limited to entries 0 and 1 alone.
                 default: {
-                    ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(152,152,(tListItemFlags)1u);
+                    ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(152,152,tListItemFlags.Valid);
                     break;
                 }
             }
-            me.AttributeDelFlags(attr,idx,(tAttributeFlags) 4);
+            me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr,idx);
         }
         /// <summary>
@@ -132,10 +132,10 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM45_LEVEL_MODE_enumerated(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags((tListItemFlags)1u);
-            if ( (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM13_PRIMARY_VALUE_TYPE ,idx)).value != 65523) )  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(0,0,(tListItemFlags)1u);
-            if ( (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM13_PRIMARY_VALUE_TYPE ,idx)).value != 110) )  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(1,2,(tListItemFlags)1u);
-            me.AttributeDelFlags(attr,idx,(tAttributeFlags) 4);
+            ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags(tListItemFlags.Valid);
+            if ( (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM13_PRIMARY_VALUE_TYPE ,idx)).value != 65523) )  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(0,0,tListItemFlags.Valid);
+            if ( (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM13_PRIMARY_VALUE_TYPE ,idx)).value != 110) )  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(1,2,tListItemFlags.Valid);
+            me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr,idx);
         }
         /// <summary>
@@ -144,10 +144,10 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM83_LEVEL_SELECTION_enumerated(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags((tListItemFlags)1u);
-            ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(0,0,(tListItemFlags)1u);
-            if ( (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM13_PRIMARY_VALUE_TYPE ,idx)).value != 65523) )  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(1,2,(tListItemFlags)1u);
-            me.AttributeDelFlags(attr,idx,(tAttributeFlags) 4);
+            ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags(tListItemFlags.Valid);
+            ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(0,0,tListItemFlags.Valid);
+            if ( (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM13_PRIMARY_VALUE_TYPE ,idx)).value != 65523) )  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(1,2,tListItemFlags.Valid);
+            me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr,idx);
         }
         /// <summary>
@@ -156,10 +156,10 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM84_HEIGHT_UNIT_EASY_enumerated(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags((tListItemFlags)1u);
-            if ( (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM84_HEIGHT_UNIT_EASY ,idx)).value == 0) )  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(0,0,(tListItemFlags)1u);
-            ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(1,7,(tListItemFlags)1u);
-            me.AttributeDelFlags(attr,idx,(tAttributeFlags) 4);
+            ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags(tListItemFlags.Valid);
+            if ( (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM84_HEIGHT_UNIT_EASY ,idx)).value == 0) )  ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(0,0,tListItemFlags.Valid);
+            ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(1,7,tListItemFlags.Valid);
+            me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr,idx);
         }
         #endregion

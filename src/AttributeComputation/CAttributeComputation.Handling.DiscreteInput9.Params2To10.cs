@@ -18,12 +18,12 @@ namespace DeviceDriver.AttributeComputation
 			// download: the result is 3. With software lock 5 instead, the result is 1 unless a
 			// download is active. With write lock 0, only dataset state or download can give 3.
 			if (((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0 || (((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1 && (((CAttrValueBitEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_input_block_8_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0) && (((CAttrValueUnsignedInteger2) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 100 || ((CAttrValueUnsignedInteger2) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 27182) || ((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
-				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = (eHandling)3;
+				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = eHandling.READ_ONLY;
 			else
-				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = (eHandling)1;
+				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = eHandling.READ_WRITE;
 			// The flag is cleared before observers are told, so they are notified only after the
 			// value and its flags are both updated.
-			me.AttributeDelFlags(attr, idx, (tAttributeFlags)4);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -34,28 +34,28 @@ namespace DeviceDriver.AttributeComputation
 		/// </summary>
 		private static void StartCompute_attrIdx___discrete_input_block_9_PARAM2_TAG_DESC_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
 			if (((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0 || (((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1 && (((CAttrValueBitEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_input_block_9_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0) && (((CAttrValueUnsignedInteger2) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 100 || ((CAttrValueUnsignedInteger2) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 27182) || ((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
-				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = (eHandling)3;
+				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = eHandling.READ_ONLY;
 			else
-				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = (eHandling)1;
-			me.AttributeDelFlags(attr, idx, (tAttributeFlags)4);
+				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = eHandling.READ_WRITE;
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
 		private static void StartCompute_attrIdx___discrete_input_block_9_PARAM3_STRATEGY_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
 			if (((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0 || (((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1 && (((CAttrValueBitEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_input_block_9_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0) && (((CAttrValueUnsignedInteger2) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 100 || ((CAttrValueUnsignedInteger2) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 27182) || ((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
-				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = (eHandling)3;
+				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = eHandling.READ_ONLY;
 			else
-				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = (eHandling)1;
-			me.AttributeDelFlags(attr, idx, (tAttributeFlags)4);
+				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = eHandling.READ_WRITE;
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
 		private static void StartCompute_attrIdx___discrete_input_block_9_PARAM4_ALERT_KEY_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
 			if (((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0 || (((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1 && (((CAttrValueBitEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_input_block_9_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0) && (((CAttrValueUnsignedInteger2) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 100 || ((CAttrValueUnsignedInteger2) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 27182) || ((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
-				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = (eHandling)3;
+				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = eHandling.READ_ONLY;
 			else
-				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = (eHandling)1;
-			me.AttributeDelFlags(attr, idx, (tAttributeFlags)4);
+				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = eHandling.READ_WRITE;
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -67,65 +67,65 @@ namespace DeviceDriver.AttributeComputation
 			// lock and download are not consulted, so with write lock 0 this setting gets handling
 			// 1 even while a download is active.
 			if (((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1)
-				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = (eHandling)3;
+				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = eHandling.READ_ONLY;
 			else
-				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = (eHandling)1;
-			me.AttributeDelFlags(attr, idx, (tAttributeFlags)4);
+				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = eHandling.READ_WRITE;
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
 		private static void StartCompute_attrIdx___discrete_input_block_9_PARAM5_MODE_BLK3_PERMITTED_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
 			// Permitted and normal modes follow the full lock rule, unlike the target mode above.
 			if (((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0 || (((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1 && (((CAttrValueBitEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_input_block_9_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0) && (((CAttrValueUnsignedInteger2) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 100 || ((CAttrValueUnsignedInteger2) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 27182) || ((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
-				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = (eHandling)3;
+				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = eHandling.READ_ONLY;
 			else
-				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = (eHandling)1;
-			me.AttributeDelFlags(attr, idx, (tAttributeFlags)4);
+				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = eHandling.READ_WRITE;
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
 		private static void StartCompute_attrIdx___discrete_input_block_9_PARAM5_MODE_BLK4_NORMAL_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
 			if (((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0 || (((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1 && (((CAttrValueBitEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_input_block_9_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0) && (((CAttrValueUnsignedInteger2) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 100 || ((CAttrValueUnsignedInteger2) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 27182) || ((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
-				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = (eHandling)3;
+				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = eHandling.READ_ONLY;
 			else
-				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = (eHandling)1;
-			me.AttributeDelFlags(attr, idx, (tAttributeFlags)4);
+				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = eHandling.READ_WRITE;
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
 		private static void StartCompute_attrIdx___discrete_input_block_9_PARAM8_OUT_D1_STATUS_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
 			if (((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0 || (((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1 && (((CAttrValueBitEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_input_block_9_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0) && (((CAttrValueUnsignedInteger2) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 100 || ((CAttrValueUnsignedInteger2) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 27182) || ((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
-				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = (eHandling)3;
+				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = eHandling.READ_ONLY;
 			else
-				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = (eHandling)1;
-			me.AttributeDelFlags(attr, idx, (tAttributeFlags)4);
+				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = eHandling.READ_WRITE;
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
 		private static void StartCompute_attrIdx___discrete_input_block_9_PARAM8_OUT_D2_VALUE_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
 			if (((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0 || (((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1 && (((CAttrValueBitEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_input_block_9_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0) && (((CAttrValueUnsignedInteger2) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 100 || ((CAttrValueUnsignedInteger2) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 27182) || ((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
-				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = (eHandling)3;
+				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = eHandling.READ_ONLY;
 			else
-				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = (eHandling)1;
-			me.AttributeDelFlags(attr, idx, (tAttributeFlags)4);
+				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = eHandling.READ_WRITE;
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
 		private static void StartCompute_attrIdx___discrete_input_block_9_PARAM9_SIMULATE_D1_SIMULATE_STATUS_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
 			if (((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0 || (((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1 && (((CAttrValueBitEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_input_block_9_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0) && (((CAttrValueUnsignedInteger2) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 100 || ((CAttrValueUnsignedInteger2) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 27182) || ((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
-				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = (eHandling)3;
+				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = eHandling.READ_ONLY;
 			else
-				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = (eHandling)1;
-			me.AttributeDelFlags(attr, idx, (tAttributeFlags)4);
+				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = eHandling.READ_WRITE;
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
 		private static void StartCompute_attrIdx___discrete_input_block_9_PARAM9_SIMULATE_D2_SIMULATE_VALUE_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
 			if (((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0 || (((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1 && (((CAttrValueBitEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_input_block_9_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0) && (((CAttrValueUnsignedInteger2) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 100 || ((CAttrValueUnsignedInteger2) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 27182) || ((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
-				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = (eHandling)3;
+				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = eHandling.READ_ONLY;
 			else
-				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = (eHandling)1;
-			me.AttributeDelFlags(attr, idx, (tAttributeFlags)4);
+				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = eHandling.READ_WRITE;
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -140,23 +140,23 @@ namespace DeviceDriver.AttributeComputation
 			// the lock rule, but 0x0010 or 0 goes straight to 1.
 			if ((((CAttrValueBitEnum2) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM6_BLOCK_ERR, idx))).value & 8) != 0)
 				if (((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0 || (((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1 && (((CAttrValueBitEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_input_block_9_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0) && (((CAttrValueUnsignedInteger2) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 100 || ((CAttrValueUnsignedInteger2) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 27182) || ((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
-					((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = (eHandling)3;
+					((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = eHandling.READ_ONLY;
 				else
-					((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = (eHandling)1;
+					((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = eHandling.READ_WRITE;
 			else
-				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = (eHandling)1;
+				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = eHandling.READ_WRITE;
 			// Both outer branches end here, so the flag is cleared and observers are told even
 			// when the error bit skipped the lock rule.
-			me.AttributeDelFlags(attr, idx, (tAttributeFlags)4);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
 		private static void StartCompute_attrIdx___discrete_input_block_9_PARAM10_XD_STATE_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
 			if (((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0 || (((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1 && (((CAttrValueBitEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_input_block_9_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0) && (((CAttrValueUnsignedInteger2) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 100 || ((CAttrValueUnsignedInteger2) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 27182) || ((CAttrValueEnum1) (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
-				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = (eHandling)3;
+				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = eHandling.READ_ONLY;
 			else
-				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = (eHandling)1;
-			me.AttributeDelFlags(attr, idx, (tAttributeFlags)4);
+				((CAttrValueHandling) (me.AttributeGetValue(attr, idx))).value = eHandling.READ_WRITE;
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 	}

@@ -304,7 +304,7 @@ namespace DeviceDriver.AttributeComputation
             // Flag 4 is cleared only after the string id has been written, so observers told on
             // the next line see the new label. Both steps also run when no case matched and the
             // value was left as it was.
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)(4)); 
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); 
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -373,7 +373,7 @@ namespace DeviceDriver.AttributeComputation
             };
             // Flag 4 is cleared and observers are told even when no code matched, so a refresh
             // still happens with the old label.
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)(4)); 
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); 
             me.AttributeInformObservers(attr, idx);
         }
     
@@ -433,7 +433,7 @@ namespace DeviceDriver.AttributeComputation
             }; 
             // Same order as above: the value is written first, then flag 4 is cleared, then
             // observers are told.
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)(4)); 
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); 
             me.AttributeInformObservers(attr, idx);
         }
     
@@ -492,7 +492,7 @@ namespace DeviceDriver.AttributeComputation
             }; 
             // Clearing flag 4 before telling observers matches the other methods; reversing the
             // two would let observers see the value still flagged.
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)(4)); 
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); 
             me.AttributeInformObservers(attr, idx);
         }
 

@@ -15,7 +15,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.eReadWrite;
 			}
-			me.AttributeDelFlags( attr, idx, tAttributeFlags.aflgUpToDate );
+			me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
 			me.AttributeInformObservers( attr, idx );
 		}
 		static void StartCompute_attrIdx___discrete_input_block_8_PARAM2_TAG_DESC_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -28,7 +28,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.eReadWrite;
 			}
-			me.AttributeDelFlags( attr, idx, tAttributeFlags.aflgUpToDate );
+			me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
 			me.AttributeInformObservers( attr, idx );
 		}
 		static void StartCompute_attrIdx___discrete_input_block_8_PARAM3_STRATEGY_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -41,7 +41,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.eReadWrite;
 			}
-			me.AttributeDelFlags( attr, idx, tAttributeFlags.aflgUpToDate );
+			me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
 			me.AttributeInformObservers( attr, idx );
 		}
 		static void StartCompute_attrIdx___discrete_input_block_8_PARAM4_ALERT_KEY_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -54,7 +54,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.eReadWrite;
 			}
-			me.AttributeDelFlags( attr, idx, tAttributeFlags.aflgUpToDate );
+			me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
 			me.AttributeInformObservers( attr, idx );
 		}
 		static void StartCompute_attrIdx___discrete_input_block_8_PARAM5_MODE_BLK1_TARGET_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -67,7 +67,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.eReadWrite;
 			}
-			me.AttributeDelFlags( attr, idx, tAttributeFlags.aflgUpToDate );
+			me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
 			me.AttributeInformObservers( attr, idx );
 		}
 		static void StartCompute_attrIdx___discrete_input_block_8_PARAM5_MODE_BLK3_PERMITTED_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -80,7 +80,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.eReadWrite;
 			}
-			me.AttributeDelFlags( attr, idx, tAttributeFlags.aflgUpToDate );
+			me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
 			me.AttributeInformObservers( attr, idx );
 		}
 		static void StartCompute_attrIdx___discrete_input_block_8_PARAM5_MODE_BLK4_NORMAL_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -93,7 +93,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.eReadWrite;
 			}
-			me.AttributeDelFlags( attr, idx, tAttributeFlags.aflgUpToDate );
+			me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
 			me.AttributeInformObservers( attr, idx );
 		}
 		static void StartCompute_attrIdx___discrete_input_block_8_PARAM8_OUT_D1_STATUS_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -106,7 +106,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.eReadWrite;
 			}
-			me.AttributeDelFlags( attr, idx, tAttributeFlags.aflgUpToDate );
+			me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
 			me.AttributeInformObservers( attr, idx );
 		}
 		static void StartCompute_attrIdx___discrete_input_block_8_PARAM8_OUT_D2_VALUE_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -119,7 +119,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.eReadWrite;
 			}
-			me.AttributeDelFlags( attr, idx, tAttributeFlags.aflgUpToDate );
+			me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
 			me.AttributeInformObservers( attr, idx );
 		}
 		static void StartCompute_attrIdx___discrete_input_block_8_PARAM9_SIMULATE_D1_SIMULATE_STATUS_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -132,7 +132,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.eReadWrite;
 			}
-			me.AttributeDelFlags( attr, idx, tAttributeFlags.aflgUpToDate );
+			me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
 			me.AttributeInformObservers( attr, idx );
 		}
 		static void StartCompute_attrIdx___discrete_input_block_8_PARAM9_SIMULATE_D2_SIMULATE_VALUE_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -145,7 +145,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.eReadWrite;
 			}
-			me.AttributeDelFlags( attr, idx, tAttributeFlags.aflgUpToDate );
+			me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
 			me.AttributeInformObservers( attr, idx );
 		}
 		static void StartCompute_attrIdx___discrete_input_block_8_PARAM9_SIMULATE_D5_ENABLE_DISABLE_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -165,7 +165,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.eReadWrite;
 			}
-			me.AttributeDelFlags( attr, idx, tAttributeFlags.aflgUpToDate );
+			me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
 			me.AttributeInformObservers( attr, idx );
 		}
 		static void StartCompute_attrIdx___discrete_input_block_8_PARAM10_XD_STATE_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -178,7 +178,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling)me.AttributeGetValue( attr, idx )).value = eHandling.eReadWrite;
 			}
-			me.AttributeDelFlags( attr, idx, tAttributeFlags.aflgUpToDate );
+			me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
 			me.AttributeInformObservers( attr, idx );
 		}
 	}

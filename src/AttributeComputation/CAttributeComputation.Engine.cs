@@ -160,9 +160,9 @@ namespace DeviceDriver.AttributeComputation
           {
             // Item range 0..count-1 is inclusive. For example, a list of 5 items flags items 0 to
             // 4.
-            list.SetItem_Flags(0, (ushort)(list.GetItemCount() - 1), tListItemFlags.Non_Dirty);
+            list.SetItem_Flags(0, (ushort)(list.GetItemCount() - 1), tListItemFlags.Valid);
             list = AttributeGetValue(attr, eOnOfflineIdx.Online) as CAttrValueListValueBase;
-            list.SetItem_Flags(0, (ushort)(list.GetItemCount() - 1), tListItemFlags.Non_Dirty);
+            list.SetItem_Flags(0, (ushort)(list.GetItemCount() - 1), tListItemFlags.Valid);
           }
         }
       }

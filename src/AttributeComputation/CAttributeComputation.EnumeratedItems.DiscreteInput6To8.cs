@@ -9,7 +9,7 @@ namespace DeviceDriver.AttributeComputation
         /// <summary>
         /// Rebuilds the actual mode list of block 6 from that block's MODE_BLK3_PERMITTED mask. Bit
         /// n of the mask (0x01 &lt;&lt; n) drives item n, for n from 0 to 7. Each set bit puts
-        /// ATTR_ENUMERATED_ITEM_NOT_POSSIBLE on its item. Both casts throw InvalidCastException if
+        /// Valid on its item. Both casts throw InvalidCastException if
         /// the attribute or parameter holds another value type, and a null parameter value throws
         /// at the read of value.
         /// </summary>
@@ -17,7 +17,7 @@ namespace DeviceDriver.AttributeComputation
             CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
             ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(
-                tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                tListItemFlags.Valid);
             // The mask is read again for every bit and never kept in a local. With mask 0x05, bits
             // 0x01 and 0x04 are set, so items 0 and 2 get the flag and items 1 and 3 to 7 stay as
             // the reset left them.
@@ -25,46 +25,46 @@ namespace DeviceDriver.AttributeComputation
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_6_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x01) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             // The same idx goes to the parameter read and to the attribute, so each online or
             // offline list follows the mask stored for that same side.
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_6_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x02) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_6_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x04) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_6_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x08) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_6_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x10) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_6_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x20) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_6_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x40) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             // 0x80 is the highest bit examined. Mask bits above it and list items above 7 stay as
             // the reset left them.
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_6_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x80) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             // The invalid flag is dropped only after every item flag is written, so the attribute
             // is never marked valid with a half-built list.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_FLAGS_INVALID);
@@ -82,49 +82,49 @@ namespace DeviceDriver.AttributeComputation
             CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
             ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(
-                tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                tListItemFlags.Valid);
             // With mask 0x00 no item gets the flag here, and the list keeps only the state the
             // reset gave it.
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_6_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x01) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_6_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x02) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_6_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x04) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_6_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x08) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_6_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x10) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_6_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x20) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_6_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x40) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_6_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x80) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             // Runs only after all eight bits are handled, as in the actual list.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_FLAGS_INVALID);
             me.AttributeInformObservers(attr, idx);
@@ -132,7 +132,7 @@ namespace DeviceDriver.AttributeComputation
 
         /// <summary>
         /// Rebuilds block 6's channel list from the stored PARAM15_CHANNEL value, cast to
-        /// CAttrValueEnum2. Items 1 to 15 always end with ATTR_ENUMERATED_ITEM_NOT_POSSIBLE. Item 0
+        /// CAttrValueEnum2. Items 1 to 15 always end with Valid. Item 0
         /// gets it only when the stored value is 0. With value 0, all sixteen items are flagged.
         /// With value 3, items 1 to 15 are flagged and item 0 is not.
         /// </summary>
@@ -140,14 +140,14 @@ namespace DeviceDriver.AttributeComputation
             CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
             ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(
-                tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                tListItemFlags.Valid);
             // Exactly 0 is tested. Any non-zero value leaves item 0 as the reset left it.
             if (((DeviceDriver.Types.CAttrValueEnum2)
                  me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_6_PARAM15_CHANNEL, idx)).value == 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 15,
-                tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                tListItemFlags.Valid);
             // Item 0 and the range 1 to 15 are both written before this point, whichever way the
             // test went.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_FLAGS_INVALID);
@@ -162,7 +162,7 @@ namespace DeviceDriver.AttributeComputation
             CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
             ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(
-                tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                tListItemFlags.Valid);
             // The reset above clears the flag on every item first, so each run rebuilds the list
             // from the current mask alone. Without it, an item flagged on an earlier run would
             // keep its flag after its bit clears.
@@ -170,42 +170,42 @@ namespace DeviceDriver.AttributeComputation
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_7_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x01) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_7_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x02) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_7_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x04) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_7_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x08) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_7_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x10) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_7_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x20) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_7_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x40) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_7_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x80) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             // The valid state is restored here, after the flags are complete, for this idx only.
             // The other side's attribute is left as it was.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_FLAGS_INVALID);
@@ -220,49 +220,49 @@ namespace DeviceDriver.AttributeComputation
             CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
             ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(
-                tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                tListItemFlags.Valid);
             // Bit 0x01 maps to item 0, 0x02 to item 1, and so on up to 0x80 to item 7. Items stay
             // in step with bit positions only while the list order matches the mask bit order.
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_7_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x01) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_7_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x02) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_7_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x04) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_7_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x08) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_7_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x10) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_7_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x20) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_7_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x40) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_7_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x80) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             // Observers are told only after this, as in the other mode lists.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_FLAGS_INVALID);
             me.AttributeInformObservers(attr, idx);
@@ -276,49 +276,49 @@ namespace DeviceDriver.AttributeComputation
             CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
             ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(
-                tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                tListItemFlags.Valid);
             // Each test masks a single bit, so the bits are independent. A mask of 0xFF flags
             // items 0 to 7, and a mask of 0x80 flags only item 7.
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_7_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x01) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_7_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x02) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_7_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x04) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_7_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x08) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_7_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x10) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_7_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x20) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_7_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x40) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_7_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x80) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             // Valid is restored only once all eight bits are applied.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_FLAGS_INVALID);
             me.AttributeInformObservers(attr, idx);
@@ -333,15 +333,15 @@ namespace DeviceDriver.AttributeComputation
             CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
             ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(
-                tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                tListItemFlags.Valid);
             // SetItem_Flags(i, i, ...) addresses one item, and (1, 15) spans items 1 through 15.
             // The range call is not inside the if, so it runs on every pass.
             if (((DeviceDriver.Types.CAttrValueEnum2)
                  me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_7_PARAM15_CHANNEL, idx)).value == 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 15,
-                tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                tListItemFlags.Valid);
             // Runs after both flag writes, so observers never see item 0 and items 1 to 15 out of
             // step.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_FLAGS_INVALID);
@@ -356,49 +356,49 @@ namespace DeviceDriver.AttributeComputation
             CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
             ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(
-                tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                tListItemFlags.Valid);
             // The reset has already run, so with mask 0x00 this method only revalidates the
             // attribute and notifies observers, and no item gets the flag.
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_8_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x01) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_8_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x02) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_8_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x04) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_8_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x08) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_8_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x10) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_8_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x20) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_8_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x40) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             if ((((DeviceDriver.Types.CAttrValueBitEnum1)
                   me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_8_PARAM5_MODE_BLK3_PERMITTED, idx)).value &
                  0x80) != 0)
                 ((DeviceDriver.Types.CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7,
-                    tListItemFlags.ATTR_ENUMERATED_ITEM_NOT_POSSIBLE);
+                    tListItemFlags.Valid);
             // The attribute is marked valid after the flags are set, then observers are told, in
             // that order.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_FLAGS_INVALID);

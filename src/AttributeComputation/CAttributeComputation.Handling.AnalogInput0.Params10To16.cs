@@ -51,7 +51,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.enabled;
                 // The flag is cleared on both branches, after the new handling value is stored and
                 // before observers are informed.
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_VARIABLE_HANDLING_FIXED);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 // Observers are informed on every call, even when the handling value did not
                 // change. They run only after both the value and the flag are updated, so they
                 // never see the new value while the flag is still set.
@@ -77,7 +77,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disabled;
                 else
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.enabled;
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_VARIABLE_HANDLING_FIXED);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
         }
 
@@ -96,7 +96,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disabled;
                 else
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.enabled;
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_VARIABLE_HANDLING_FIXED);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
         }
 
@@ -116,7 +116,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disabled;
                 else
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.enabled;
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_VARIABLE_HANDLING_FIXED);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
         }
 
@@ -135,7 +135,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disabled;
                 else
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.enabled;
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_VARIABLE_HANDLING_FIXED);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
         }
 
@@ -154,7 +154,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disabled;
                 else
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.enabled;
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_VARIABLE_HANDLING_FIXED);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
         }
 
@@ -173,7 +173,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disabled;
                 else
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.enabled;
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_VARIABLE_HANDLING_FIXED);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
         }
 
@@ -193,7 +193,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disabled;
                 else
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.enabled;
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_VARIABLE_HANDLING_FIXED);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
         }
 
@@ -212,7 +212,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disabled;
                 else
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.enabled;
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_VARIABLE_HANDLING_FIXED);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
         }
 
@@ -230,7 +230,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disabled;
                 else
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.enabled;
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_VARIABLE_HANDLING_FIXED);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
         }
 
@@ -249,7 +249,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disabled;
                 else
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.enabled;
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_VARIABLE_HANDLING_FIXED);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
         }
 
@@ -267,7 +267,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disabled;
                 else
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.enabled;
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_VARIABLE_HANDLING_FIXED);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
         }
 
@@ -285,7 +285,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disabled;
                 else
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.enabled;
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_VARIABLE_HANDLING_FIXED);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
         }
 #endregion

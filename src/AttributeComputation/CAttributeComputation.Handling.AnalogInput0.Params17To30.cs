@@ -8,22 +8,21 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 	/// Sets the read/write handling of LOW_CUT for the dataset chosen by idx. Every parameter read
 	/// uses that same idx, so each dataset gets its own decision. Example: dataset state 1, write
 	/// lock 1, actual mode 0x88, software lock 100 and download active 0 give
-	/// Read_Denied_Write_allowed. The same values with software lock 5 give
-	/// Read_allowed_Write_allowed. Writing stays allowed in both branches; only reading is
-	/// switched.
+	/// READ_ONLY. The same values with software lock 5 give
+	/// Read_allowed_Write_allowed.
 	/// </summary>
 	private static void StartCompute_attrIdx___analog_input_block_0_PARAM17_LOW_CUT_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 	{
 		// && binds tighter than ||, so this reads as ((dataset state is 0, or write lock is 1 and
 		// bit 0x80 of the actual mode is set) and the software lock is 100 or 27182) or download
-		// active is 1. A running download alone therefore selects Read_Denied_Write_allowed,
+		// active is 1. A running download alone therefore selects READ_ONLY,
 		// whatever the other four parameters hold. Short-circuiting means write lock and mode are
 		// read only when dataset state is not 0, and the software lock only when that first group
 		// holds. Each cast expects the stored value to be of that attribute type; any other type
 		// throws InvalidCastException.
 		if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 		{
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Read_Denied_Write_allowed;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_ONLY;
 		}
 		else
 		{
@@ -32,7 +31,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 
 		// Cleared only after the new handling is stored, so the flag never goes while the old
 		// value is still in place.
-		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.enum_AF_is_computed);
+		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 		// Observers are told last, after the value and the flag have both changed, so a handler
 		// that reads the attribute back sees the new handling.
 		me.AttributeInformObservers(attr, idx);
@@ -46,14 +45,14 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 	{
 		if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 		{
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Read_Denied_Write_allowed;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_ONLY;
 		}
 		else
 		{
 			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Read_allowed_Write_allowed;
 		}
 
-		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.enum_AF_is_computed);
+		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 		me.AttributeInformObservers(attr, idx);
 	}
 
@@ -65,14 +64,14 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 	{
 		if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 		{
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Read_Denied_Write_allowed;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_ONLY;
 		}
 		else
 		{
 			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Read_allowed_Write_allowed;
 		}
 
-		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.enum_AF_is_computed);
+		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 		me.AttributeInformObservers(attr, idx);
 	}
 
@@ -84,14 +83,14 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 	{
 		if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 		{
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Read_Denied_Write_allowed;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_ONLY;
 		}
 		else
 		{
 			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Read_allowed_Write_allowed;
 		}
 
-		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.enum_AF_is_computed);
+		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 		me.AttributeInformObservers(attr, idx);
 	}
 
@@ -102,14 +101,14 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 	{
 		if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 		{
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Read_Denied_Write_allowed;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_ONLY;
 		}
 		else
 		{
 			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Read_allowed_Write_allowed;
 		}
 
-		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.enum_AF_is_computed);
+		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 		me.AttributeInformObservers(attr, idx);
 	}
 
@@ -121,14 +120,14 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 	{
 		if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 		{
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Read_Denied_Write_allowed;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_ONLY;
 		}
 		else
 		{
 			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Read_allowed_Write_allowed;
 		}
 
-		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.enum_AF_is_computed);
+		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 		me.AttributeInformObservers(attr, idx);
 	}
 
@@ -140,14 +139,14 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 	{
 		if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 		{
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Read_Denied_Write_allowed;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_ONLY;
 		}
 		else
 		{
 			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Read_allowed_Write_allowed;
 		}
 
-		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.enum_AF_is_computed);
+		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 		me.AttributeInformObservers(attr, idx);
 	}
 
@@ -158,14 +157,14 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 	{
 		if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 		{
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Read_Denied_Write_allowed;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_ONLY;
 		}
 		else
 		{
 			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Read_allowed_Write_allowed;
 		}
 
-		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.enum_AF_is_computed);
+		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 		me.AttributeInformObservers(attr, idx);
 	}
 
@@ -177,14 +176,14 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 	{
 		if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 		{
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Read_Denied_Write_allowed;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_ONLY;
 		}
 		else
 		{
 			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Read_allowed_Write_allowed;
 		}
 
-		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.enum_AF_is_computed);
+		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 		me.AttributeInformObservers(attr, idx);
 	}
 
@@ -195,14 +194,14 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 	{
 		if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 		{
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Read_Denied_Write_allowed;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_ONLY;
 		}
 		else
 		{
 			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Read_allowed_Write_allowed;
 		}
 
-		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.enum_AF_is_computed);
+		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 		me.AttributeInformObservers(attr, idx);
 	}
 
@@ -214,14 +213,14 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 	{
 		if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 		{
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Read_Denied_Write_allowed;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_ONLY;
 		}
 		else
 		{
 			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Read_allowed_Write_allowed;
 		}
 
-		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.enum_AF_is_computed);
+		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 		me.AttributeInformObservers(attr, idx);
 	}
 
@@ -232,14 +231,14 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 	{
 		if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 		{
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Read_Denied_Write_allowed;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_ONLY;
 		}
 		else
 		{
 			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Read_allowed_Write_allowed;
 		}
 
-		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.enum_AF_is_computed);
+		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 		me.AttributeInformObservers(attr, idx);
 	}
 
@@ -251,14 +250,14 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 	{
 		if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 		{
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Read_Denied_Write_allowed;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_ONLY;
 		}
 		else
 		{
 			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Read_allowed_Write_allowed;
 		}
 
-		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.enum_AF_is_computed);
+		me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 		me.AttributeInformObservers(attr, idx);
 	}
 }

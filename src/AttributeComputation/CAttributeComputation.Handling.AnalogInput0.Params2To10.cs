@@ -29,7 +29,7 @@ namespace DeviceDriver.AttributeComputation
 			// The handling value is written before this flag is cleared and before observers are
 			// told. Anything they read back during notification therefore already sees the new
 			// result.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflags_handling_attr);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Notification happens on both branches, even when the result equals the previous one.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -53,7 +53,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.OK;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflags_handling_attr);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -70,7 +70,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.OK;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflags_handling_attr);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -84,7 +84,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.OK;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflags_handling_attr);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -105,7 +105,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.OK;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflags_handling_attr);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -123,7 +123,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.OK;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflags_handling_attr);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -137,7 +137,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.OK;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflags_handling_attr);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -151,7 +151,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.OK;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflags_handling_attr);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -165,7 +165,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.OK;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflags_handling_attr);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -179,7 +179,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.OK;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflags_handling_attr);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -193,7 +193,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.OK;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflags_handling_attr);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -223,7 +223,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.OK;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflags_handling_attr);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -241,7 +241,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.OK;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrflags_handling_attr);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 	}

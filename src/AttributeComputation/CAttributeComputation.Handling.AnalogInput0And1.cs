@@ -10,7 +10,7 @@ namespace DeviceDriver.AttributeComputation
         /// The condition groups as (A || (B &amp;&amp; C)) &amp;&amp; D || E, because &amp;&amp;
         /// binds tighter than ||. A is dataset state 0, B is write lock 1, C is actual-mode bit
         /// 0x80, D is SW_LOCK equal to 100 or 27182, and E is download active. So a running
-        /// download (E) alone gives NOT_ACTIVE_3. Dataset state 0 alone does not; it also needs D
+        /// download (E) alone gives READ_ONLY. Dataset state 0 alone does not; it also needs D
         /// to hold. All reads use the same idx, so the online and offline copies of this attribute
         /// are computed on their own.
         /// </summary>
@@ -26,12 +26,12 @@ namespace DeviceDriver.AttributeComputation
             (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100 ||
             ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182) ||
             ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.NOT_ACTIVE_3;
-                    else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.NOT_AVAILABLE_1;
+                        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_ONLY;
+                    else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_WRITE;
             // This runs after the handling value is written, so clearing the to-modify flag marks
             // the newly computed value as current. Moving it above the if would clear the flag
             // before the value changes.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.NONPROTECT_ATTRIBFLAG_TOMODIFY_4);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Observers are told last, so they always read the final handling value with its flag
             // already cleared. Telling them earlier would let them see a stale value.
             me.AttributeInformObservers(attr, idx);
@@ -51,9 +51,9 @@ namespace DeviceDriver.AttributeComputation
             (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100 ||
             ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182) ||
             ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.NOT_ACTIVE_3;
-                    else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.NOT_AVAILABLE_1;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.NONPROTECT_ATTRIBFLAG_TOMODIFY_4);
+                        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_ONLY;
+                    else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_WRITE;
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -68,9 +68,9 @@ namespace DeviceDriver.AttributeComputation
             (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100 ||
             ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182) ||
             ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.NOT_ACTIVE_3;
-                    else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.NOT_AVAILABLE_1;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.NONPROTECT_ATTRIBFLAG_TOMODIFY_4);
+                        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_ONLY;
+                    else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_WRITE;
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -85,9 +85,9 @@ namespace DeviceDriver.AttributeComputation
             (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100 ||
             ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182) ||
             ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.NOT_ACTIVE_3;
-                    else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.NOT_AVAILABLE_1;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.NONPROTECT_ATTRIBFLAG_TOMODIFY_4);
+                        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_ONLY;
+                    else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_WRITE;
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -102,9 +102,9 @@ namespace DeviceDriver.AttributeComputation
             (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100 ||
             ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182) ||
             ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.NOT_ACTIVE_3;
-                    else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.NOT_AVAILABLE_1;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.NONPROTECT_ATTRIBFLAG_TOMODIFY_4);
+                        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_ONLY;
+                    else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_WRITE;
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx___analog_input_block_0_PARAM44_ALARM_OUT_D2_VALUE_cil_handling_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, eOnOfflineIdx idx)
@@ -115,9 +115,9 @@ namespace DeviceDriver.AttributeComputation
             (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100 ||
             ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182) ||
             ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.NOT_ACTIVE_3;
-                    else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.NOT_AVAILABLE_1;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.NONPROTECT_ATTRIBFLAG_TOMODIFY_4);
+                        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_ONLY;
+                    else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_WRITE;
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -132,9 +132,9 @@ namespace DeviceDriver.AttributeComputation
             (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100 ||
             ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182) ||
             ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.NOT_ACTIVE_3;
-                    else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.NOT_AVAILABLE_1;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.NONPROTECT_ATTRIBFLAG_TOMODIFY_4);
+                        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_ONLY;
+                    else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_WRITE;
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -153,9 +153,9 @@ namespace DeviceDriver.AttributeComputation
             (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100 ||
             ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182) ||
             ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.NOT_ACTIVE_3;
-                    else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.NOT_AVAILABLE_1;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.NONPROTECT_ATTRIBFLAG_TOMODIFY_4);
+                        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_ONLY;
+                    else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_WRITE;
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -169,9 +169,9 @@ namespace DeviceDriver.AttributeComputation
             (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100 ||
             ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182) ||
             ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.NOT_ACTIVE_3;
-                    else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.NOT_AVAILABLE_1;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.NONPROTECT_ATTRIBFLAG_TOMODIFY_4);
+                        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_ONLY;
+                    else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_WRITE;
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -185,13 +185,13 @@ namespace DeviceDriver.AttributeComputation
             (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100 ||
             ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182) ||
             ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.NOT_ACTIVE_3;
-                    else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.NOT_AVAILABLE_1;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.NONPROTECT_ATTRIBFLAG_TOMODIFY_4);
+                        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_ONLY;
+                    else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_WRITE;
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
-        /// This handler uses its own, narrower rule. Target mode becomes NOT_ACTIVE_3 only when the
+        /// This handler uses its own, narrower rule. Target mode becomes READ_ONLY only when the
         /// write lock equals 1. Dataset state, SW_LOCK, the actual-mode bit and a running download
         /// have no effect on it, so target mode can still be edited during a download or with no
         /// dataset loaded.
@@ -199,11 +199,11 @@ namespace DeviceDriver.AttributeComputation
         static void StartCompute_attrIdx___analog_input_block_1_PARAM5_MODE_BLK1_TARGET_cil_handling_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, eOnOfflineIdx idx)
         {
             // Any write-lock value other than 1, including 0 or an out-of-range value, gives
-            // NOT_AVAILABLE_1.
+            // READ_WRITE.
             if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1)
-                        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.NOT_ACTIVE_3;
-                    else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.NOT_AVAILABLE_1;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.NONPROTECT_ATTRIBFLAG_TOMODIFY_4);
+                        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_ONLY;
+                    else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_WRITE;
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -217,9 +217,9 @@ namespace DeviceDriver.AttributeComputation
             (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100 ||
             ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182) ||
             ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.NOT_ACTIVE_3;
-                    else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.NOT_AVAILABLE_1;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.NONPROTECT_ATTRIBFLAG_TOMODIFY_4);
+                        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_ONLY;
+                    else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_WRITE;
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -233,9 +233,9 @@ namespace DeviceDriver.AttributeComputation
             (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100 ||
             ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182) ||
             ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.NOT_ACTIVE_3;
-                    else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.NOT_AVAILABLE_1;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.NONPROTECT_ATTRIBFLAG_TOMODIFY_4);
+                        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_ONLY;
+                    else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_WRITE;
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -249,9 +249,9 @@ namespace DeviceDriver.AttributeComputation
             (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100 ||
             ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182) ||
             ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.NOT_ACTIVE_3;
-                    else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.NOT_AVAILABLE_1;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.NONPROTECT_ATTRIBFLAG_TOMODIFY_4);
+                        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_ONLY;
+                    else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_WRITE;
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
     }

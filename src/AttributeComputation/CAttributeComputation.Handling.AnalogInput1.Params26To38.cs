@@ -31,7 +31,7 @@ namespace DeviceDriver.AttributeComputation
             // observers run. Any observer that checks the flag when notified therefore already
             // sees the buffer as not valid. Swapping these two calls would let an observer act on
             // the flag left over from the previous value.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttrIdxIsBufferValid);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Observers are told on every call, even when the handling came out the same as
             // before.
             me.AttributeInformObservers(attr, idx);
@@ -51,7 +51,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttrIdxIsBufferValid);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -68,7 +68,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttrIdxIsBufferValid);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -87,7 +87,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttrIdxIsBufferValid);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -104,7 +104,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttrIdxIsBufferValid);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -121,7 +121,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttrIdxIsBufferValid);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -138,7 +138,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttrIdxIsBufferValid);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -155,7 +155,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttrIdxIsBufferValid);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -170,7 +170,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttrIdxIsBufferValid);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -185,7 +185,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttrIdxIsBufferValid);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -200,7 +200,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttrIdxIsBufferValid);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -216,7 +216,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttrIdxIsBufferValid);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -232,7 +232,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttrIdxIsBufferValid);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
     }

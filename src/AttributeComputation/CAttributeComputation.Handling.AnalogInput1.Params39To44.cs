@@ -26,7 +26,7 @@ namespace DeviceDriver.AttributeComputation
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_0_read_write;
         // This runs after either branch, so the attribute is always marked as holding a value once
         // a handling has been written.
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttributeFlags_MayNotHaveValue);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         // Observers are notified last, so they see both the new handling and the cleared flag.
         me.AttributeInformObservers(attr, idx);
         }
@@ -45,7 +45,7 @@ namespace DeviceDriver.AttributeComputation
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_2_readOnly;
         else
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_0_read_write;
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttributeFlags_MayNotHaveValue);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
         }
 
@@ -61,7 +61,7 @@ namespace DeviceDriver.AttributeComputation
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_2_readOnly;
         else
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_0_read_write;
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttributeFlags_MayNotHaveValue);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
         }
 
@@ -75,7 +75,7 @@ namespace DeviceDriver.AttributeComputation
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_2_readOnly;
         else
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_0_read_write;
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttributeFlags_MayNotHaveValue);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
         }
 
@@ -88,7 +88,7 @@ namespace DeviceDriver.AttributeComputation
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_2_readOnly;
         else
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_0_read_write;
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttributeFlags_MayNotHaveValue);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
         }
 
@@ -101,7 +101,7 @@ namespace DeviceDriver.AttributeComputation
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_2_readOnly;
         else
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_0_read_write;
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttributeFlags_MayNotHaveValue);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
         }
 
@@ -114,7 +114,7 @@ namespace DeviceDriver.AttributeComputation
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_2_readOnly;
         else
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_0_read_write;
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttributeFlags_MayNotHaveValue);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
         }
 
@@ -127,7 +127,7 @@ namespace DeviceDriver.AttributeComputation
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_2_readOnly;
         else
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_0_read_write;
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttributeFlags_MayNotHaveValue);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
         }
 
@@ -140,7 +140,7 @@ namespace DeviceDriver.AttributeComputation
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_2_readOnly;
         else
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_0_read_write;
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttributeFlags_MayNotHaveValue);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
         }
 
@@ -153,7 +153,7 @@ namespace DeviceDriver.AttributeComputation
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_2_readOnly;
         else
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_0_read_write;
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttributeFlags_MayNotHaveValue);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
         }
 
@@ -166,7 +166,7 @@ namespace DeviceDriver.AttributeComputation
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_2_readOnly;
         else
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_0_read_write;
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttributeFlags_MayNotHaveValue);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
         }
 
@@ -180,7 +180,7 @@ namespace DeviceDriver.AttributeComputation
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_2_readOnly;
         else
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_0_read_write;
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttributeFlags_MayNotHaveValue);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
         }
 
@@ -196,7 +196,7 @@ namespace DeviceDriver.AttributeComputation
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_2_readOnly;
         else
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_0_read_write;
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttributeFlags_MayNotHaveValue);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
         }
 

@@ -7,7 +7,7 @@ namespace DeviceDriver.AttributeComputation
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{
 		/// <summary>
-		/// Sets the handling attribute to CompleteBlocked or Normal, and no other value is ever
+		/// Sets the handling attribute to READ_ONLY or Normal, and no other value is ever
 		/// written. Every parameter is read with the same idx as the attribute, so the result for
 		/// one index never depends on values held under another. If a stored value is not of the
 		/// cast type, the cast throws before anything is written, which leaves the attribute, its
@@ -18,7 +18,7 @@ namespace DeviceDriver.AttributeComputation
 			// && binds tighter than ||, so this reads as ((DATASETSTATE == 0 || (WRITE_LOCK == 1
 			// && bit 128 of MODE_BLK2_ACTUAL set)) && SW_LOCK is 100 or 27182) || DOWNLOAD_ACTIVE
 			// == 1. Example: DATASETSTATE 1, WRITE_LOCK 1, MODE_BLK2_ACTUAL 136 (136 & 128 = 128),
-			// SW_LOCK 100 and DOWNLOAD_ACTIVE 0 give CompleteBlocked. The same values with SW_LOCK
+			// SW_LOCK 100 and DOWNLOAD_ACTIVE 0 give READ_ONLY. The same values with SW_LOCK
 			// 5 give Normal, even if DATASETSTATE is 0. DOWNLOAD_ACTIVE 1 blocks whatever the
 			// other values hold.
 			if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
@@ -27,7 +27,7 @@ namespace DeviceDriver.AttributeComputation
 					&& (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100
 							|| ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182)
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.CompleteBlocked;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
 			else
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Normal;
 			// The value is written first and the dirty flag is cleared next, so an observer
@@ -50,7 +50,7 @@ namespace DeviceDriver.AttributeComputation
 					&& (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100
 							|| ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182)
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.CompleteBlocked;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
 			else
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Normal;
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.tFlagDirty);
@@ -69,7 +69,7 @@ namespace DeviceDriver.AttributeComputation
 					&& (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100
 							|| ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182)
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.CompleteBlocked;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
 			else
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Normal;
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.tFlagDirty);
@@ -88,7 +88,7 @@ namespace DeviceDriver.AttributeComputation
 					&& (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100
 							|| ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182)
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.CompleteBlocked;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
 			else
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Normal;
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.tFlagDirty);
@@ -107,7 +107,7 @@ namespace DeviceDriver.AttributeComputation
 					&& (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100
 							|| ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182)
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.CompleteBlocked;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
 			else
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Normal;
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.tFlagDirty);
@@ -126,7 +126,7 @@ namespace DeviceDriver.AttributeComputation
 					&& (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100
 							|| ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182)
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.CompleteBlocked;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
 			else
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Normal;
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.tFlagDirty);
@@ -145,7 +145,7 @@ namespace DeviceDriver.AttributeComputation
 					&& (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100
 							|| ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182)
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.CompleteBlocked;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
 			else
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Normal;
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.tFlagDirty);
@@ -164,7 +164,7 @@ namespace DeviceDriver.AttributeComputation
 					&& (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100
 							|| ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182)
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.CompleteBlocked;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
 			else
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Normal;
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.tFlagDirty);
@@ -184,7 +184,7 @@ namespace DeviceDriver.AttributeComputation
 					&& (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100
 							|| ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182)
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.CompleteBlocked;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
 			else
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Normal;
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.tFlagDirty);
@@ -203,7 +203,7 @@ namespace DeviceDriver.AttributeComputation
 					&& (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100
 							|| ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182)
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.CompleteBlocked;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
 			else
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Normal;
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.tFlagDirty);
@@ -222,7 +222,7 @@ namespace DeviceDriver.AttributeComputation
 					&& (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100
 							|| ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182)
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.CompleteBlocked;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
 			else
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Normal;
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.tFlagDirty);
@@ -241,7 +241,7 @@ namespace DeviceDriver.AttributeComputation
 					&& (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100
 							|| ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182)
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.CompleteBlocked;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
 			else
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Normal;
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.tFlagDirty);
@@ -260,7 +260,7 @@ namespace DeviceDriver.AttributeComputation
 					&& (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100
 							|| ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182)
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.CompleteBlocked;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
 			else
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Normal;
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.tFlagDirty);

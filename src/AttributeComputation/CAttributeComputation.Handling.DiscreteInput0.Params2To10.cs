@@ -29,7 +29,7 @@ namespace DeviceDriver.AttributeComputation
             // The up-to-date flag is cleared only after the new handling is written, and observers
             // are informed last. A notified observer therefore finds both the new value and the
             // cleared flag. Informing earlier would expose the previous handling.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.tAFIsUpToDate);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             // This runs on every computation, even when the handling did not change.
             me.AttributeInformObservers(attr, idx);
         }
@@ -46,7 +46,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.HandlingReadOnly;
             else
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.HandlingReadWrite;
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.tAFIsUpToDate);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -58,7 +58,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.HandlingReadOnly;
             else
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.HandlingReadWrite;
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.tAFIsUpToDate);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -70,7 +70,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.HandlingReadOnly;
             else
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.HandlingReadWrite;
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.tAFIsUpToDate);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -84,7 +84,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.HandlingReadOnly;
             else
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.HandlingReadWrite;
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.tAFIsUpToDate);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -97,7 +97,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.HandlingReadOnly;
             else
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.HandlingReadWrite;
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.tAFIsUpToDate);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -110,7 +110,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.HandlingReadOnly;
             else
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.HandlingReadWrite;
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.tAFIsUpToDate);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -122,7 +122,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.HandlingReadOnly;
             else
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.HandlingReadWrite;
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.tAFIsUpToDate);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -134,7 +134,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.HandlingReadOnly;
             else
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.HandlingReadWrite;
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.tAFIsUpToDate);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -146,7 +146,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.HandlingReadOnly;
             else
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.HandlingReadWrite;
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.tAFIsUpToDate);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -158,7 +158,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.HandlingReadOnly;
             else
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.HandlingReadWrite;
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.tAFIsUpToDate);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -182,7 +182,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.HandlingReadWrite;
             // Both branches reach this point, so the flag is cleared and observers are informed in
             // every case.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.tAFIsUpToDate);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -194,7 +194,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.HandlingReadOnly;
             else
                 ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.HandlingReadWrite;
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.tAFIsUpToDate);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
     }

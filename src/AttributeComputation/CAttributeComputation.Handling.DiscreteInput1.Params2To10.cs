@@ -24,9 +24,9 @@ namespace DeviceDriver.AttributeComputation
       // methods here, this one reads the actual mode of discrete_input_block_0.
       if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE), idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK), idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_input_block_0_PARAM5_MODE_BLK2_ACTUAL), idx)).value & 128) != 0)) && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK), idx)).value == 100) || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK), idx)).value == 27182)) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), idx)).value == 1) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disabled;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.enabled;
-      // The handling flag is cleared only after the value is written, so the flag never shows as
+      // The Dirty flag is cleared only after the value is written, so the flag never shows as
       // cleared while the old value is still in place.
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.handling);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       // Observers are told last, once both the value and the flag are final.
       me.AttributeInformObservers(attr, idx);
     }
@@ -40,7 +40,7 @@ namespace DeviceDriver.AttributeComputation
       // DOWNLOAD_ACTIVE can disable the attribute.
       if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE), idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK), idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_input_block_1_PARAM5_MODE_BLK2_ACTUAL), idx)).value & 128) != 0)) && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK), idx)).value == 100) || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK), idx)).value == 27182)) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), idx)).value == 1) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disabled;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.enabled;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.handling);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -52,7 +52,7 @@ namespace DeviceDriver.AttributeComputation
     {
       if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE), idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK), idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_input_block_1_PARAM5_MODE_BLK2_ACTUAL), idx)).value & 128) != 0)) && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK), idx)).value == 100) || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK), idx)).value == 27182)) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), idx)).value == 1) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disabled;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.enabled;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.handling);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -63,7 +63,7 @@ namespace DeviceDriver.AttributeComputation
     {
       if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE), idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK), idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_input_block_1_PARAM5_MODE_BLK2_ACTUAL), idx)).value & 128) != 0)) && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK), idx)).value == 100) || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK), idx)).value == 27182)) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), idx)).value == 1) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disabled;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.enabled;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.handling);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -77,7 +77,7 @@ namespace DeviceDriver.AttributeComputation
       // Any WRITE_LOCK value other than 1, including 0, gives enabled.
       if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK), idx)).value == 1) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disabled;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.enabled;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.handling);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -89,7 +89,7 @@ namespace DeviceDriver.AttributeComputation
     {
       if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE), idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK), idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_input_block_1_PARAM5_MODE_BLK2_ACTUAL), idx)).value & 128) != 0)) && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK), idx)).value == 100) || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK), idx)).value == 27182)) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), idx)).value == 1) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disabled;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.enabled;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.handling);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -100,7 +100,7 @@ namespace DeviceDriver.AttributeComputation
     {
       if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE), idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK), idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_input_block_1_PARAM5_MODE_BLK2_ACTUAL), idx)).value & 128) != 0)) && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK), idx)).value == 100) || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK), idx)).value == 27182)) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), idx)).value == 1) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disabled;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.enabled;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.handling);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -112,7 +112,7 @@ namespace DeviceDriver.AttributeComputation
     {
       if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE), idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK), idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_input_block_1_PARAM5_MODE_BLK2_ACTUAL), idx)).value & 128) != 0)) && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK), idx)).value == 100) || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK), idx)).value == 27182)) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), idx)).value == 1) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disabled;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.enabled;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.handling);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -123,7 +123,7 @@ namespace DeviceDriver.AttributeComputation
     {
       if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE), idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK), idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_input_block_1_PARAM5_MODE_BLK2_ACTUAL), idx)).value & 128) != 0)) && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK), idx)).value == 100) || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK), idx)).value == 27182)) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), idx)).value == 1) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disabled;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.enabled;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.handling);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -134,7 +134,7 @@ namespace DeviceDriver.AttributeComputation
     {
       if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE), idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK), idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_input_block_1_PARAM5_MODE_BLK2_ACTUAL), idx)).value & 128) != 0)) && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK), idx)).value == 100) || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK), idx)).value == 27182)) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), idx)).value == 1) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disabled;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.enabled;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.handling);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -145,7 +145,7 @@ namespace DeviceDriver.AttributeComputation
     {
       if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE), idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK), idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_input_block_1_PARAM5_MODE_BLK2_ACTUAL), idx)).value & 128) != 0)) && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK), idx)).value == 100) || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK), idx)).value == 27182)) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), idx)).value == 1) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disabled;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.enabled;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.handling);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -166,7 +166,7 @@ namespace DeviceDriver.AttributeComputation
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.enabled;
       // Reached on every branch, so the flag is cleared even when the BLOCK_ERR test skips the
       // lock rule.
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.handling);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -177,7 +177,7 @@ namespace DeviceDriver.AttributeComputation
     {
       if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE), idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK), idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_input_block_1_PARAM5_MODE_BLK2_ACTUAL), idx)).value & 128) != 0)) && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK), idx)).value == 100) || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK), idx)).value == 27182)) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), idx)).value == 1) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disabled;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.enabled;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.handling);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 

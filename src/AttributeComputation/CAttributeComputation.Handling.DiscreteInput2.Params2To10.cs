@@ -36,9 +36,9 @@ namespace DeviceDriver.AttributeComputation
             {
                 (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = global::Types.eHandling.READ_WRITE;
             }
-            // NC_CHANGE is cleared only after the new handling value is stored, so the flag never
+            // Dirty is cleared only after the new handling value is stored, so the flag never
             // drops while the old value is still in place.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.NC_CHANGE);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             // Observers are told last, once both the value and the flags are final.
             me.AttributeInformObservers(attr, idx);
         }
@@ -60,7 +60,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = global::Types.eHandling.READ_WRITE;
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.NC_CHANGE);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -78,7 +78,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = global::Types.eHandling.READ_WRITE;
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.NC_CHANGE);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -95,7 +95,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = global::Types.eHandling.READ_WRITE;
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.NC_CHANGE);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -115,7 +115,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = global::Types.eHandling.READ_WRITE;
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.NC_CHANGE);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -132,7 +132,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = global::Types.eHandling.READ_WRITE;
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.NC_CHANGE);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -149,7 +149,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = global::Types.eHandling.READ_WRITE;
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.NC_CHANGE);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -166,7 +166,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = global::Types.eHandling.READ_WRITE;
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.NC_CHANGE);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -183,7 +183,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = global::Types.eHandling.READ_WRITE;
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.NC_CHANGE);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -201,7 +201,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = global::Types.eHandling.READ_WRITE;
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.NC_CHANGE);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -219,7 +219,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = global::Types.eHandling.READ_WRITE;
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.NC_CHANGE);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -251,7 +251,7 @@ namespace DeviceDriver.AttributeComputation
             }
             // Both branches end here, so the flag is cleared and observers are informed even when
             // BLOCK_ERR skips the lock rule.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.NC_CHANGE);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -268,7 +268,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = global::Types.eHandling.READ_WRITE;
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.NC_CHANGE);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 

@@ -26,7 +26,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Auto;
             // This runs after the value has been set, so a read failure recorded earlier no longer
             // marks an attribute this computation has just given a value.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlag_AttributeReadFailedBefore);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Observers are told last, once both the handling and the flag are settled. Earlier
             // they would see the old handling or the stale read-failed flag.
             me.AttributeInformObservers(attr, idx);
@@ -44,7 +44,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Auto;
             // Clears the earlier read failure once the handling has been set, as for OUT_STATE.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlag_AttributeReadFailedBefore);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -57,7 +57,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Off;
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Auto;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlag_AttributeReadFailedBefore);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -70,7 +70,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Off;
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Auto;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlag_AttributeReadFailedBefore);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -82,7 +82,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Off;
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Auto;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlag_AttributeReadFailedBefore);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -95,7 +95,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Off;
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Auto;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlag_AttributeReadFailedBefore);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -107,7 +107,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Off;
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Auto;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlag_AttributeReadFailedBefore);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -120,7 +120,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Off;
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Auto;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlag_AttributeReadFailedBefore);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -132,7 +132,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Off;
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Auto;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlag_AttributeReadFailedBefore);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -144,7 +144,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Off;
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Auto;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlag_AttributeReadFailedBefore);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -156,7 +156,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Off;
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Auto;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlag_AttributeReadFailedBefore);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -168,7 +168,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Off;
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Auto;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlag_AttributeReadFailedBefore);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -182,7 +182,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Auto;
             // Clear the flag before notifying, in the same order as the other methods.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlag_AttributeReadFailedBefore);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Notifying after the flag change means observers see a consistent attribute.
             me.AttributeInformObservers(attr, idx);
         }

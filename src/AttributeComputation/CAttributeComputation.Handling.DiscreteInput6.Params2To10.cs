@@ -37,15 +37,15 @@ namespace DeviceDriver.AttributeComputation
 			(((CAttrValueUnsignedInteger2)(CAttributeComputation_instance.m_DeviceInteraction).DevParameterGetValue(eParam.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, cil_doubleset_idx)).value == 27182))) ||
 			(((CAttrValueEnum1)(CAttributeComputation_instance.m_DeviceInteraction).DevParameterGetValue(eParam.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, cil_doubleset_idx)).value == 1))
 			{
-				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.eRead_Write;
+				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.READ_ONLY;
 			}
 			else
 			{
-				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.eRead_Only;
+				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.READ_WRITE;
 			}
 			// The flag is removed only after the new handling value is stored, so the observers
 			// called next already see the new value with the flag gone.
-			CAttributeComputation_instance.AttributeDelFlags(cil_attr_idx, cil_doubleset_idx, global::Types.tAttributeFlags.AF_KZUSTAND);
+			CAttributeComputation_instance.AttributeDelFlags(cil_attr_idx, cil_doubleset_idx, global::Types.tAttributeFlags.Dirty);
 			// Observers are informed on every run, also when the handling value is unchanged,
 			// because nothing compares the old value with the new one.
 			CAttributeComputation_instance.AttributeInformObservers(cil_attr_idx, cil_doubleset_idx);
@@ -71,15 +71,15 @@ namespace DeviceDriver.AttributeComputation
 			(((CAttrValueUnsignedInteger2)(CAttributeComputation_instance.m_DeviceInteraction).DevParameterGetValue(eParam.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, cil_doubleset_idx)).value == 27182))) ||
 			(((CAttrValueEnum1)(CAttributeComputation_instance.m_DeviceInteraction).DevParameterGetValue(eParam.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, cil_doubleset_idx)).value == 1))
 			{
-				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.eRead_Write;
+				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.READ_ONLY;
 			}
 			else
 			{
-				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.eRead_Only;
+				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.READ_WRITE;
 			}
 			// Cleared after the value is written, in the same order as the other handling
 			// computations.
-			CAttributeComputation_instance.AttributeDelFlags(cil_attr_idx, cil_doubleset_idx, global::Types.tAttributeFlags.AF_KZUSTAND);
+			CAttributeComputation_instance.AttributeDelFlags(cil_attr_idx, cil_doubleset_idx, global::Types.tAttributeFlags.Dirty);
 			CAttributeComputation_instance.AttributeInformObservers(cil_attr_idx, cil_doubleset_idx);
 		}
 		/// <summary>
@@ -99,13 +99,13 @@ namespace DeviceDriver.AttributeComputation
 			(((CAttrValueUnsignedInteger2)(CAttributeComputation_instance.m_DeviceInteraction).DevParameterGetValue(eParam.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, cil_doubleset_idx)).value == 27182))) ||
 			(((CAttrValueEnum1)(CAttributeComputation_instance.m_DeviceInteraction).DevParameterGetValue(eParam.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, cil_doubleset_idx)).value == 1))
 			{
-				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.eRead_Write;
+				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.READ_ONLY;
 			}
 			else
 			{
-				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.eRead_Only;
+				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.READ_WRITE;
 			}
-			CAttributeComputation_instance.AttributeDelFlags(cil_attr_idx, cil_doubleset_idx, global::Types.tAttributeFlags.AF_KZUSTAND);
+			CAttributeComputation_instance.AttributeDelFlags(cil_attr_idx, cil_doubleset_idx, global::Types.tAttributeFlags.Dirty);
 			CAttributeComputation_instance.AttributeInformObservers(cil_attr_idx, cil_doubleset_idx);
 		}
 		/// <summary>
@@ -125,13 +125,13 @@ namespace DeviceDriver.AttributeComputation
 			(((CAttrValueUnsignedInteger2)(CAttributeComputation_instance.m_DeviceInteraction).DevParameterGetValue(eParam.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, cil_doubleset_idx)).value == 27182))) ||
 			(((CAttrValueEnum1)(CAttributeComputation_instance.m_DeviceInteraction).DevParameterGetValue(eParam.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, cil_doubleset_idx)).value == 1))
 			{
-				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.eRead_Write;
+				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.READ_ONLY;
 			}
 			else
 			{
-				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.eRead_Only;
+				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.READ_WRITE;
 			}
-			CAttributeComputation_instance.AttributeDelFlags(cil_attr_idx, cil_doubleset_idx, global::Types.tAttributeFlags.AF_KZUSTAND);
+			CAttributeComputation_instance.AttributeDelFlags(cil_attr_idx, cil_doubleset_idx, global::Types.tAttributeFlags.Dirty);
 			CAttributeComputation_instance.AttributeInformObservers(cil_attr_idx, cil_doubleset_idx);
 		}
 		/// <summary>
@@ -148,15 +148,15 @@ namespace DeviceDriver.AttributeComputation
 			// WRITE_LOCK is not 1.
 			if ((((CAttrValueEnum1)(CAttributeComputation_instance.m_DeviceInteraction).DevParameterGetValue(eParam.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, cil_doubleset_idx))).value == 1)
 			{
-				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.eRead_Write;
+				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.READ_ONLY;
 			}
 			else
 			{
-				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.eRead_Only;
+				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.READ_WRITE;
 			}
 			// Clearing and notification follow the same order as in the full-rule methods, even
 			// though only one parameter fed the result.
-			CAttributeComputation_instance.AttributeDelFlags(cil_attr_idx, cil_doubleset_idx, global::Types.tAttributeFlags.AF_KZUSTAND);
+			CAttributeComputation_instance.AttributeDelFlags(cil_attr_idx, cil_doubleset_idx, global::Types.tAttributeFlags.Dirty);
 			CAttributeComputation_instance.AttributeInformObservers(cil_attr_idx, cil_doubleset_idx);
 		}
 		/// <summary>
@@ -175,13 +175,13 @@ namespace DeviceDriver.AttributeComputation
 			(((CAttrValueUnsignedInteger2)(CAttributeComputation_instance.m_DeviceInteraction).DevParameterGetValue(eParam.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, cil_doubleset_idx)).value == 27182))) ||
 			(((CAttrValueEnum1)(CAttributeComputation_instance.m_DeviceInteraction).DevParameterGetValue(eParam.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, cil_doubleset_idx)).value == 1))
 			{
-				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.eRead_Write;
+				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.READ_ONLY;
 			}
 			else
 			{
-				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.eRead_Only;
+				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.READ_WRITE;
 			}
-			CAttributeComputation_instance.AttributeDelFlags(cil_attr_idx, cil_doubleset_idx, global::Types.tAttributeFlags.AF_KZUSTAND);
+			CAttributeComputation_instance.AttributeDelFlags(cil_attr_idx, cil_doubleset_idx, global::Types.tAttributeFlags.Dirty);
 			CAttributeComputation_instance.AttributeInformObservers(cil_attr_idx, cil_doubleset_idx);
 		}
 		/// <summary>
@@ -201,13 +201,13 @@ namespace DeviceDriver.AttributeComputation
 			(((CAttrValueUnsignedInteger2)(CAttributeComputation_instance.m_DeviceInteraction).DevParameterGetValue(eParam.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, cil_doubleset_idx)).value == 27182))) ||
 			(((CAttrValueEnum1)(CAttributeComputation_instance.m_DeviceInteraction).DevParameterGetValue(eParam.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, cil_doubleset_idx)).value == 1))
 			{
-				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.eRead_Write;
+				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.READ_ONLY;
 			}
 			else
 			{
-				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.eRead_Only;
+				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.READ_WRITE;
 			}
-			CAttributeComputation_instance.AttributeDelFlags(cil_attr_idx, cil_doubleset_idx, global::Types.tAttributeFlags.AF_KZUSTAND);
+			CAttributeComputation_instance.AttributeDelFlags(cil_attr_idx, cil_doubleset_idx, global::Types.tAttributeFlags.Dirty);
 			CAttributeComputation_instance.AttributeInformObservers(cil_attr_idx, cil_doubleset_idx);
 		}
 		/// <summary>
@@ -227,13 +227,13 @@ namespace DeviceDriver.AttributeComputation
 			(((CAttrValueUnsignedInteger2)(CAttributeComputation_instance.m_DeviceInteraction).DevParameterGetValue(eParam.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, cil_doubleset_idx)).value == 27182))) ||
 			(((CAttrValueEnum1)(CAttributeComputation_instance.m_DeviceInteraction).DevParameterGetValue(eParam.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, cil_doubleset_idx)).value == 1))
 			{
-				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.eRead_Write;
+				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.READ_ONLY;
 			}
 			else
 			{
-				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.eRead_Only;
+				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.READ_WRITE;
 			}
-			CAttributeComputation_instance.AttributeDelFlags(cil_attr_idx, cil_doubleset_idx, global::Types.tAttributeFlags.AF_KZUSTAND);
+			CAttributeComputation_instance.AttributeDelFlags(cil_attr_idx, cil_doubleset_idx, global::Types.tAttributeFlags.Dirty);
 			CAttributeComputation_instance.AttributeInformObservers(cil_attr_idx, cil_doubleset_idx);
 		}
 		/// <summary>
@@ -253,13 +253,13 @@ namespace DeviceDriver.AttributeComputation
 			(((CAttrValueUnsignedInteger2)(CAttributeComputation_instance.m_DeviceInteraction).DevParameterGetValue(eParam.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, cil_doubleset_idx)).value == 27182))) ||
 			(((CAttrValueEnum1)(CAttributeComputation_instance.m_DeviceInteraction).DevParameterGetValue(eParam.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, cil_doubleset_idx)).value == 1))
 			{
-				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.eRead_Write;
+				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.READ_ONLY;
 			}
 			else
 			{
-				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.eRead_Only;
+				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.READ_WRITE;
 			}
-			CAttributeComputation_instance.AttributeDelFlags(cil_attr_idx, cil_doubleset_idx, global::Types.tAttributeFlags.AF_KZUSTAND);
+			CAttributeComputation_instance.AttributeDelFlags(cil_attr_idx, cil_doubleset_idx, global::Types.tAttributeFlags.Dirty);
 			CAttributeComputation_instance.AttributeInformObservers(cil_attr_idx, cil_doubleset_idx);
 		}
 		/// <summary>
@@ -279,13 +279,13 @@ namespace DeviceDriver.AttributeComputation
 			(((CAttrValueUnsignedInteger2)(CAttributeComputation_instance.m_DeviceInteraction).DevParameterGetValue(eParam.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, cil_doubleset_idx)).value == 27182))) ||
 			(((CAttrValueEnum1)(CAttributeComputation_instance.m_DeviceInteraction).DevParameterGetValue(eParam.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, cil_doubleset_idx)).value == 1))
 			{
-				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.eRead_Write;
+				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.READ_ONLY;
 			}
 			else
 			{
-				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.eRead_Only;
+				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.READ_WRITE;
 			}
-			CAttributeComputation_instance.AttributeDelFlags(cil_attr_idx, cil_doubleset_idx, global::Types.tAttributeFlags.AF_KZUSTAND);
+			CAttributeComputation_instance.AttributeDelFlags(cil_attr_idx, cil_doubleset_idx, global::Types.tAttributeFlags.Dirty);
 			CAttributeComputation_instance.AttributeInformObservers(cil_attr_idx, cil_doubleset_idx);
 		}
 		/// <summary>
@@ -305,13 +305,13 @@ namespace DeviceDriver.AttributeComputation
 			(((CAttrValueUnsignedInteger2)(CAttributeComputation_instance.m_DeviceInteraction).DevParameterGetValue(eParam.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, cil_doubleset_idx)).value == 27182))) ||
 			(((CAttrValueEnum1)(CAttributeComputation_instance.m_DeviceInteraction).DevParameterGetValue(eParam.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, cil_doubleset_idx)).value == 1))
 			{
-				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.eRead_Write;
+				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.READ_ONLY;
 			}
 			else
 			{
-				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.eRead_Only;
+				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.READ_WRITE;
 			}
-			CAttributeComputation_instance.AttributeDelFlags(cil_attr_idx, cil_doubleset_idx, global::Types.tAttributeFlags.AF_KZUSTAND);
+			CAttributeComputation_instance.AttributeDelFlags(cil_attr_idx, cil_doubleset_idx, global::Types.tAttributeFlags.Dirty);
 			CAttributeComputation_instance.AttributeInformObservers(cil_attr_idx, cil_doubleset_idx);
 		}
 		/// <summary>
@@ -338,20 +338,20 @@ namespace DeviceDriver.AttributeComputation
 				(((CAttrValueUnsignedInteger2)(CAttributeComputation_instance.m_DeviceInteraction).DevParameterGetValue(eParam.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, cil_doubleset_idx)).value == 27182))) ||
 				(((CAttrValueEnum1)(CAttributeComputation_instance.m_DeviceInteraction).DevParameterGetValue(eParam.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, cil_doubleset_idx)).value == 1))
 				{
-					((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.eRead_Write;
+					((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.READ_ONLY;
 				}
 				else
 				{
-					((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.eRead_Only;
+					((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.READ_WRITE;
 				}
 			}
 			else
 			{
-				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.eRead_Only;
+				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.READ_WRITE;
 			}
 			// Runs after both branches, so the flag is also cleared and observers informed when
 			// the BLOCK_ERR gate forced read-only.
-			CAttributeComputation_instance.AttributeDelFlags(cil_attr_idx, cil_doubleset_idx, global::Types.tAttributeFlags.AF_KZUSTAND);
+			CAttributeComputation_instance.AttributeDelFlags(cil_attr_idx, cil_doubleset_idx, global::Types.tAttributeFlags.Dirty);
 			CAttributeComputation_instance.AttributeInformObservers(cil_attr_idx, cil_doubleset_idx);
 		}
 		/// <summary>
@@ -371,13 +371,13 @@ namespace DeviceDriver.AttributeComputation
 			(((CAttrValueUnsignedInteger2)(CAttributeComputation_instance.m_DeviceInteraction).DevParameterGetValue(eParam.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, cil_doubleset_idx)).value == 27182))) ||
 			(((CAttrValueEnum1)(CAttributeComputation_instance.m_DeviceInteraction).DevParameterGetValue(eParam.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, cil_doubleset_idx)).value == 1))
 			{
-				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.eRead_Write;
+				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.READ_ONLY;
 			}
 			else
 			{
-				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.eRead_Only;
+				((CAttrValueHandling)CAttributeComputation_instance.AttributeGetValue(cil_attr_idx, cil_doubleset_idx)).value = global::Types.eHandling.READ_WRITE;
 			}
-			CAttributeComputation_instance.AttributeDelFlags(cil_attr_idx, cil_doubleset_idx, global::Types.tAttributeFlags.AF_KZUSTAND);
+			CAttributeComputation_instance.AttributeDelFlags(cil_attr_idx, cil_doubleset_idx, global::Types.tAttributeFlags.Dirty);
 			CAttributeComputation_instance.AttributeInformObservers(cil_attr_idx, cil_doubleset_idx);
 		}
 	}

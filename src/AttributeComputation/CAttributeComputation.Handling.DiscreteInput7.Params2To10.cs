@@ -35,12 +35,12 @@ namespace DeviceDriver.AttributeComputation
                 && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100) || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182))
                 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
 			{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingLocked; }
-            else { ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingRead; }
+            else { ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE; }
                 
             // The distributed-state flag is removed after every computation, whatever value
             // results. This happens before observers are informed, so an observer reading the
             // flags during notification finds it already gone.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttribFlagStateDistributed);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Observers are informed even when the handling value did not change, because the new
             // value is never compared with the old one.
             me.AttributeInformObservers(attr, idx);
@@ -62,9 +62,9 @@ namespace DeviceDriver.AttributeComputation
                 && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100) || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182))
                 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
 			{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingLocked; }
-            else { ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingRead; }
+            else { ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE; }
                 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttribFlagStateDistributed);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         #endregion
@@ -83,9 +83,9 @@ namespace DeviceDriver.AttributeComputation
                 && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100) || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182))
                 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
 			{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingLocked; }
-            else { ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingRead; }
+            else { ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE; }
                 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttribFlagStateDistributed);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         #endregion
@@ -102,9 +102,9 @@ namespace DeviceDriver.AttributeComputation
                 && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100) || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182))
                 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
 			{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingLocked; }
-            else { ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingRead; }
+            else { ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE; }
                 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttribFlagStateDistributed);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         #endregion
@@ -121,9 +121,9 @@ namespace DeviceDriver.AttributeComputation
             // So this attribute stays read during a download unless the write lock is also 1.
             if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value  == 1)    // Device is write-locked...    
 			{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingLocked; }
-            else { ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingRead; }
+            else { ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE; }
                 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttribFlagStateDistributed);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         #endregion
@@ -141,9 +141,9 @@ namespace DeviceDriver.AttributeComputation
                 && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100) || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182))
                 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
 			{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingLocked; }
-            else { ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingRead; }
+            else { ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE; }
                 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttribFlagStateDistributed);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         #endregion
@@ -163,9 +163,9 @@ namespace DeviceDriver.AttributeComputation
                 && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100) || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182))
                 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
 			{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingLocked; }
-            else { ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingRead; }
+            else { ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE; }
                 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttribFlagStateDistributed);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         #endregion
@@ -182,9 +182,9 @@ namespace DeviceDriver.AttributeComputation
                 && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100) || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182))
                 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
 			{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingLocked; }
-            else { ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingRead; }
+            else { ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE; }
                 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttribFlagStateDistributed);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         #endregion
@@ -202,9 +202,9 @@ namespace DeviceDriver.AttributeComputation
                 && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100) || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182))
                 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
 			{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingLocked; }
-            else { ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingRead; }
+            else { ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE; }
                 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttribFlagStateDistributed);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         #endregion
@@ -224,9 +224,9 @@ namespace DeviceDriver.AttributeComputation
                 && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100) || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182))
                 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
 			{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingLocked; }
-            else { ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingRead; }
+            else { ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE; }
                 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttribFlagStateDistributed);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         #endregion
@@ -244,9 +244,9 @@ namespace DeviceDriver.AttributeComputation
                 && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100) || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182))
                 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
 			{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingLocked; }
-            else { ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingRead; }
+            else { ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE; }
                 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttribFlagStateDistributed);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         #endregion
@@ -273,13 +273,13 @@ namespace DeviceDriver.AttributeComputation
 					&& ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100) || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182))
 					|| (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
 				{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingLocked; }
-				else { ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingRead; }
+				else { ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE; }
 			}
-			else { ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingRead; }
+			else { ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE; }
                 
             // Runs after either branch, including the one where BLOCK_ERR bit 0x08 is clear, so
             // the flag is removed in every case.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttribFlagStateDistributed);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         #endregion
@@ -296,9 +296,9 @@ namespace DeviceDriver.AttributeComputation
                 && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100) || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182))
                 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
 			{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingLocked; }
-            else { ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HandlingRead; }
+            else { ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE; }
                 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttribFlagStateDistributed);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         #endregion

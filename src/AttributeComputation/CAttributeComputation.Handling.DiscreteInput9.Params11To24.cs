@@ -27,10 +27,10 @@ namespace DeviceDriver.AttributeComputation
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE , idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK , idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_9_PARAM5_MODE_BLK2_ACTUAL , idx)).value & 0x80) != 0))) && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK , idx)).value == 100) || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK , idx)).value == 27182)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE , idx)).value == 1))
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHand_notAllowed;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandROnly;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_WRITE;
             // The flag is cleared only after the new handling is stored, so it never drops while
             // the previous value is still in place.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.cAFValueComputed);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             // Observers are notified last, once both the value and the flags are final. Notifying
             // earlier would let them read the previous handling or a computed flag that is still
             // set.
@@ -47,9 +47,9 @@ namespace DeviceDriver.AttributeComputation
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE , idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK , idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_9_PARAM5_MODE_BLK2_ACTUAL , idx)).value & 0x80) != 0))) && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK , idx)).value == 100) || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK , idx)).value == 27182)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE , idx)).value == 1))
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHand_notAllowed;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandROnly;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_WRITE;
             // Cleared after the store and before notifying, in the same order as OUT_STATE.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.cAFValueComputed);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -63,8 +63,8 @@ namespace DeviceDriver.AttributeComputation
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE , idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK , idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_9_PARAM5_MODE_BLK2_ACTUAL , idx)).value & 0x80) != 0))) && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK , idx)).value == 100) || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK , idx)).value == 27182)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE , idx)).value == 1))
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHand_notAllowed;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandROnly;
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.cAFValueComputed);
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_WRITE;
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -77,8 +77,8 @@ namespace DeviceDriver.AttributeComputation
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE , idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK , idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_9_PARAM5_MODE_BLK2_ACTUAL , idx)).value & 0x80) != 0))) && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK , idx)).value == 100) || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK , idx)).value == 27182)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE , idx)).value == 1))
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHand_notAllowed;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandROnly;
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.cAFValueComputed);
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_WRITE;
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -91,8 +91,8 @@ namespace DeviceDriver.AttributeComputation
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE , idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK , idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_9_PARAM5_MODE_BLK2_ACTUAL , idx)).value & 0x80) != 0))) && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK , idx)).value == 100) || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK , idx)).value == 27182)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE , idx)).value == 1))
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHand_notAllowed;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandROnly;
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.cAFValueComputed);
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_WRITE;
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -104,8 +104,8 @@ namespace DeviceDriver.AttributeComputation
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE , idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK , idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_9_PARAM5_MODE_BLK2_ACTUAL , idx)).value & 0x80) != 0))) && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK , idx)).value == 100) || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK , idx)).value == 27182)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE , idx)).value == 1))
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHand_notAllowed;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandROnly;
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.cAFValueComputed);
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_WRITE;
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -117,8 +117,8 @@ namespace DeviceDriver.AttributeComputation
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE , idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK , idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_9_PARAM5_MODE_BLK2_ACTUAL , idx)).value & 0x80) != 0))) && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK , idx)).value == 100) || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK , idx)).value == 27182)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE , idx)).value == 1))
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHand_notAllowed;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandROnly;
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.cAFValueComputed);
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_WRITE;
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -131,8 +131,8 @@ namespace DeviceDriver.AttributeComputation
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE , idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK , idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_9_PARAM5_MODE_BLK2_ACTUAL , idx)).value & 0x80) != 0))) && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK , idx)).value == 100) || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK , idx)).value == 27182)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE , idx)).value == 1))
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHand_notAllowed;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandROnly;
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.cAFValueComputed);
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_WRITE;
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -144,8 +144,8 @@ namespace DeviceDriver.AttributeComputation
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE , idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK , idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_9_PARAM5_MODE_BLK2_ACTUAL , idx)).value & 0x80) != 0))) && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK , idx)).value == 100) || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK , idx)).value == 27182)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE , idx)).value == 1))
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHand_notAllowed;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandROnly;
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.cAFValueComputed);
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_WRITE;
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -157,8 +157,8 @@ namespace DeviceDriver.AttributeComputation
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE , idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK , idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_9_PARAM5_MODE_BLK2_ACTUAL , idx)).value & 0x80) != 0))) && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK , idx)).value == 100) || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK , idx)).value == 27182)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE , idx)).value == 1))
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHand_notAllowed;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandROnly;
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.cAFValueComputed);
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_WRITE;
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -170,8 +170,8 @@ namespace DeviceDriver.AttributeComputation
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE , idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK , idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_9_PARAM5_MODE_BLK2_ACTUAL , idx)).value & 0x80) != 0))) && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK , idx)).value == 100) || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK , idx)).value == 27182)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE , idx)).value == 1))
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHand_notAllowed;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandROnly;
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.cAFValueComputed);
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_WRITE;
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -183,8 +183,8 @@ namespace DeviceDriver.AttributeComputation
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE , idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK , idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_9_PARAM5_MODE_BLK2_ACTUAL , idx)).value & 0x80) != 0))) && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK , idx)).value == 100) || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK , idx)).value == 27182)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE , idx)).value == 1))
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHand_notAllowed;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandROnly;
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.cAFValueComputed);
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_WRITE;
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -196,10 +196,10 @@ namespace DeviceDriver.AttributeComputation
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE , idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK , idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam___discrete_input_block_9_PARAM5_MODE_BLK2_ACTUAL , idx)).value & 0x80) != 0))) && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK , idx)).value == 100) || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue( DeviceDriver.Types.eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK , idx)).value == 27182)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE , idx)).value == 1))
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHand_notAllowed;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandROnly;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READ_WRITE;
             // The value is stored first, then the flag is cleared, then observers are notified.
             // Keep this order as in the other methods.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.cAFValueComputed);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 #endregion

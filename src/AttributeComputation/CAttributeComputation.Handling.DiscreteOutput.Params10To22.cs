@@ -25,11 +25,11 @@ namespace DeviceDriver.AttributeComputation
                      (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == 100 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == 27182)) ||
                     ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1
                     )
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingEnabledReadWrite;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
                 else
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingDisabledNotChangeable;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingDisabledNotChangeable;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
             // Clearing FLAGS_IN_OPERATION only after the handling value is stored means the
             // attribute never shows as finished while it still holds the previous value.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAGS_IN_OPERATION);
@@ -58,9 +58,9 @@ namespace DeviceDriver.AttributeComputation
                  (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == 100 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == 27182)) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1
             )
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingEnabledReadWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingDisabledNotChangeable;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
             // This follows the same write, clear flag, inform order as every handler in this file.
             // Keep the order when changing any one of them.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAGS_IN_OPERATION);
@@ -82,9 +82,9 @@ namespace DeviceDriver.AttributeComputation
                  (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == 100 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == 27182)) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1
             )
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingEnabledReadWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingDisabledNotChangeable;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAGS_IN_OPERATION);
             me.AttributeInformObservers(attr, idx);
         }
@@ -104,9 +104,9 @@ namespace DeviceDriver.AttributeComputation
                  (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == 100 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == 27182)) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1
             )
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingEnabledReadWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingDisabledNotChangeable;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAGS_IN_OPERATION);
             me.AttributeInformObservers(attr, idx);
         }
@@ -126,9 +126,9 @@ namespace DeviceDriver.AttributeComputation
                  (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == 100 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == 27182)) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1
             )
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingEnabledReadWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingDisabledNotChangeable;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAGS_IN_OPERATION);
             me.AttributeInformObservers(attr, idx);
         }
@@ -146,9 +146,9 @@ namespace DeviceDriver.AttributeComputation
                  (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == 100 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == 27182)) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1
             )
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingEnabledReadWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingDisabledNotChangeable;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAGS_IN_OPERATION);
             me.AttributeInformObservers(attr, idx);
         }
@@ -166,9 +166,9 @@ namespace DeviceDriver.AttributeComputation
                  (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == 100 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == 27182)) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1
             )
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingEnabledReadWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingDisabledNotChangeable;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAGS_IN_OPERATION);
             me.AttributeInformObservers(attr, idx);
         }
@@ -187,9 +187,9 @@ namespace DeviceDriver.AttributeComputation
                  (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == 100 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == 27182)) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1
             )
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingEnabledReadWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingDisabledNotChangeable;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAGS_IN_OPERATION);
             me.AttributeInformObservers(attr, idx);
         }
@@ -208,9 +208,9 @@ namespace DeviceDriver.AttributeComputation
                  (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == 100 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == 27182)) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1
             )
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingEnabledReadWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingDisabledNotChangeable;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAGS_IN_OPERATION);
             me.AttributeInformObservers(attr, idx);
         }
@@ -228,9 +228,9 @@ namespace DeviceDriver.AttributeComputation
                  (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == 100 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == 27182)) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1
             )
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingEnabledReadWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingDisabledNotChangeable;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAGS_IN_OPERATION);
             me.AttributeInformObservers(attr, idx);
         }
@@ -249,9 +249,9 @@ namespace DeviceDriver.AttributeComputation
                  (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == 100 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == 27182)) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1
             )
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingEnabledReadWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingDisabledNotChangeable;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAGS_IN_OPERATION);
             me.AttributeInformObservers(attr, idx);
         }
@@ -269,9 +269,9 @@ namespace DeviceDriver.AttributeComputation
                  (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == 100 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == 27182)) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1
             )
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingEnabledReadWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingDisabledNotChangeable;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAGS_IN_OPERATION);
             me.AttributeInformObservers(attr, idx);
         }
@@ -290,9 +290,9 @@ namespace DeviceDriver.AttributeComputation
                  (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == 100 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == 27182)) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1
             )
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingEnabledReadWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingDisabledNotChangeable;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAGS_IN_OPERATION);
             me.AttributeInformObservers(attr, idx);
         }

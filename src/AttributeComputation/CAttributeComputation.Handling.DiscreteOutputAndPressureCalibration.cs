@@ -26,9 +26,9 @@ namespace DeviceDriver.AttributeComputation
 	 && (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == (ushort)100	//equal
 	 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == (ushort)27182)	//equal
 	 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == (ushort)1)	//equal
-	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.kError;	/* (Error) */
+	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;	/* (Error) */
 	else
-	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.kNone;	/* (None) */
+	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;	/* (None) */
 	}
 	// The new value is written before kInvalid is cleared, so no reader sees a valid flag on a
 	// stale value.
@@ -52,9 +52,9 @@ namespace DeviceDriver.AttributeComputation
 	 && (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == (ushort)100	//equal
 	 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == (ushort)27182)	//equal
 	 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == (ushort)1)	//equal
-	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.kError;	/* (Error) */
+	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;	/* (Error) */
 	else
-	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.kNone;	/* (None) */
+	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;	/* (None) */
 	}
 	// Clearing kInvalid marks the value just written as current for this idx.
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.kInvalid);
@@ -76,9 +76,9 @@ namespace DeviceDriver.AttributeComputation
 	 && (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == (ushort)100	//equal
 	 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == (ushort)27182)	//equal
 	 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == (ushort)1)	//equal
-	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.kError;	/* (Error) */
+	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;	/* (Error) */
 	else
-	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.kNone;	/* (None) */
+	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;	/* (None) */
 	}
 	// Runs on both branches, so the flag is cleared whether the result is Error or None.
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.kInvalid);
@@ -100,9 +100,9 @@ namespace DeviceDriver.AttributeComputation
 	 && (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == (ushort)100	//equal
 	 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == (ushort)27182)	//equal
 	 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == (ushort)1)	//equal
-	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.kError;	/* (Error) */
+	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;	/* (Error) */
 	else
-	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.kNone;	/* (None) */
+	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;	/* (None) */
 	}
 	// Must come after the assignment in the block above.
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.kInvalid);
@@ -124,9 +124,9 @@ namespace DeviceDriver.AttributeComputation
 	 && (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == (ushort)100	//equal
 	 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == (ushort)27182)	//equal
 	 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == (ushort)1)	//equal
-	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.kError;	/* (Error) */
+	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;	/* (Error) */
 	else
-	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.kNone;	/* (None) */
+	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;	/* (None) */
 	}
 	// Keep this ordering: write the value, clear kInvalid, then notify.
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.kInvalid);
@@ -149,9 +149,9 @@ namespace DeviceDriver.AttributeComputation
 	 && (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == (ushort)100	//equal
 	 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == (ushort)27182)	//equal
 	 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == (ushort)1)	//equal
-	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.kError;	/* (Error) */
+	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;	/* (Error) */
 	else
-	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.kNone;	/* (None) */
+	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;	/* (None) */
 	}
 	// Marks the computed handling valid for this idx only. The other online/offline index keeps
 	// its own flags.
@@ -173,9 +173,9 @@ namespace DeviceDriver.AttributeComputation
 	 && (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == (ushort)100	//equal
 	 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == (ushort)27182)	//equal
 	 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == (ushort)1)	//equal
-	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.kError;	/* (Error) */
+	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;	/* (Error) */
 	else
-	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.kNone;	/* (None) */
+	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;	/* (None) */
 	}
 	// Cleared after the value is set, as in the other methods.
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.kInvalid);
@@ -195,9 +195,9 @@ namespace DeviceDriver.AttributeComputation
 	 && (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == (ushort)100	//equal
 	 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == (ushort)27182)	//equal
 	 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == (ushort)1)	//equal
-	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.kError;	/* (Error) */
+	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;	/* (Error) */
 	else
-	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.kNone;	/* (None) */
+	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;	/* (None) */
 	}
 	// Observers notified below must see the flag already cleared.
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.kInvalid);
@@ -213,9 +213,9 @@ namespace DeviceDriver.AttributeComputation
 	{
 	// Any WRITE_LOCK value other than 1 gives None.
 	if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == (ushort)1)	//equal
-	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.kError;	/* (Error) */
+	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;	/* (Error) */
 	else
-	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.kNone;	/* (None) */
+	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;	/* (None) */
 	}
 	// Same value, flag, notify order as the other handling attributes.
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.kInvalid);
@@ -235,9 +235,9 @@ namespace DeviceDriver.AttributeComputation
 	 && (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == (ushort)100	//equal
 	 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == (ushort)27182)	//equal
 	 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == (ushort)1)	//equal
-	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.kError;	/* (Error) */
+	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;	/* (Error) */
 	else
-	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.kNone;	/* (None) */
+	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;	/* (None) */
 	}
 	// Cleared after the value is set, on both branches.
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.kInvalid);
@@ -258,9 +258,9 @@ namespace DeviceDriver.AttributeComputation
 	 && (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == (ushort)100	//equal
 	 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == (ushort)27182)	//equal
 	 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == (ushort)1)	//equal
-	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.kError;	/* (Error) */
+	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;	/* (Error) */
 	else
-	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.kNone;	/* (None) */
+	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;	/* (None) */
 	}
 	// Must stay after the assignment so the valid value is the new one.
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.kInvalid);
@@ -280,9 +280,9 @@ namespace DeviceDriver.AttributeComputation
 	 && (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == (ushort)100	//equal
 	 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == (ushort)27182)	//equal
 	 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == (ushort)1)	//equal
-	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.kError;	/* (Error) */
+	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;	/* (Error) */
 	else
-	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.kNone;	/* (None) */
+	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;	/* (None) */
 	}
 	// Clears kInvalid for this idx before observers are informed.
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.kInvalid);
@@ -303,9 +303,9 @@ namespace DeviceDriver.AttributeComputation
 	 && (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == (ushort)100	//equal
 	 || ((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK,idx)).value == (ushort)27182)	//equal
 	 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == (ushort)1)	//equal
-	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.kError;	/* (Error) */
+	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;	/* (Error) */
 	else
-	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.kNone;	/* (None) */
+	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;	/* (None) */
 	}
 	// The value was written in both branches above, so clearing the flag here is always preceded
 	// by an assignment.

@@ -10,7 +10,7 @@ namespace DeviceDriver.AttributeComputation
     {
         /// <summary>
         /// Sets the handling of this attribute to Read or ReadWrite for the given online or offline
-        /// index, clears INIT, and then notifies observers. The parameters are read through that
+        /// index, clears Dirty, and then notifies observers. The parameters are read through that
         /// same index, so online and offline handling are worked out from their own parameter sets.
         /// </summary>
         static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM96_EMPTY_PRESSURE_EASY_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -32,10 +32,10 @@ namespace DeviceDriver.AttributeComputation
                ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read;
             else                                                                                                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
-            // INIT is cleared only after the handling value is stored. Because of this order, when
+            // Dirty is cleared only after the handling value is stored. Because of this order, when
             // observers are notified the attribute already holds a finished value and no longer
-            // carries INIT.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.INIT);
+            // carries Dirty.
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Observers are notified on every call, even when the computed handling equals the
             // previous one.
             me.AttributeInformObservers(attr, idx);
@@ -60,9 +60,9 @@ namespace DeviceDriver.AttributeComputation
                ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read;
             else                                                                                                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
-            // INIT is cleared before observers are notified, so they never see a half-finished
+            // Dirty is cleared before observers are notified, so they never see a half-finished
             // handling value.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.INIT);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -87,7 +87,7 @@ namespace DeviceDriver.AttributeComputation
                ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read;
             else                                                                                                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.INIT);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -111,7 +111,7 @@ namespace DeviceDriver.AttributeComputation
                ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read;
             else                                                                                                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.INIT);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -133,7 +133,7 @@ namespace DeviceDriver.AttributeComputation
                ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read;
             else                                                                                                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.INIT);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -150,9 +150,9 @@ namespace DeviceDriver.AttributeComputation
                ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read;
             else                                                                                                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
-            // The same order applies: the value is stored, INIT is cleared, and only then are
+            // The same order applies: the value is stored, Dirty is cleared, and only then are
             // observers notified.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.INIT);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -173,7 +173,7 @@ namespace DeviceDriver.AttributeComputation
                ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read;
             else                                                                                                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.INIT);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -194,7 +194,7 @@ namespace DeviceDriver.AttributeComputation
                ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read;
             else                                                                                                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.INIT);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -215,7 +215,7 @@ namespace DeviceDriver.AttributeComputation
                ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read;
             else                                                                                                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.INIT);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -236,7 +236,7 @@ namespace DeviceDriver.AttributeComputation
                ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read;
             else                                                                                                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.INIT);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -256,7 +256,7 @@ namespace DeviceDriver.AttributeComputation
                ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read;
             else                                                                                                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.INIT);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -276,7 +276,7 @@ namespace DeviceDriver.AttributeComputation
                ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read;
             else                                                                                                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.INIT);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -296,7 +296,7 @@ namespace DeviceDriver.AttributeComputation
                ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read;
             else                                                                                                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.INIT);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
     }

@@ -19,7 +19,7 @@ namespace DeviceDriver.AttributeComputation
         else ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value=eHandling.HANDLING_READ_WRITE;
         // The cached value-state flags are cleared after the handling is written, so the next read
         // recomputes the state from the new handling.
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.CACHED_VALUE_STATES);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         // Observers are told only after the value is set and the cache flags are cleared, so they
         // see the updated handling.
         me.AttributeInformObservers(attr, idx);
@@ -33,7 +33,7 @@ namespace DeviceDriver.AttributeComputation
         if((((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0)||((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1)&&((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0)))&&(((CAttrValueUnsignedInteger2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 27182))||(((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1))((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value=eHandling.HANDLING_READ;
         else ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value=eHandling.HANDLING_READ_WRITE;
         // The cached value-state flags are cleared after the new handling is stored.
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.CACHED_VALUE_STATES);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
         }
 
@@ -44,7 +44,7 @@ namespace DeviceDriver.AttributeComputation
         if((((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0)||((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1)&&((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0)))&&(((CAttrValueUnsignedInteger2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 27182))||(((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1))((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value=eHandling.HANDLING_READ;
         else ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value=eHandling.HANDLING_READ_WRITE;
         // The cached value-state flags are cleared after the new handling is stored.
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.CACHED_VALUE_STATES);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
         }
 
@@ -56,7 +56,7 @@ namespace DeviceDriver.AttributeComputation
         if((((CAttrValueUnsignedInteger2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 100)||(((CAttrValueUnsignedInteger2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 27182))((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value=eHandling.HANDLING_READ;
         else ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value=eHandling.HANDLING_READ_WRITE;
         // The cached value-state flags are cleared after the new handling is stored.
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.CACHED_VALUE_STATES);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
         }
 
@@ -66,7 +66,7 @@ namespace DeviceDriver.AttributeComputation
         // makes it read-only.
         if((((CAttrValueUnsignedInteger2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 100)||(((CAttrValueUnsignedInteger2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 27182))((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value=eHandling.HANDLING_READ;
         else ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value=eHandling.HANDLING_READ_WRITE;
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.CACHED_VALUE_STATES);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
         }
 
@@ -78,7 +78,7 @@ namespace DeviceDriver.AttributeComputation
         if((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0)||((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1)&&((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0)))((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value=eHandling.HANDLING_READ;
         else ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value=eHandling.HANDLING_READ_WRITE;
         // The cached value-state flags are cleared after the new handling is stored.
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.CACHED_VALUE_STATES);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
         }
 
@@ -89,7 +89,7 @@ namespace DeviceDriver.AttributeComputation
         // 100 or 27182.
         if((((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0)||((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1)&&((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0)))&&((((CAttrValueUnsignedInteger2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 100)||(((CAttrValueUnsignedInteger2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 27182)))||(((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1))((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value=eHandling.HANDLING_READ;
         else ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value=eHandling.HANDLING_READ_WRITE;
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.CACHED_VALUE_STATES);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
         }
 
@@ -99,7 +99,7 @@ namespace DeviceDriver.AttributeComputation
         // scale in step so one cannot be edited while the other is locked.
         if((((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0)||((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1)&&((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0)))&&((((CAttrValueUnsignedInteger2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 100)||(((CAttrValueUnsignedInteger2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 27182)))||(((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1))((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value=eHandling.HANDLING_READ;
         else ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value=eHandling.HANDLING_READ_WRITE;
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.CACHED_VALUE_STATES);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
         }
 
@@ -109,7 +109,7 @@ namespace DeviceDriver.AttributeComputation
         // makes it read-only, regardless of dataset, write lock, mode or download state.
         if((((CAttrValueUnsignedInteger2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 100)||(((CAttrValueUnsignedInteger2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 27182))((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value=eHandling.HANDLING_READ;
         else ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value=eHandling.HANDLING_READ_WRITE;
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.CACHED_VALUE_STATES);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
         }
 
@@ -118,7 +118,7 @@ namespace DeviceDriver.AttributeComputation
         // This uses the same lock rule as the input scale values.
         if((((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0)||((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1)&&((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0)))&&((((CAttrValueUnsignedInteger2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 100)||(((CAttrValueUnsignedInteger2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 27182)))||(((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1))((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value=eHandling.HANDLING_READ;
         else ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value=eHandling.HANDLING_READ_WRITE;
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.CACHED_VALUE_STATES);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
         }
 
@@ -127,7 +127,7 @@ namespace DeviceDriver.AttributeComputation
         // This uses the same lock rule as the input scale values, applied to the output scale.
         if((((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0)||((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1)&&((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0)))&&((((CAttrValueUnsignedInteger2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 100)||(((CAttrValueUnsignedInteger2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 27182)))||(((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1))((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value=eHandling.HANDLING_READ;
         else ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value=eHandling.HANDLING_READ_WRITE;
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.CACHED_VALUE_STATES);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
         }
 
@@ -136,7 +136,7 @@ namespace DeviceDriver.AttributeComputation
         // This uses the same lock rule as the upper output scale value.
         if((((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0)||((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1)&&((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0)))&&((((CAttrValueUnsignedInteger2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 100)||(((CAttrValueUnsignedInteger2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 27182)))||(((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1))((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value=eHandling.HANDLING_READ;
         else ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value=eHandling.HANDLING_READ_WRITE;
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.CACHED_VALUE_STATES);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
         }
 
@@ -155,7 +155,7 @@ namespace DeviceDriver.AttributeComputation
         else ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value=eHandling.HANDLING_READ_WRITE;
         // Clearing the cache and notifying happen for both branches of the primary value type
         // test.
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.CACHED_VALUE_STATES);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
         }
 
@@ -165,7 +165,7 @@ namespace DeviceDriver.AttributeComputation
         // the primary value type, unlike the units index.
         if((((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0)||((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1)&&((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0)))&&((((CAttrValueUnsignedInteger2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 100)||(((CAttrValueUnsignedInteger2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx))).value == 27182)))||(((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1))((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value=eHandling.HANDLING_READ;
         else ((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value=eHandling.HANDLING_READ_WRITE;
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.CACHED_VALUE_STATES);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
         }
        

@@ -10,7 +10,7 @@ namespace DeviceDriver.AttributeComputation
 		
 		/// <summary>
 		/// Computes the edit handling of the damping value for the dataset chosen by idx. The
-		/// result is either Enabled or WriteInhibited, with no third outcome. The same rule is
+		/// result is either READ_ONLY or READ_WRITE, with no third outcome. The same rule is
 		/// copied into every handler in this file, so a change to the unlock logic has to be made
 		/// in all of them to keep the settings consistent.
 		/// </summary>
@@ -34,13 +34,13 @@ namespace DeviceDriver.AttributeComputation
             27182) || 
             ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 
             1)
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Enabled;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
 			else
-            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.WriteInhibited;
+            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 
 			// The flag is cleared only after the handling value has been written, so the value
 			// computed above is in place before the attribute becomes overwritable again.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.DefaultNotOverwritable);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Observers are notified last, so they see both the final handling value and the
 			// cleared flag. Moving this call earlier would let them read a stale state.
 			me.AttributeInformObservers(attr, idx);
@@ -65,13 +65,13 @@ namespace DeviceDriver.AttributeComputation
             27182) || 
             ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 
             1)
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Enabled;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
 			else
-            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.WriteInhibited;
+            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 
 			// Cleared after the handling value is set, so the new value is in place before the
 			// flag goes away.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.DefaultNotOverwritable);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Notification comes last so observers read the finished state.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -95,13 +95,13 @@ namespace DeviceDriver.AttributeComputation
             27182) || 
             ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 
             1)
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Enabled;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
 			else
-            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.WriteInhibited;
+            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 
 			// Cleared after the handling value is written, following the same order as the other
 			// handlers.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.DefaultNotOverwritable);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Observers are informed only once the value and flag are both final.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -125,12 +125,12 @@ namespace DeviceDriver.AttributeComputation
             27182) || 
             ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 
             1)
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Enabled;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
 			else
-            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.WriteInhibited;
+            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 
 			// The flag is removed after the assignment, never before it.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.DefaultNotOverwritable);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Notification comes last so observers see the final handling state.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -154,12 +154,12 @@ namespace DeviceDriver.AttributeComputation
             27182) || 
             ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 
             1)
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Enabled;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
 			else
-            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.WriteInhibited;
+            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 
 			// Cleared after the handling value is set.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.DefaultNotOverwritable);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Observers are notified after both updates are done.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -183,12 +183,12 @@ namespace DeviceDriver.AttributeComputation
             27182) || 
             ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 
             1)
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Enabled;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
 			else
-            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.WriteInhibited;
+            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 
 			// Cleared after the handling value is written.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.DefaultNotOverwritable);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Notification comes last so observers read the final state.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -212,12 +212,12 @@ namespace DeviceDriver.AttributeComputation
             27182) || 
             ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 
             1)
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Enabled;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
 			else
-            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.WriteInhibited;
+            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 
 			// The flag is cleared once the new handling value is in place.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.DefaultNotOverwritable);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Observers are informed after the value and flag are both set.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -240,12 +240,12 @@ namespace DeviceDriver.AttributeComputation
             27182) || 
             ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 
             1)
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Enabled;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
 			else
-            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.WriteInhibited;
+            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 
 			// Cleared after the handling value is set.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.DefaultNotOverwritable);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Notification comes last so observers see the final state.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -268,12 +268,12 @@ namespace DeviceDriver.AttributeComputation
             27182) || 
             ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 
             1)
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Enabled;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
 			else
-            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.WriteInhibited;
+            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 
 			// Cleared after the handling value is set.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.DefaultNotOverwritable);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Observers are notified after both updates.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -296,12 +296,12 @@ namespace DeviceDriver.AttributeComputation
             27182) || 
             ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 
             1)
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Enabled;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
 			else
-            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.WriteInhibited;
+            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 
 			// Cleared after the handling value is set.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.DefaultNotOverwritable);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Notification comes last so observers read the final state.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -324,12 +324,12 @@ namespace DeviceDriver.AttributeComputation
             27182) || 
             ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 
             1)
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Enabled;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
 			else
-            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.WriteInhibited;
+            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 
 			// Cleared after the handling value is set.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.DefaultNotOverwritable);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Observers are informed after the value and flag are final.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -352,12 +352,12 @@ namespace DeviceDriver.AttributeComputation
             27182) || 
             ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 
             1)
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Enabled;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
 			else
-            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.WriteInhibited;
+            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 
 			// Cleared after the handling value is set.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.DefaultNotOverwritable);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Notification comes last so observers see the final state.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -381,12 +381,12 @@ namespace DeviceDriver.AttributeComputation
             27182) || 
             ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 
             1)
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Enabled;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
 			else
-            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.WriteInhibited;
+            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 
 			// Cleared after the handling value is set.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.DefaultNotOverwritable);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Observers are notified after both updates are done.
 			me.AttributeInformObservers(attr, idx);
 		}

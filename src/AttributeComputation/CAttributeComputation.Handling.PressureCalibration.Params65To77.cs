@@ -29,7 +29,7 @@ namespace DeviceDriver.AttributeComputation
             // The new handling has just been written directly, so the indirect flag is cleared.
             // Observers are informed only after both the value and the flags are final, and they
             // see the state the last branch produced.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.E_INDIRECT_FLAG);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         
@@ -46,7 +46,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.E_HANDLING_WRT;
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.E_INDIRECT_FLAG);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         
@@ -63,7 +63,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.E_HANDLING_WRT;
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.E_INDIRECT_FLAG);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         
@@ -80,7 +80,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.E_HANDLING_WRT;
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.E_INDIRECT_FLAG);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         
@@ -97,7 +97,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.E_HANDLING_WRT;
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.E_INDIRECT_FLAG);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         
@@ -114,7 +114,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.E_HANDLING_WRT;
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.E_INDIRECT_FLAG);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         
@@ -130,7 +130,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.E_HANDLING_WRT;
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.E_INDIRECT_FLAG);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         
@@ -146,7 +146,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.E_HANDLING_WRT;
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.E_INDIRECT_FLAG);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         
@@ -162,7 +162,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.E_HANDLING_WRT;
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.E_INDIRECT_FLAG);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         
@@ -191,7 +191,7 @@ namespace DeviceDriver.AttributeComputation
             }
             // The flag is cleared and observers are informed on every path, including the ungated
             // WRT branch, so a change in selection or edit mode is always published.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.E_INDIRECT_FLAG);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         
@@ -218,7 +218,7 @@ namespace DeviceDriver.AttributeComputation
             }
             // The flag is cleared and observers are informed on every path, including the ungated
             // WRT branch.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.E_INDIRECT_FLAG);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         
@@ -234,7 +234,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.E_HANDLING_WRT;
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.E_INDIRECT_FLAG);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         
@@ -254,7 +254,7 @@ namespace DeviceDriver.AttributeComputation
             }
             // The flag is cleared before observers are notified, so they never see the indirect
             // flag alongside the new handling.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.E_INDIRECT_FLAG);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         #endregion

@@ -34,11 +34,11 @@ namespace DeviceDriver.AttributeComputation
             }
             
             // Both branches overwrite the handling, so the result is rebuilt from scratch on every
-            // call. The changed flag is cleared here whether or not the handling differs from its
+            // call. The Dirty flag is cleared here whether or not the handling differs from its
             // previous value.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.changed);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Observers are notified on every call, even when the handling did not change. The
-            // changed flag is already cleared by the time they run.
+            // Dirty flag is already cleared by the time they run.
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -72,7 +72,7 @@ namespace DeviceDriver.AttributeComputation
             
             // The flag is cleared and observers are informed after every computation, with no
             // comparison against the previous handling.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.changed);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -103,7 +103,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.read_write;
             }
             
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.changed);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -134,7 +134,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.read_write;
             }
             
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.changed);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -164,7 +164,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.read_write;
             }
             
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.changed);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -195,7 +195,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.read_write;
             }
             
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.changed);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -225,7 +225,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.read_write;
             }
             
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.changed);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -256,7 +256,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.read_write;
             }
             
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.changed);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -287,7 +287,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.read_write;
             }
             
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.changed);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -317,7 +317,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.read_write;
             }
             
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.changed);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -347,7 +347,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.read_write;
             }
             
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.changed);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -377,7 +377,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.read_write;
             }
             
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.changed);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -408,7 +408,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.read_write;
             }
             
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.changed);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
     }

@@ -55,7 +55,7 @@ default:{((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = unchecked((f
 // The flag is cleared only after the value is written, and observers are told last. A listener
 // reacting to the notification therefore sees the new limit, with the attribute already marked as
 // computed rather than still pending a simulation load.
-me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlagsNotLoadedFromSim);
+me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 me.AttributeInformObservers(attr, idx);
 }
 /// <summary>
@@ -90,7 +90,7 @@ case (int)1132:{((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = unche
 case (int)1141:{((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = unchecked((float)1450330);break;}
 default:{((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = unchecked((float)10000000000);break;}
 }
-me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlagsNotLoadedFromSim);
+me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 me.AttributeInformObservers(attr, idx);
 }
 /// <summary>
@@ -124,7 +124,7 @@ case (int)1132:{((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = unche
 case (int)1141:{((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = unchecked((float)-1450330);break;}
 default:{((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = unchecked((float)-10000000000);break;}
 }
-me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlagsNotLoadedFromSim);
+me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 me.AttributeInformObservers(attr, idx);
 }
 /// <summary>
@@ -158,7 +158,7 @@ case (int)1132:{((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = unche
 case (int)1141:{((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = unchecked((float)1450330);break;}
 default:{((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = unchecked((float)10000000000);break;}
 }
-me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlagsNotLoadedFromSim);
+me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 me.AttributeInformObservers(attr, idx);
 }
 /// <summary>
@@ -178,7 +178,7 @@ case (int)1000:{((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = unche
 case (int)1003:{((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = unchecked((float)-18000000000);break;}
 default:{((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = unchecked((float)-10000000000);break;}
 }
-me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlagsNotLoadedFromSim);
+me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 me.AttributeInformObservers(attr, idx);
 }
 /// <summary>
@@ -195,7 +195,7 @@ case (int)1000:{((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = unche
 case (int)1003:{((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = unchecked((float)18000000000);break;}
 default:{((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = unchecked((float)10000000000);break;}
 }
-me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlagsNotLoadedFromSim);
+me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 me.AttributeInformObservers(attr, idx);
 }
 /// <summary>
@@ -230,7 +230,7 @@ case (int)34574:{((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = unch
 case (int)34573:{((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = unchecked((float)-101973);break;}
 default:{((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = unchecked((float)-10000000000);break;}
 }
-me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlagsNotLoadedFromSim);
+me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 me.AttributeInformObservers(attr, idx);
 }
 /// <summary>
@@ -267,7 +267,7 @@ case (int)34573:{((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = unch
 // span as those two.
 default:{((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = unchecked((float)10000000000);break;}
 }
-me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlagsNotLoadedFromSim);
+me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 me.AttributeInformObservers(attr, idx);
 }
     }

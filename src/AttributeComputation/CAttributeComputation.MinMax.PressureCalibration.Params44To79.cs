@@ -115,7 +115,7 @@ namespace DeviceDriver.AttributeComputation
 			}
 			// The default flag is cleared only after the value is written, and observers are told
 			// last. Observers therefore see the new limit with the default flag already removed.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlag_Default);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -217,7 +217,7 @@ namespace DeviceDriver.AttributeComputation
 					break;
 			}
 			// The flag is cleared before the notify call so observers read a non-default value.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlag_Default);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -259,7 +259,7 @@ namespace DeviceDriver.AttributeComputation
 					((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = -15000f;
 					break;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlag_Default);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -297,7 +297,7 @@ namespace DeviceDriver.AttributeComputation
 					((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = -15000f;
 					break;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlag_Default);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -335,7 +335,7 @@ namespace DeviceDriver.AttributeComputation
 					((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = -15000f;
 					break;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlag_Default);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -373,7 +373,7 @@ namespace DeviceDriver.AttributeComputation
 					((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = 15000f;
 					break;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlag_Default);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -442,7 +442,7 @@ namespace DeviceDriver.AttributeComputation
 					((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = 1E-06f;
 					break;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlag_Default);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -508,7 +508,7 @@ namespace DeviceDriver.AttributeComputation
 					((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = 1E+10f;
 					break;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlag_Default);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -609,7 +609,7 @@ namespace DeviceDriver.AttributeComputation
 					((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = -1.0E+10f;
 					break;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlag_Default);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -711,7 +711,7 @@ namespace DeviceDriver.AttributeComputation
 					((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = 1.0E+10f;
 					break;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrFlag_Default);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
     }

@@ -94,7 +94,7 @@ namespace DeviceDriver.AttributeComputation
 			
 			// The range value is written before this flag is cleared, so an observer never sees
 			// the setting marked valid while it still holds the previous unit's bound.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.illegal);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Observers are told only after both the new value and the cleared flag are in place;
 			// calling this first would let a configuration tool read a stale or still-illegal
 			// range.
@@ -130,7 +130,7 @@ namespace DeviceDriver.AttributeComputation
 					break;
 			}
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.illegal);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -159,7 +159,7 @@ namespace DeviceDriver.AttributeComputation
 					break;
 			}
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.illegal);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -188,7 +188,7 @@ namespace DeviceDriver.AttributeComputation
 					break;
 			}
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.illegal);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -217,7 +217,7 @@ namespace DeviceDriver.AttributeComputation
 					break;
 			}
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.illegal);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -303,7 +303,7 @@ namespace DeviceDriver.AttributeComputation
 					break;
 			}
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.illegal);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -383,7 +383,7 @@ namespace DeviceDriver.AttributeComputation
 					break;
 			}
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.illegal);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -412,7 +412,7 @@ namespace DeviceDriver.AttributeComputation
 					break;
 			}
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.illegal);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -441,7 +441,7 @@ namespace DeviceDriver.AttributeComputation
 					break;
 			}
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.illegal);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -470,7 +470,7 @@ namespace DeviceDriver.AttributeComputation
 					break;
 			}
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.illegal);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -499,7 +499,7 @@ namespace DeviceDriver.AttributeComputation
 					break;
 			}
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.illegal);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -528,7 +528,7 @@ namespace DeviceDriver.AttributeComputation
 					break;
 			}
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.illegal);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -557,7 +557,7 @@ namespace DeviceDriver.AttributeComputation
 					break;
 			}
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.illegal);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -586,7 +586,7 @@ namespace DeviceDriver.AttributeComputation
 					break;
 			}
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.illegal);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -615,7 +615,7 @@ namespace DeviceDriver.AttributeComputation
 					break;
 			}
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.illegal);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 	}

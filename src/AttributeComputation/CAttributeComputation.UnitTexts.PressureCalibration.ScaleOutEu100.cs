@@ -604,7 +604,7 @@ namespace DeviceDriver.AttributeComputation
             }
             // The static flag is cleared after every path, including those that left the value
             // unchanged, so the attribute is marked as computed and not static.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrStaticFlag);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             // Observers are informed after the flag is cleared, so a handler that reads the
             // attribute's flags sees the updated state. The notification is sent even when the
             // string id did not change.

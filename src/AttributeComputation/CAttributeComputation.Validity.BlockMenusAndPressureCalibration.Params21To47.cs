@@ -31,7 +31,7 @@ namespace DeviceDriver.AttributeComputation
         // holds the freshly computed value before anything else can act on the cleared flag. The
         // value is true only when the instantiation parameter equals 1; any other value, including
         // 0, gives false.
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flagNoOverwrite);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 
         // Observers are informed last, so they see both the new value and the cleared flag. Moving
         // this call above the write would let them read the previous result.
@@ -54,7 +54,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
         // The same rule applies as for block 6: true only when this block's instantiation
         // parameter equals 1. The flag is cleared after the write.
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flagNoOverwrite);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 
         // This call comes last so observers read the value and flags that were just updated.
         me.AttributeInformObservers(attr, idx);
@@ -76,7 +76,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
         // True only when the instantiation parameter of discrete input block 8 equals 1. The flag
         // is cleared after the value is set.
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flagNoOverwrite);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 
         // Observers are notified after both updates so they never see a half-updated attribute.
         me.AttributeInformObservers(attr, idx);
@@ -98,7 +98,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
         // True only when the instantiation parameter of discrete input block 9 equals 1. The flag
         // is cleared after the write.
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flagNoOverwrite);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 
         // This call stays last so observers read the final value.
         me.AttributeInformObservers(attr, idx);
@@ -120,7 +120,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
         // True only when the instantiation parameter of analog input block 0 equals 1. The flag is
         // cleared once the value is in place.
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flagNoOverwrite);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 
         // Observers are informed after the value and flag changes.
         me.AttributeInformObservers(attr, idx);
@@ -142,7 +142,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
         // True only when the instantiation parameter of analog input block 1 equals 1. The flag is
         // cleared after the write.
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flagNoOverwrite);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 
         // This call comes last so observers see the updated state.
         me.AttributeInformObservers(attr, idx);
@@ -164,7 +164,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
         // True only when the instantiation parameter of analog input block 2 equals 1. The flag is
         // cleared after the write.
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flagNoOverwrite);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 
         // Observers are notified after both updates.
         me.AttributeInformObservers(attr, idx);
@@ -186,7 +186,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
         // True only when the instantiation parameter of analog input block 3 equals 1. The flag is
         // cleared after the write.
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flagNoOverwrite);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 
         // Observers are informed last so they read the new value.
         me.AttributeInformObservers(attr, idx);
@@ -208,7 +208,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
         // True only when the instantiation parameter of analog input block 4 equals 1. The flag is
         // cleared after the write.
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flagNoOverwrite);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 
         // This call comes last so observers see the value and flags just set.
         me.AttributeInformObservers(attr, idx);
@@ -230,7 +230,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
         // True only when the instantiation parameter of discrete output block 0 equals 1. The flag
         // is cleared after the write.
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flagNoOverwrite);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 
         // Observers are notified after the value and flag are updated.
         me.AttributeInformObservers(attr, idx);
@@ -261,7 +261,7 @@ namespace DeviceDriver.AttributeComputation
         // is 110, 65520, 65521 or 65523, level selection is 0, level mode is not 1 and calibration
         // mode is 0. For example, type 65521 with selection 0, level mode 2 and calibration mode 0
         // gives true, and the same values with calibration mode 1 give false.
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flagNoOverwrite);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 
         // Observers are informed only after the value and flag changes, so they read the result
         // computed above.
@@ -292,7 +292,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
         // This rule matches SENSOR_RANGE1 and SCALE_IN2_EU_0, so the scale-in attributes always
         // get the same value for the same parameters.
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flagNoOverwrite);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 
         // This call stays last so observers see the final value.
         me.AttributeInformObservers(attr, idx);
@@ -320,10 +320,10 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
         else
                 ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-        // The value is written before flagNoOverwrite is removed. It is true for types 110, 65520,
+        // The value is written before Dirty is removed. It is true for types 110, 65520,
         // 65521 and 65523 with level selection 0, level mode not 1 and calibration mode 0. Type
         // 65522 always gives false here.
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flagNoOverwrite);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 
         // Observers are notified after both updates.
         me.AttributeInformObservers(attr, idx);
@@ -353,7 +353,7 @@ namespace DeviceDriver.AttributeComputation
         // calibration mode. For example, type 110, selection 0 and level mode 1 gives true here,
         // while SCALE_IN1 and SCALE_IN2 give false for the same values. Level mode 0 gives the
         // reverse.
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flagNoOverwrite);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 
         // Observers are informed last so they read the new value.
         me.AttributeInformObservers(attr, idx);
@@ -382,7 +382,7 @@ namespace DeviceDriver.AttributeComputation
         // The rule is the same as SCALE_OUT1_EU_100: a listed primary value type, level selection
         // 0 and level mode not 0. Both attributes therefore always get the same value for the same
         // parameters.
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flagNoOverwrite);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 
         // This call comes after the value and flag updates.
         me.AttributeInformObservers(attr, idx);
@@ -404,7 +404,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
         // This is true only when the pressure unit of diagnostic transducer block 0 equals 1995;
         // every other unit gives false. The rule reads that block, not pressure_cal_basic_0.
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flagNoOverwrite);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 
         // Observers are notified once the value and flag are set.
         me.AttributeInformObservers(attr, idx);
@@ -426,7 +426,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
         // This uses the same single check as CUSTOMER_UNIT_PRESSURE: pressure unit 1995. The two
         // attributes always get the same value.
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flagNoOverwrite);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 
         // Observers are informed last so they see the final state.
         me.AttributeInformObservers(attr, idx);
@@ -454,7 +454,7 @@ namespace DeviceDriver.AttributeComputation
         // The LEVEL_MODE attribute depends only on the primary value type and level selection,
         // never on level mode itself. Any type outside 110, 65520, 65521 and 65523, or any
         // selection other than 0, gives false.
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flagNoOverwrite);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 
         // This call comes after both updates so observers read the new result.
         me.AttributeInformObservers(attr, idx);
@@ -483,7 +483,7 @@ namespace DeviceDriver.AttributeComputation
         // This is true only when level mode is exactly 0, as well as the shared type and selection
         // checks. With the same inputs, the LINEARIZED_MEASURAND attribute needs level mode 1, so
         // at most one of the two is true at a time. Any other mode, such as 2, makes both false.
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flagNoOverwrite);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 
         // Observers are notified after the value and flag changes.
         me.AttributeInformObservers(attr, idx);
@@ -512,7 +512,7 @@ namespace DeviceDriver.AttributeComputation
         // This is true only when level mode is exactly 1, the complement of the LINEAR_MEASURAND
         // case. Level mode 1 is also the value that makes the SCALE_IN and SENSOR_RANGE attributes
         // false.
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flagNoOverwrite);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
 
         // Observers are informed last so they see the updated attribute.
         me.AttributeInformObservers(attr, idx);

@@ -344,8 +344,8 @@ namespace DeviceDriver.AttributeComputation {
         break;
       }
       // The flag is cleared before the notification, so observers called from
-      // AttributeInformObservers already see flgSignificant removed.
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.flgSignificant);
+      // AttributeInformObservers already see Dirty removed.
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -382,7 +382,7 @@ namespace DeviceDriver.AttributeComputation {
         break;
       }
       // Same order as above: clear the flag first, then notify.
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.flgSignificant);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 

@@ -23,75 +23,75 @@ namespace DeviceDriver.AttributeComputation
             {
                 // Codes 1995, 1130 and any unlisted code all give -1E10, the widest limit in the
                 // table.
-                case (UInt16)1995:
+                case 1995:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = -1E10f;
                     break;
                 // Codes 1138 and 1136 share -1E8. Keep them equal here and in the maximum method.
-                case (UInt16)1138:
+                case 1138:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = -1E8f;
                     break;
-                case (UInt16)1137:
+                case 1137:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = -1.0E5f;
                     break;
-                case (UInt16)1149:
+                case 1149:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = -1.01973E9f;
                     break;
-                case (UInt16)34575:
+                case 34575:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = -1.01973E6f;
                     break;
-                case (UInt16)1152:
+                case 1152:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = -3.34560E6f;
                     break;
-                case (UInt16)1146:
+                case 1146:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = -4.01477E7f;
                     break;
                 // Same limit as 1995 and the default.
-                case (UInt16)1130:
+                case 1130:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = -1E10f;
                     break;
-                case (UInt16)1136:
+                case 1136:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = -1E8f;
                     break;
-                case (UInt16)1133:
+                case 1133:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = -1.0E7f;
                     break;
-                case (UInt16)1132:
+                case 1132:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = -1.0E4f;
                     break;
-                case (UInt16)1141:
+                case 1141:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = -1.45033E6f;
                     break;
                 // Codes 1157 and 1139 share -7.50060E7.
-                case (UInt16)1157:
+                case 1157:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = -7.50060E7f;
                     break;
-                case (UInt16)1155:
+                case 1155:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = -2.953E6f;
                     break;
-                case (UInt16)1139:
+                case 1139:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = -7.50060E7f;
                     break;
                 // Codes 1144 and 34574 share -1.0197301E8, and codes 1145 and 34573 share -101973.
                 // This float literal and 1.01973E8 are not the same float, so copy values exactly
                 // between the two methods.
-                case (UInt16)1144:
+                case 1144:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = -1.0197301E8f;
                     break;
-                case (UInt16)1145:
+                case 1145:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = -101973f;
                     break;
-                case (UInt16)34664:
+                case 34664:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = -2.08854E8f;
                     break;
                 // The only limit with a fractional part. As a Real4 it holds about seven
                 // significant digits.
-                case (UInt16)1140:
+                case 1140:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = -98692.695f;
                     break;
-                case (UInt16)34574:
+                case 34574:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = -1.0197301E8f;
                     break;
-                case (UInt16)34573:
+                case 34573:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = -101973f;
                     break;
                 // A unit code not listed here still gets a finite limit, the widest in the table,
@@ -117,67 +117,67 @@ namespace DeviceDriver.AttributeComputation
             // default of 1E10.
             switch (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM26_PRESSURE_UNIT, idx)).value)
             {
-                case (UInt16)1995:
+                case 1995:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = 1E10f;
                     break;
-                case (UInt16)1138:
+                case 1138:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = 1E8f;
                     break;
-                case (UInt16)1137:
+                case 1137:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = 1.0E5f;
                     break;
-                case (UInt16)1149:
+                case 1149:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = 1.01973E9f;
                     break;
-                case (UInt16)34575:
+                case 34575:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = 1.01973E6f;
                     break;
-                case (UInt16)1152:
+                case 1152:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = 3.34560E6f;
                     break;
-                case (UInt16)1146:
+                case 1146:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = 4.01477E7f;
                     break;
-                case (UInt16)1130:
+                case 1130:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = 1E10f;
                     break;
-                case (UInt16)1136:
+                case 1136:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = 1E8f;
                     break;
-                case (UInt16)1133:
+                case 1133:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = 1.0E7f;
                     break;
-                case (UInt16)1132:
+                case 1132:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = 1.0E4f;
                     break;
-                case (UInt16)1141:
+                case 1141:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = 1.45033E6f;
                     break;
-                case (UInt16)1157:
+                case 1157:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = 7.50060E7f;
                     break;
-                case (UInt16)1155:
+                case 1155:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = 2.953E6f;
                     break;
-                case (UInt16)1139:
+                case 1139:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = 7.50060E7f;
                     break;
-                case (UInt16)1144:
+                case 1144:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = 1.0197301E8f;
                     break;
-                case (UInt16)1145:
+                case 1145:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = 101973f;
                     break;
-                case (UInt16)34664:
+                case 34664:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = 2.08854E8f;
                     break;
-                case (UInt16)1140:
+                case 1140:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = 98692.695f;
                     break;
-                case (UInt16)34574:
+                case 34574:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = 1.0197301E8f;
                     break;
-                case (UInt16)34573:
+                case 34573:
                     ((CAttrValueReal4)me.AttributeGetValue(attr, idx)).value = 101973f;
                     break;
                 // Matches the -1E10 default of the minimum method, so an unknown unit still yields

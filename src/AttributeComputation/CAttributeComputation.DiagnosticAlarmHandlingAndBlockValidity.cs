@@ -213,9 +213,9 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___resource_block_2_0_LOCAL1_SIMULATION_cil_validity_attr( CAttributeComputation me , eAttributeIdx attr , eOnOfflineIdx idx)
         {
             if (((CAttrValueBitEnum2) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM6_BLOCK_ERR             , idx)).value == 0)
-                ((CAttrValueBoolean)me.AttributeGetValue( attr , idx )).value = (Boolean) true ;
+                ((CAttrValueBoolean)me.AttributeGetValue( attr , idx )).value = true ;
             else
-                ((CAttrValueBoolean)me.AttributeGetValue( attr , idx )).value = (Boolean) false ;
+                ((CAttrValueBoolean)me.AttributeGetValue( attr , idx )).value = false ;
             // The flag is cleared and observers are informed only after the value is set, as in
             // the handling methods.
             me.AttributeDelFlags( attr , idx , tAttributeFlags.ATTRIBUTE_RECOMPUTE  ) ;
@@ -234,9 +234,9 @@ namespace DeviceDriver.AttributeComputation
             // block is exactly 1. Every other value, including 0, makes it invalid. The rule reads
             // a parameter from a different block than the one named in the attribute.
             if (((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___pressure_cal_basic_0_PARAM82_SENSOR_MEAS_TYPE             , idx)).value == 1)
-                ((CAttrValueBoolean)me.AttributeGetValue( attr , idx )).value = (Boolean) true ;
+                ((CAttrValueBoolean)me.AttributeGetValue( attr , idx )).value = true ;
             else
-                ((CAttrValueBoolean)me.AttributeGetValue( attr , idx )).value = (Boolean) false ;
+                ((CAttrValueBoolean)me.AttributeGetValue( attr , idx )).value = false ;
             // The flag is cleared only after the result is stored, so the attribute is not treated
             // as up to date with its old validity.
             me.AttributeDelFlags( attr , idx , tAttributeFlags.ATTRIBUTE_RECOMPUTE  ) ;
@@ -254,9 +254,9 @@ namespace DeviceDriver.AttributeComputation
             // The menu of discrete input block 0 is valid only when that block's IsInstantiate
             // value is exactly 1. A value of 0, or any other value, makes it invalid.
             if (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___discrete_input_block_0_LOCAL0__DDC_IsInstantiate             , idx)).value == 1)
-                ((CAttrValueBoolean)me.AttributeGetValue( attr , idx )).value = (Boolean) true ;
+                ((CAttrValueBoolean)me.AttributeGetValue( attr , idx )).value = true ;
             else
-                ((CAttrValueBoolean)me.AttributeGetValue( attr , idx )).value = (Boolean) false ;
+                ((CAttrValueBoolean)me.AttributeGetValue( attr , idx )).value = false ;
             // Clearing the flag before informing observers means that a menu shown or hidden in
             // response already sees the new validity.
             me.AttributeDelFlags( attr , idx , tAttributeFlags.ATTRIBUTE_RECOMPUTE  ) ;
@@ -274,9 +274,9 @@ namespace DeviceDriver.AttributeComputation
             // This is the same rule for discrete input block 1: only its own IsInstantiate value
             // of 1 makes the menu valid.
             if (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___discrete_input_block_1_LOCAL0__DDC_IsInstantiate             , idx)).value == 1)
-                ((CAttrValueBoolean)me.AttributeGetValue( attr , idx )).value = (Boolean) true ;
+                ((CAttrValueBoolean)me.AttributeGetValue( attr , idx )).value = true ;
             else
-                ((CAttrValueBoolean)me.AttributeGetValue( attr , idx )).value = (Boolean) false ;
+                ((CAttrValueBoolean)me.AttributeGetValue( attr , idx )).value = false ;
             me.AttributeDelFlags( attr , idx , tAttributeFlags.ATTRIBUTE_RECOMPUTE  ) ;
             me.AttributeInformObservers( attr , idx );
 
@@ -292,9 +292,9 @@ namespace DeviceDriver.AttributeComputation
             // This is the same rule for discrete input block 2: only its own IsInstantiate value
             // of 1 makes the menu valid.
             if (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___discrete_input_block_2_LOCAL0__DDC_IsInstantiate             , idx)).value == 1)
-                ((CAttrValueBoolean)me.AttributeGetValue( attr , idx )).value = (Boolean) true ;
+                ((CAttrValueBoolean)me.AttributeGetValue( attr , idx )).value = true ;
             else
-                ((CAttrValueBoolean)me.AttributeGetValue( attr , idx )).value = (Boolean) false ;
+                ((CAttrValueBoolean)me.AttributeGetValue( attr , idx )).value = false ;
             me.AttributeDelFlags( attr , idx , tAttributeFlags.ATTRIBUTE_RECOMPUTE  ) ;
             me.AttributeInformObservers( attr , idx );
 
@@ -310,9 +310,9 @@ namespace DeviceDriver.AttributeComputation
             // This is the same rule for discrete input block 3: only its own IsInstantiate value
             // of 1 makes the menu valid.
             if (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___discrete_input_block_3_LOCAL0__DDC_IsInstantiate             , idx)).value == 1)
-                ((CAttrValueBoolean)me.AttributeGetValue( attr , idx )).value = (Boolean) true ;
+                ((CAttrValueBoolean)me.AttributeGetValue( attr , idx )).value = true ;
             else
-                ((CAttrValueBoolean)me.AttributeGetValue( attr , idx )).value = (Boolean) false ;
+                ((CAttrValueBoolean)me.AttributeGetValue( attr , idx )).value = false ;
             me.AttributeDelFlags( attr , idx , tAttributeFlags.ATTRIBUTE_RECOMPUTE  ) ;
             me.AttributeInformObservers( attr , idx );
 
@@ -328,9 +328,9 @@ namespace DeviceDriver.AttributeComputation
             // This is the same rule for discrete input block 4: only its own IsInstantiate value
             // of 1 makes the menu valid.
             if (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___discrete_input_block_4_LOCAL0__DDC_IsInstantiate             , idx)).value == 1)
-                ((CAttrValueBoolean)me.AttributeGetValue( attr , idx )).value = (Boolean) true ;
+                ((CAttrValueBoolean)me.AttributeGetValue( attr , idx )).value = true ;
             else
-                ((CAttrValueBoolean)me.AttributeGetValue( attr , idx )).value = (Boolean) false ;
+                ((CAttrValueBoolean)me.AttributeGetValue( attr , idx )).value = false ;
             me.AttributeDelFlags( attr , idx , tAttributeFlags.ATTRIBUTE_RECOMPUTE  ) ;
             me.AttributeInformObservers( attr , idx );
 
@@ -346,9 +346,9 @@ namespace DeviceDriver.AttributeComputation
             // This is the same rule for discrete input block 5: only its own IsInstantiate value
             // of 1 makes the menu valid.
             if (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___discrete_input_block_5_LOCAL0__DDC_IsInstantiate             , idx)).value == 1)
-                ((CAttrValueBoolean)me.AttributeGetValue( attr , idx )).value = (Boolean) true ;
+                ((CAttrValueBoolean)me.AttributeGetValue( attr , idx )).value = true ;
             else
-                ((CAttrValueBoolean)me.AttributeGetValue( attr , idx )).value = (Boolean) false ;
+                ((CAttrValueBoolean)me.AttributeGetValue( attr , idx )).value = false ;
             me.AttributeDelFlags( attr , idx , tAttributeFlags.ATTRIBUTE_RECOMPUTE  ) ;
             me.AttributeInformObservers( attr , idx );
 

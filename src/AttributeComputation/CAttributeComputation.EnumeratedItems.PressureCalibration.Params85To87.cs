@@ -92,7 +92,7 @@ namespace DeviceDriver.AttributeComputation
     }
     // The pending-processing mark is removed only after all list flags are set, so observers
     // notified next never see the attribute as still needing work.
-    me.AttributeDelFlags(attr, idx, (tAttributeFlags)(eAttributeFlags.NEEDS_PROCESSING)); 
+    me.AttributeDelFlags(attr, idx, eAttributeFlags.NEEDS_PROCESSING); 
     // Observers are told last, once the flags and the attribute state are final; moving this
     // earlier would let them read a partly rebuilt list.
     me.AttributeInformObservers(attr, idx);
@@ -110,7 +110,7 @@ namespace DeviceDriver.AttributeComputation
     ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags((ushort)(1),(ushort)(5),tListItemFlags.Valid);
     // Clearing the pending-processing mark and then informing observers follows the same order as
     // the output-unit computation, for the same reason.
-    me.AttributeDelFlags(attr, idx, (tAttributeFlags)(eAttributeFlags.NEEDS_PROCESSING)); 
+    me.AttributeDelFlags(attr, idx, eAttributeFlags.NEEDS_PROCESSING); 
     me.AttributeInformObservers(attr, idx);
     }
     }

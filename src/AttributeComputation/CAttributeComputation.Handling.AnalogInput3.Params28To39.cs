@@ -36,7 +36,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.active;
             // The value is written before the flag is cleared and observers are told. Any observer
             // then reads the new handling with the flag already gone.
-            me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)eAttributeFlags.Dirty);
+            me.AttributeDelFlags(attr, idx, eAttributeFlags.Dirty);
             // Observers are told on both branches, even when the handling has not changed.
             me.AttributeInformObservers(attr, idx);
         }
@@ -54,7 +54,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.active;
             // The flag is cleared only after the new handling is stored, as in every method here.
-            me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)eAttributeFlags.Dirty);
+            me.AttributeDelFlags(attr, idx, eAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -71,7 +71,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.active;
             // The flag is cleared only after the new handling is stored, as in every method here.
-            me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)eAttributeFlags.Dirty);
+            me.AttributeDelFlags(attr, idx, eAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -88,7 +88,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.active;
             // The flag is cleared only after the new handling is stored, as in every method here.
-            me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)eAttributeFlags.Dirty);
+            me.AttributeDelFlags(attr, idx, eAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -105,7 +105,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.active;
             // The flag is cleared only after the new handling is stored, as in every method here.
-            me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)eAttributeFlags.Dirty);
+            me.AttributeDelFlags(attr, idx, eAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -124,7 +124,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.active;
             // The flag is cleared only after the new handling is stored, as in every method here.
-            me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)eAttributeFlags.Dirty);
+            me.AttributeDelFlags(attr, idx, eAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -142,7 +142,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.active;
             // The flag is cleared only after the new handling is stored, as in every method here.
-            me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)eAttributeFlags.Dirty);
+            me.AttributeDelFlags(attr, idx, eAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -160,7 +160,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.active;
             // The flag is cleared only after the new handling is stored, as in every method here.
-            me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)eAttributeFlags.Dirty);
+            me.AttributeDelFlags(attr, idx, eAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -178,7 +178,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.active;
             // The flag is cleared only after the new handling is stored, as in every method here.
-            me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)eAttributeFlags.Dirty);
+            me.AttributeDelFlags(attr, idx, eAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -196,7 +196,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.active;
             // The flag is cleared only after the new handling is stored, as in every method here.
-            me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)eAttributeFlags.Dirty);
+            me.AttributeDelFlags(attr, idx, eAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -214,7 +214,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.active;
             // The flag is cleared only after the new handling is stored, as in every method here.
-            me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)eAttributeFlags.Dirty);
+            me.AttributeDelFlags(attr, idx, eAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -233,7 +233,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.active;
             // The flag is cleared only after the new handling is stored, as in every method here.
-            me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)eAttributeFlags.Dirty);
+            me.AttributeDelFlags(attr, idx, eAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -251,7 +251,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.active;
             // The flag is cleared only after the new handling is stored, as in every method here.
-            me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)eAttributeFlags.Dirty);
+            me.AttributeDelFlags(attr, idx, eAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
     }

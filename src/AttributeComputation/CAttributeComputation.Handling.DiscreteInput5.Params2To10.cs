@@ -31,8 +31,8 @@ namespace DeviceDriver.AttributeComputation
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0)
                     || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1)
                         && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_input_block_4_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)))
-                && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == (UInt16)100)
-                    || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == (UInt16)27182))
+                && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100)
+                    || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182))
                 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =
@@ -48,7 +48,7 @@ namespace DeviceDriver.AttributeComputation
             // is always cleared and observers are always informed, even when the computed handling
             // did not change. The flag is cleared before the notification so observers see the
             // attribute with its final flags.
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)FlagValue.value__AttributeFlag__LOCAL_ONLY);
+            me.AttributeDelFlags(attr, idx, FlagValue.value__AttributeFlag__LOCAL_ONLY);
             // Notification must stay last; moving it above the assignment would hand observers the
             // previous handling value.
             me.AttributeInformObservers(attr, idx);
@@ -66,8 +66,8 @@ namespace DeviceDriver.AttributeComputation
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0)
                     || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1)
                         && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_input_block_5_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)))
-                && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == (UInt16)100)
-                    || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == (UInt16)27182))
+                && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100)
+                    || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182))
                 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =
@@ -81,7 +81,7 @@ namespace DeviceDriver.AttributeComputation
 
             // This is always reached, so every recomputation ends with LOCAL_ONLY cleared and
             // observers informed.
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)FlagValue.value__AttributeFlag__LOCAL_ONLY);
+            me.AttributeDelFlags(attr, idx, FlagValue.value__AttributeFlag__LOCAL_ONLY);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -95,8 +95,8 @@ namespace DeviceDriver.AttributeComputation
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0)
                     || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1)
                         && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_input_block_5_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)))
-                && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == (UInt16)100)
-                    || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == (UInt16)27182))
+                && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100)
+                    || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182))
                 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =
@@ -109,7 +109,7 @@ namespace DeviceDriver.AttributeComputation
             }
 
             // The flag is cleared before notifying, as in the other handling computations.
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)FlagValue.value__AttributeFlag__LOCAL_ONLY);
+            me.AttributeDelFlags(attr, idx, FlagValue.value__AttributeFlag__LOCAL_ONLY);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -123,8 +123,8 @@ namespace DeviceDriver.AttributeComputation
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0)
                     || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1)
                         && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_input_block_5_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)))
-                && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == (UInt16)100)
-                    || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == (UInt16)27182))
+                && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100)
+                    || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182))
                 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =
@@ -136,7 +136,7 @@ namespace DeviceDriver.AttributeComputation
                     eHandling.handling__eReadWrite;
             }
 
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)FlagValue.value__AttributeFlag__LOCAL_ONLY);
+            me.AttributeDelFlags(attr, idx, FlagValue.value__AttributeFlag__LOCAL_ONLY);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -161,7 +161,7 @@ namespace DeviceDriver.AttributeComputation
 
             // The flag is cleared and observers are informed even though only one parameter feeds
             // this decision.
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)FlagValue.value__AttributeFlag__LOCAL_ONLY);
+            me.AttributeDelFlags(attr, idx, FlagValue.value__AttributeFlag__LOCAL_ONLY);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -176,8 +176,8 @@ namespace DeviceDriver.AttributeComputation
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0)
                     || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1)
                         && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_input_block_5_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)))
-                && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == (UInt16)100)
-                    || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == (UInt16)27182))
+                && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100)
+                    || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182))
                 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =
@@ -190,7 +190,7 @@ namespace DeviceDriver.AttributeComputation
             }
 
             // The order is the same as elsewhere: value, then flags, then observers.
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)FlagValue.value__AttributeFlag__LOCAL_ONLY);
+            me.AttributeDelFlags(attr, idx, FlagValue.value__AttributeFlag__LOCAL_ONLY);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -203,8 +203,8 @@ namespace DeviceDriver.AttributeComputation
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0)
                     || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1)
                         && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_input_block_5_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)))
-                && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == (UInt16)100)
-                    || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == (UInt16)27182))
+                && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100)
+                    || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182))
                 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =
@@ -216,7 +216,7 @@ namespace DeviceDriver.AttributeComputation
                     eHandling.handling__eReadWrite;
             }
 
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)FlagValue.value__AttributeFlag__LOCAL_ONLY);
+            me.AttributeDelFlags(attr, idx, FlagValue.value__AttributeFlag__LOCAL_ONLY);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -230,8 +230,8 @@ namespace DeviceDriver.AttributeComputation
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0)
                     || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1)
                         && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_input_block_5_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)))
-                && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == (UInt16)100)
-                    || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == (UInt16)27182))
+                && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100)
+                    || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182))
                 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =
@@ -244,7 +244,7 @@ namespace DeviceDriver.AttributeComputation
             }
 
             // This is always reached after either branch has assigned the handling.
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)FlagValue.value__AttributeFlag__LOCAL_ONLY);
+            me.AttributeDelFlags(attr, idx, FlagValue.value__AttributeFlag__LOCAL_ONLY);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -258,8 +258,8 @@ namespace DeviceDriver.AttributeComputation
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0)
                     || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1)
                         && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_input_block_5_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)))
-                && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == (UInt16)100)
-                    || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == (UInt16)27182))
+                && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100)
+                    || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182))
                 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =
@@ -271,7 +271,7 @@ namespace DeviceDriver.AttributeComputation
                     eHandling.handling__eReadWrite;
             }
 
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)FlagValue.value__AttributeFlag__LOCAL_ONLY);
+            me.AttributeDelFlags(attr, idx, FlagValue.value__AttributeFlag__LOCAL_ONLY);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -285,8 +285,8 @@ namespace DeviceDriver.AttributeComputation
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0)
                     || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1)
                         && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_input_block_5_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)))
-                && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == (UInt16)100)
-                    || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == (UInt16)27182))
+                && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100)
+                    || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182))
                 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =
@@ -298,7 +298,7 @@ namespace DeviceDriver.AttributeComputation
                     eHandling.handling__eReadWrite;
             }
 
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)FlagValue.value__AttributeFlag__LOCAL_ONLY);
+            me.AttributeDelFlags(attr, idx, FlagValue.value__AttributeFlag__LOCAL_ONLY);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -312,8 +312,8 @@ namespace DeviceDriver.AttributeComputation
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0)
                     || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1)
                         && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_input_block_5_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)))
-                && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == (UInt16)100)
-                    || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == (UInt16)27182))
+                && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100)
+                    || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182))
                 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =
@@ -325,7 +325,7 @@ namespace DeviceDriver.AttributeComputation
                     eHandling.handling__eReadWrite;
             }
 
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)FlagValue.value__AttributeFlag__LOCAL_ONLY);
+            me.AttributeDelFlags(attr, idx, FlagValue.value__AttributeFlag__LOCAL_ONLY);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -346,8 +346,8 @@ namespace DeviceDriver.AttributeComputation
                 if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0)
                         || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1)
                             && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_input_block_5_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)))
-                    && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == (UInt16)100)
-                        || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == (UInt16)27182))
+                    && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100)
+                        || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182))
                     || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
                 {
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =
@@ -367,7 +367,7 @@ namespace DeviceDriver.AttributeComputation
 
             // Both outer branches end here, so the flag is cleared and observers are informed
             // whether or not the BLOCK_ERR bit was set.
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)FlagValue.value__AttributeFlag__LOCAL_ONLY);
+            me.AttributeDelFlags(attr, idx, FlagValue.value__AttributeFlag__LOCAL_ONLY);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -380,8 +380,8 @@ namespace DeviceDriver.AttributeComputation
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0)
                     || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1)
                         && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_input_block_5_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)))
-                && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == (UInt16)100)
-                    || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == (UInt16)27182))
+                && ((((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 100)
+                    || (((CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_SW_LOCK, idx)).value == 27182))
                 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =
@@ -395,7 +395,7 @@ namespace DeviceDriver.AttributeComputation
 
             // The flag is cleared before the observers are told, matching every other handling
             // computation in this section.
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)FlagValue.value__AttributeFlag__LOCAL_ONLY);
+            me.AttributeDelFlags(attr, idx, FlagValue.value__AttributeFlag__LOCAL_ONLY);
             me.AttributeInformObservers(attr, idx);
         }
         #endregion ==+==+==+==+==+==+==+==+  Private compute section "long functions" __END_COMPUTE___

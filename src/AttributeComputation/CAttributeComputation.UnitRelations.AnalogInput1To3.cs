@@ -59,10 +59,9 @@ namespace DeviceDriver.AttributeComputation
 
             // oldUnit is read just above, before this write replaces the stored value. If these
             // steps were swapped, the old and new units would always be equal.
-            DeviceDriver.Types.CAttrValueStringId temp_0 = (DeviceDriver.Types.CAttrValueStringId)me.AttributeGetValue(attr, idx);
             // The unit is written through the value object returned for attr; no separate store
             // call follows.
-            temp_0.value = newUnit;
+            ((DeviceDriver.Types.CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
 
 
             // The wrappers that convert dependent values pass false here. They clear the flag and
@@ -109,8 +108,7 @@ namespace DeviceDriver.AttributeComputation
             oldUnit = ((DeviceDriver.Types.CAttrValueStringId)me.AttributeGetValue(attr, idx)).value;
 
             // oldUnit must be read before this write overwrites the stored value.
-            DeviceDriver.Types.CAttrValueStringId temp_0 = (DeviceDriver.Types.CAttrValueStringId)me.AttributeGetValue(attr, idx);
-            temp_0.value = newUnit;
+            ((DeviceDriver.Types.CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
 
 
             // The conversion wrapper passes false and informs observers itself at the end.
@@ -145,19 +143,19 @@ namespace DeviceDriver.AttributeComputation
                     // While UpDownloadActive is set, no value is converted.
                     if (!me.m_DeviceInteraction.UpDownloadActive)
                     {
-                        double devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr, idx)).GetValueAnyType());
+                        double devValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr, idx)).GetValueAnyType());
                         double devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx, devValueUnitConversion);
 
-                        devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr, idx)).GetValueAnyType());
+                        devValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr, idx)).GetValueAnyType());
                         devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM9_SIMULATE2_SIMULATE_VALUE, idx, devValueUnitConversion);
 
-                        devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM10_XD_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType());
+                        devValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM10_XD_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType());
                         devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM10_XD_SCALE1_EU_100, idx, devValueUnitConversion);
 
-                        devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM10_XD_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType());
+                        devValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM10_XD_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType());
                         devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM10_XD_SCALE2_EU_0, idx, devValueUnitConversion);
 
@@ -227,8 +225,7 @@ namespace DeviceDriver.AttributeComputation
             oldUnit = ((DeviceDriver.Types.CAttrValueStringId)me.AttributeGetValue(attr, idx)).value;
 
             // oldUnit must be read before this write overwrites the stored value.
-            DeviceDriver.Types.CAttrValueStringId temp_0 = (DeviceDriver.Types.CAttrValueStringId)me.AttributeGetValue(attr, idx);
-            temp_0.value = newUnit;
+            ((DeviceDriver.Types.CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
 
 
             // The conversion wrapper passes false and informs observers itself at the end.
@@ -266,55 +263,55 @@ namespace DeviceDriver.AttributeComputation
                         // Every value in the output unit is handled: output and PV values, output
                         // scale ends, low cut, the four limits and the four alarm values. Each one
                         // is read, converted and written back on its own.
-                        double devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM8_OUT2_VALUE__ParamValueAttr, idx)).GetValueAnyType());
+                        double devValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM8_OUT2_VALUE__ParamValueAttr, idx)).GetValueAnyType());
                         double devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM8_OUT2_VALUE, idx, devValueUnitConversion);
 
-                        devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM11_OUT_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType());
+                        devValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM11_OUT_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType());
                         devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM11_OUT_SCALE1_EU_100, idx, devValueUnitConversion);
 
-                        devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType());
+                        devValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType());
                         devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM11_OUT_SCALE2_EU_0, idx, devValueUnitConversion);
 
-                        devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM17_LOW_CUT__ParamValueAttr, idx)).GetValueAnyType());
+                        devValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM17_LOW_CUT__ParamValueAttr, idx)).GetValueAnyType());
                         devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM17_LOW_CUT, idx, devValueUnitConversion);
 
-                        devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM7_PV2_VALUE__ParamValueAttr, idx)).GetValueAnyType());
+                        devValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM7_PV2_VALUE__ParamValueAttr, idx)).GetValueAnyType());
                         devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM7_PV2_VALUE, idx, devValueUnitConversion);
 
-                        devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM26_HI_HI_LIM__ParamValueAttr, idx)).GetValueAnyType());
+                        devValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM26_HI_HI_LIM__ParamValueAttr, idx)).GetValueAnyType());
                         devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM26_HI_HI_LIM, idx, devValueUnitConversion);
 
-                        devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM28_HI_LIM__ParamValueAttr, idx)).GetValueAnyType());
+                        devValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM28_HI_LIM__ParamValueAttr, idx)).GetValueAnyType());
                         devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM28_HI_LIM, idx, devValueUnitConversion);
 
-                        devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM30_LO_LIM__ParamValueAttr, idx)).GetValueAnyType());
+                        devValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM30_LO_LIM__ParamValueAttr, idx)).GetValueAnyType());
                         devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM30_LO_LIM, idx, devValueUnitConversion);
 
-                        devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM32_LO_LO_LIM__ParamValueAttr, idx)).GetValueAnyType());
+                        devValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM32_LO_LO_LIM__ParamValueAttr, idx)).GetValueAnyType());
                         devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM32_LO_LO_LIM, idx, devValueUnitConversion);
 
-                        devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM33_HI_HI_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
+                        devValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM33_HI_HI_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
                         devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM33_HI_HI_ALM5_VALUE, idx, devValueUnitConversion);
 
-                        devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM34_HI_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
+                        devValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM34_HI_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
                         devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM34_HI_ALM5_VALUE, idx, devValueUnitConversion);
 
-                        devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM35_LO_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
+                        devValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM35_LO_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
                         devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM35_LO_ALM5_VALUE, idx, devValueUnitConversion);
 
-                        devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM36_LO_LO_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
+                        devValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_2_PARAM36_LO_LO_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
                         devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM36_LO_LO_ALM5_VALUE, idx, devValueUnitConversion);
 
@@ -391,8 +388,7 @@ namespace DeviceDriver.AttributeComputation
             oldUnit = ((DeviceDriver.Types.CAttrValueStringId)me.AttributeGetValue(attr, idx)).value;
 
             // oldUnit must be read before this write overwrites the stored value.
-            DeviceDriver.Types.CAttrValueStringId temp_0 = (DeviceDriver.Types.CAttrValueStringId)me.AttributeGetValue(attr, idx);
-            temp_0.value = newUnit;
+            ((DeviceDriver.Types.CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
 
 
             // The conversion wrapper passes false and informs observers itself at the end.
@@ -429,19 +425,19 @@ namespace DeviceDriver.AttributeComputation
                     {
                         // Each value is read, converted and written back on its own. A null value
                         // converts as 0.
-                        double devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr, idx)).GetValueAnyType());
+                        double devValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr, idx)).GetValueAnyType());
                         double devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx, devValueUnitConversion);
 
-                        devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr, idx)).GetValueAnyType());
+                        devValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr, idx)).GetValueAnyType());
                         devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM9_SIMULATE2_SIMULATE_VALUE, idx, devValueUnitConversion);
 
-                        devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM10_XD_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType());
+                        devValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM10_XD_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType());
                         devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM10_XD_SCALE1_EU_100, idx, devValueUnitConversion);
 
-                        devValue = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM10_XD_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType());
+                        devValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___analog_input_block_3_PARAM10_XD_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType());
                         devValueUnitConversion = CUnitConversion.UnitConversion(newUnit, devValue, oldUnit);
                         me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM10_XD_SCALE2_EU_0, idx, devValueUnitConversion);
 

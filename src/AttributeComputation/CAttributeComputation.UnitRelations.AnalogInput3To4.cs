@@ -39,67 +39,67 @@ private static void StartCompute_attrIdx___analog_input_block_3_UNIT2___unit_ai_
 		// UnitConversion takes the new unit first and the old unit last. Each value is read and
 		// written back under the same idx.
 		if( me.m_DeviceInteraction.UpDownloadActive == false) {
-		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM8_OUT2_VALUE__ParamValueAttr, idx)).GetValueAnyType());
+		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM8_OUT2_VALUE__ParamValueAttr, idx)).GetValueAnyType());
 		{double converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
 		(me.m_DeviceInteraction).SetValue(eParamIdx.idxParam___analog_input_block_3_PARAM8_OUT2_VALUE,idx, converted,null);
 		}
 		}
-		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM11_OUT_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType());
+		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM11_OUT_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType());
 		{double converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
 		(me.m_DeviceInteraction).SetValue(eParamIdx.idxParam___analog_input_block_3_PARAM11_OUT_SCALE1_EU_100,idx, converted,null);
 		}
 		}
-		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType());
+		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType());
 		{double converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
 		(me.m_DeviceInteraction).SetValue(eParamIdx.idxParam___analog_input_block_3_PARAM11_OUT_SCALE2_EU_0,idx, converted,null);
 		}
 		}
-		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM17_LOW_CUT__ParamValueAttr, idx)).GetValueAnyType());
+		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM17_LOW_CUT__ParamValueAttr, idx)).GetValueAnyType());
 		{double converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
 		(me.m_DeviceInteraction).SetValue(eParamIdx.idxParam___analog_input_block_3_PARAM17_LOW_CUT,idx, converted,null);
 		}
 		}
-		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM7_PV2_VALUE__ParamValueAttr, idx)).GetValueAnyType());
+		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM7_PV2_VALUE__ParamValueAttr, idx)).GetValueAnyType());
 		{double converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
 		(me.m_DeviceInteraction).SetValue(eParamIdx.idxParam___analog_input_block_3_PARAM7_PV2_VALUE,idx, converted,null);
 		}
 		}
-		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM26_HI_HI_LIM__ParamValueAttr, idx)).GetValueAnyType());
+		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM26_HI_HI_LIM__ParamValueAttr, idx)).GetValueAnyType());
 		{double converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
 		(me.m_DeviceInteraction).SetValue(eParamIdx.idxParam___analog_input_block_3_PARAM26_HI_HI_LIM,idx, converted,null);
 		}
 		}
-		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM28_HI_LIM__ParamValueAttr, idx)).GetValueAnyType());
+		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM28_HI_LIM__ParamValueAttr, idx)).GetValueAnyType());
 		{double converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
 		(me.m_DeviceInteraction).SetValue(eParamIdx.idxParam___analog_input_block_3_PARAM28_HI_LIM,idx, converted,null);
 		}
 		}
-		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM30_LO_LIM__ParamValueAttr, idx)).GetValueAnyType());
+		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM30_LO_LIM__ParamValueAttr, idx)).GetValueAnyType());
 		{double converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
 		(me.m_DeviceInteraction).SetValue(eParamIdx.idxParam___analog_input_block_3_PARAM30_LO_LIM,idx, converted,null);
 		}
 		}
-		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM32_LO_LO_LIM__ParamValueAttr, idx)).GetValueAnyType());
+		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM32_LO_LO_LIM__ParamValueAttr, idx)).GetValueAnyType());
 		{double converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
 		(me.m_DeviceInteraction).SetValue(eParamIdx.idxParam___analog_input_block_3_PARAM32_LO_LO_LIM,idx, converted,null);
 		}
 		}
-		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM33_HI_HI_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
+		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM33_HI_HI_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
 		{double converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
 		(me.m_DeviceInteraction).SetValue(eParamIdx.idxParam___analog_input_block_3_PARAM33_HI_HI_ALM5_VALUE,idx, converted,null);
 		}
 		}
-		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM34_HI_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
+		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM34_HI_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
 		{double converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
 		(me.m_DeviceInteraction).SetValue(eParamIdx.idxParam___analog_input_block_3_PARAM34_HI_ALM5_VALUE,idx, converted,null);
 		}
 		}
-		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM35_LO_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
+		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM35_LO_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
 		{double converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
 		(me.m_DeviceInteraction).SetValue(eParamIdx.idxParam___analog_input_block_3_PARAM35_LO_ALM5_VALUE,idx, converted,null);
 		}
 		}
-		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM36_LO_LO_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
+		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM36_LO_LO_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
 		{double converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
 		(me.m_DeviceInteraction).SetValue(eParamIdx.idxParam___analog_input_block_3_PARAM36_LO_LO_ALM5_VALUE,idx, converted,null);
 		}
@@ -185,22 +185,22 @@ private static void StartCompute_attrIdx___analog_input_block_4_UNIT1___unit_ai_
 		// During an up/download nothing is converted or destroyed, but the new unit is already
 		// stored.
 		if( me.m_DeviceInteraction.UpDownloadActive == false) {
-		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr, idx)).GetValueAnyType());
+		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr, idx)).GetValueAnyType());
 		{double converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
 		(me.m_DeviceInteraction).SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM9_SIMULATE4_TRANSDUCER_VALUE,idx, converted,null);
 		}
 		}
-		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr, idx)).GetValueAnyType());
+		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr, idx)).GetValueAnyType());
 		{double converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
 		(me.m_DeviceInteraction).SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM9_SIMULATE2_SIMULATE_VALUE,idx, converted,null);
 		}
 		}
-		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM10_XD_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType());
+		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM10_XD_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType());
 		{double converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
 		(me.m_DeviceInteraction).SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM10_XD_SCALE1_EU_100,idx, converted,null);
 		}
 		}
-		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM10_XD_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType());
+		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM10_XD_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType());
 		{double converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
 		(me.m_DeviceInteraction).SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM10_XD_SCALE2_EU_0,idx, converted,null);
 		}
@@ -270,67 +270,67 @@ private static void StartCompute_attrIdx___analog_input_block_4_UNIT2___unit_ai_
 		// During an up/download nothing is converted or destroyed, but the new unit is already
 		// stored.
 		if( me.m_DeviceInteraction.UpDownloadActive == false) {
-		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM8_OUT2_VALUE__ParamValueAttr, idx)).GetValueAnyType());
+		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM8_OUT2_VALUE__ParamValueAttr, idx)).GetValueAnyType());
 		{double converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
 		(me.m_DeviceInteraction).SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM8_OUT2_VALUE,idx, converted,null);
 		}
 		}
-		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM11_OUT_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType());
+		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM11_OUT_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType());
 		{double converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
 		(me.m_DeviceInteraction).SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM11_OUT_SCALE1_EU_100,idx, converted,null);
 		}
 		}
-		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType());
+		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType());
 		{double converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
 		(me.m_DeviceInteraction).SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM11_OUT_SCALE2_EU_0,idx, converted,null);
 		}
 		}
-		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM17_LOW_CUT__ParamValueAttr, idx)).GetValueAnyType());
+		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM17_LOW_CUT__ParamValueAttr, idx)).GetValueAnyType());
 		{double converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
 		(me.m_DeviceInteraction).SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM17_LOW_CUT,idx, converted,null);
 		}
 		}
-		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM7_PV2_VALUE__ParamValueAttr, idx)).GetValueAnyType());
+		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM7_PV2_VALUE__ParamValueAttr, idx)).GetValueAnyType());
 		{double converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
 		(me.m_DeviceInteraction).SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM7_PV2_VALUE,idx, converted,null);
 		}
 		}
-		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM26_HI_HI_LIM__ParamValueAttr, idx)).GetValueAnyType());
+		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM26_HI_HI_LIM__ParamValueAttr, idx)).GetValueAnyType());
 		{double converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
 		(me.m_DeviceInteraction).SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM26_HI_HI_LIM,idx, converted,null);
 		}
 		}
-		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM28_HI_LIM__ParamValueAttr, idx)).GetValueAnyType());
+		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM28_HI_LIM__ParamValueAttr, idx)).GetValueAnyType());
 		{double converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
 		(me.m_DeviceInteraction).SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM28_HI_LIM,idx, converted,null);
 		}
 		}
-		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM30_LO_LIM__ParamValueAttr, idx)).GetValueAnyType());
+		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM30_LO_LIM__ParamValueAttr, idx)).GetValueAnyType());
 		{double converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
 		(me.m_DeviceInteraction).SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM30_LO_LIM,idx, converted,null);
 		}
 		}
-		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM32_LO_LO_LIM__ParamValueAttr, idx)).GetValueAnyType());
+		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM32_LO_LO_LIM__ParamValueAttr, idx)).GetValueAnyType());
 		{double converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
 		(me.m_DeviceInteraction).SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM32_LO_LO_LIM,idx, converted,null);
 		}
 		}
-		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM33_HI_HI_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
+		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM33_HI_HI_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
 		{double converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
 		(me.m_DeviceInteraction).SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM33_HI_HI_ALM5_VALUE,idx, converted,null);
 		}
 		}
-		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM34_HI_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
+		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM34_HI_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
 		{double converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
 		(me.m_DeviceInteraction).SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM34_HI_ALM5_VALUE,idx, converted,null);
 		}
 		}
-		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM35_LO_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
+		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM35_LO_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
 		{double converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
 		(me.m_DeviceInteraction).SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM35_LO_ALM5_VALUE,idx, converted,null);
 		}
 		}
-		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM36_LO_LO_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
+		{double value = System.Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM36_LO_LO_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
 		{double converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
 		(me.m_DeviceInteraction).SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM36_LO_LO_ALM5_VALUE,idx, converted,null);
 		}

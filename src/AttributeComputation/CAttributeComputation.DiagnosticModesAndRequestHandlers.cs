@@ -352,7 +352,7 @@ namespace DeviceDriver.AttributeComputation
             // plays no part in the direction of the copy.
             if (callback != null)
                 // start method in a new thread, therefore return
-                (new WaitForFinished2(WaitForFinishedTasksInAttrCompAndCall)).BeginInvoke(callback, toDataset, null, null);
+                (new WaitForFinishedToDataset(WaitForFinishedTasksInAttrCompAndCall)).BeginInvoke(callback, toDataset, null, null);
 
             if (isDebugEnabled)
                 log.Debug("HandleCopyDataset()");

@@ -26,6 +26,6 @@ namespace DeviceDriver.AttributeComputation
 		/// param[in] call_back (Called when done) != null
 		/// param[in] toDataset
 		/// </summary>
-		private delegate void WaitForFinished2(tMethodExecCallBack callback, eOnOfflineIdx toDataset);
+		private delegate void WaitForFinishedToDataset(tMethodExecCallBack callback, eOnOfflineIdx toDataset);
 	}
 }

@@ -868,11 +868,12 @@ namespace DeviceDriver.DDMethods
             context.m_AttributeComputation.DeviceInteraction.SetValue(paramIdx, context.m_OnOffl, value, null);
 
 
-            // Offline, the result is polled every 100 ms. Polling ends only on PF_RESPONDED or
-            // PF_CANCEL.
+            // A send to the device is polled every 100 ms. Polling ends on PF_RESPONDED or
+            // PF_CANCEL; without either within ten seconds the send fails.
             if (context.m_OnOffl == eOnOfflineIdx.OfflineIdx)	// access to the device
             {
                 int i = 0;
+                BIReturnCode = eBIRC.BLTIN_FAIL_COMM_ERROR;
                 do
                 {
                     tParamFlags flags = context.m_AttributeComputation.DeviceInteraction.DevParameterGetFlags(paramIdx);
@@ -891,7 +892,7 @@ namespace DeviceDriver.DDMethods
                     Thread.Sleep(100);
                     i += 100;
                 }
-                while (true);
+                while (i < 10000);
                 // Only sends to the device drop the backup entry. After a send to the stored data
                 // set the entry stays and can still be reset on discard.
                 RemoveFromBackup(context, id, member_id);
